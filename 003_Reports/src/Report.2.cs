@@ -6,7 +6,6 @@ using Stimulsoft.Report.Components;
 using Stimulsoft.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Base.Serialization;
 using Stimulsoft.Report.Events;
 
 namespace Reports

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using System.ComponentModel;
 using System.Drawing;

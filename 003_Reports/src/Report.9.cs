@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using System.Windows.Forms;
 namespace Reports

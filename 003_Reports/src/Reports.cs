@@ -1,9 +1,7 @@
 using EBP.Framework.Windows.Report;
 using System;
 using System.Drawing;
-using System.ComponentModel;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Dictionary;

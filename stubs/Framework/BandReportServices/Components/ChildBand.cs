@@ -1,0 +1,6 @@
+// Stand-in for the hosting application's report framework: a child band, the library's component under the framework's name.
+namespace EBP.Framework.Windows.Report.BandReportServices.Components
+{
+    public class ChildBand : Stimulsoft.Report.Components.StiChildBand
+    {    }
+}

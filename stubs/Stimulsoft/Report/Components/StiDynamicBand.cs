@@ -1,0 +1,7 @@
+// Stand-in for the reporting library: a band that prints as often as its data asks.
+namespace Stimulsoft.Report.Components
+{
+    public abstract class StiDynamicBand : StiBand
+    {
+    }
+}

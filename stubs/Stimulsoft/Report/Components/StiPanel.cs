@@ -1,0 +1,7 @@
+// Stand-in for the reporting library: a panel holding components.
+namespace Stimulsoft.Report.Components
+{
+    public class StiPanel : StiContainer
+    {
+    }
+}

@@ -1,0 +1,214 @@
+// Stand-in for the reporting library: the plain render loop. No layout, no drawing:
+// it walks the bands in their order, fires the report's own events and keeps, on each
+// rendered page, every printed text with its name and its final text.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Dictionary;
+using Stimulsoft.Report.Events;
+
+namespace Stimulsoft.Report.Engine
+{
+    public class StiEngine
+    {
+        private readonly StiReport report;
+        private readonly List<KeyValuePair<StiText, StiSimpleText>> stored = new List<KeyValuePair<StiText, StiSimpleText>>();
+        private readonly List<int> segmentStarts = new List<int>();
+        private StiPage template;
+        private StiPage current;
+        private bool pageHasRows;
+        private bool pendingReset;
+
+        public StiEngine(StiReport report)
+        {
+            this.report = report;
+        }
+
+        /// <summary>Closes the page being printed and opens the next one.</summary>
+        public void NewPage()
+        {
+            ClosePage();
+            OpenPage();
+        }
+
+        internal void Run()
+        {
+            stored.Clear();
+            segmentStarts.Clear();
+            foreach (StiPage page in report.Pages)
+            {
+                template = page;
+                List<StiComponent> bands = page.Components.ToList();
+                OpenPage();
+                foreach (StiReportTitleBand title in bands.OfType<StiReportTitleBand>()) PrintBand(title, bands);
+                foreach (StiDataBand band in bands.OfType<StiDataBand>().Where(b => b.MasterComponent == null)) RenderDataBand(band, bands);
+                foreach (StiReportSummaryBand summary in bands.OfType<StiReportSummaryBand>()) PrintBand(summary, bands);
+                ClosePage();
+            }
+        }
+
+        /// <summary>Gives each stored text its final value, now that the page counts are known.</summary>
+        internal void Finish()
+        {
+            foreach (var print in stored)
+            {
+                SetPageNumbers(report.RenderedPages.IndexOf(print.Key.Page));
+                if (print.Value.EndValue != null) print.Key.TextValue = print.Value.EndValue(print.Value);
+            }
+            int last = report.RenderedPages.Count - 1;
+            if (last >= 0) SetPageNumbers(last);
+        }
+
+        private void SetPageNumbers(int index)
+        {
+            int start = segmentStarts.Where(s => s <= index).DefaultIfEmpty(0).Max();
+            int end = segmentStarts.Where(s => s > index).DefaultIfEmpty(report.RenderedPages.Count).Min();
+            report.PageNumber = index - start + 1;
+            report.TotalPageCount = end - start;
+        }
+
+        private void OpenPage()
+        {
+            current = new StiPage { Name = template.Name, Report = report };
+            report.RenderedPages.Add(current);
+            int index = report.RenderedPages.Count - 1;
+            if (index == 0 || pendingReset) segmentStarts.Add(index);
+            pendingReset = false;
+            SetPageNumbers(index);
+            pageHasRows = false;
+            List<StiComponent> bands = template.Components.ToList();
+            foreach (StiComponent component in bands.Where(c => c is StiPageHeaderBand || !(c is StiBand)))
+                if (component is StiBand band) PrintBand(band, bands); else PrintComponent(component);
+        }
+
+        private void ClosePage()
+        {
+            if (current == null) return;
+            List<StiComponent> bands = template.Components.ToList();
+            foreach (StiPageFooterBand footer in bands.OfType<StiPageFooterBand>()) PrintBand(footer, bands);
+            current = null;
+        }
+
+        private static List<T> Before<T>(List<StiComponent> bands, StiDataBand band) where T : StiComponent
+        {
+            var found = new List<T>();
+            for (int i = bands.IndexOf(band) - 1; i >= 0 && (bands[i] is StiHeaderBand || bands[i] is StiGroupHeaderBand || bands[i] is StiChildBand); i--)
+                if (bands[i] is T t) found.Insert(0, t);
+            return found;
+        }
+
+        private static List<T> After<T>(List<StiComponent> bands, StiDataBand band) where T : StiComponent
+        {
+            var found = new List<T>();
+            for (int i = bands.IndexOf(band) + 1; i < bands.Count && !(bands[i] is StiDataBand) && !(bands[i] is StiHeaderBand) && !(bands[i] is StiGroupHeaderBand); i++)
+                if (bands[i] is T t) found.Add(t);
+            return found;
+        }
+
+        private void RenderDataBand(StiDataBand band, List<StiComponent> bands)
+        {
+            StiDataSource source = band.DataSourceName == null ? null : report.DataSources[band.DataSourceName];
+            StiDataRelation relation = band.MasterComponent == null || string.IsNullOrEmpty(band.DataRelationName) ? null : report.Dictionary.Relations[band.DataRelationName];
+            source?.Connect(relation, band.Sort);
+            int count = source == null ? 1 : source.Count;
+            List<StiHeaderBand> headers = Before<StiHeaderBand>(bands, band);
+            List<StiGroupHeaderBand> groups = Before<StiGroupHeaderBand>(bands, band);
+            List<StiFooterBand> footers = After<StiFooterBand>(bands, band);
+            List<StiGroupFooterBand> groupFooters = After<StiGroupFooterBand>(bands, band);
+            List<StiDataBand> details = bands.OfType<StiDataBand>().Where(b => b.MasterComponent == band).ToList();
+
+            foreach (StiHeaderBand header in headers)
+                if (count > 0 || header.PrintIfEmpty) PrintBand(header, bands);
+            object[] values = null;
+            for (int row = 0; row < count; row++)
+            {
+                if (source != null) source.Position = row;
+                if ((band.NewPageBefore || band.StartNewPage) && pageHasRows) { if (band.ResetPageNumber) pendingReset = true; NewPage(); }
+                else if (band.ResetPageNumber && pageHasRows) pendingReset = true;
+                pageHasRows = true;
+                object[] next = groups.Select(g => g.InvokeGetValue(g)).ToArray();
+                int changed = values == null ? 0 : FirstChange(values, next);
+                values = next;
+                for (int level = changed; level < groups.Count; level++) PrintBand(groups[level], bands);
+                report.InvokeRendering();
+                foreach (StiGroupHeaderBand group in groups) group.InvokeRendering(group, EventArgs.Empty);
+                band.InvokeRendering(band, EventArgs.Empty);
+                PrintBand(band, bands);
+                foreach (StiDataBand detail in details)
+                {
+                    RenderDataBand(detail, bands);
+                    if (source != null) source.Position = row;
+                }
+                int closing = groups.Count;
+                if (row + 1 < count)
+                {
+                    source.Position = row + 1;
+                    object[] ahead = groups.Select(g => g.InvokeGetValue(g)).ToArray();
+                    source.Position = row;
+                    closing = FirstChange(values, ahead);
+                }
+                else closing = 0;
+                for (int level = groups.Count - 1; level >= closing; level--)
+                    if (groups.Count - 1 - level < groupFooters.Count) PrintBand(groupFooters[groups.Count - 1 - level], bands);
+            }
+            foreach (StiFooterBand footer in footers)
+                if (count > 0 || footer.PrintIfEmpty) PrintBand(footer, bands);
+        }
+
+        private static int FirstChange(object[] before, object[] after)
+        {
+            for (int i = 0; i < before.Length; i++)
+                if (!Equals(before[i], after[i])) return i;
+            return before.Length;
+        }
+
+        /// <summary>Prints a band, its components and the child bands that follow it.</summary>
+        private void PrintBand(StiBand band, List<StiComponent> bands)
+        {
+            band.SaveState();
+            band.InvokeBeforePrint(band, EventArgs.Empty);
+            if (band.Enabled)
+            {
+                foreach (StiComponent component in band.Components.ToList()) PrintComponent(component);
+                band.InvokeAfterPrint(band, EventArgs.Empty);
+            }
+            bool printed = band.Enabled;
+            band.RestoreState();
+            if (!printed || band is StiChildBand) return;
+            for (int i = bands.IndexOf(band) + 1; i > 0 && i < bands.Count && bands[i] is StiChildBand; i++)
+                PrintBand((StiChildBand)bands[i], bands);
+        }
+
+        private void PrintComponent(StiComponent component)
+        {
+            component.SaveState();
+            component.InvokeBeforePrint(component, EventArgs.Empty);
+            if (component.Enabled)
+            {
+                if (component is StiSimpleText text) PrintText(text);
+                if (component is StiContainer container)
+                    foreach (StiComponent child in container.Components.ToList()) PrintComponent(child);
+                component.InvokeAfterPrint(component, EventArgs.Empty);
+            }
+            component.RestoreState();
+        }
+
+        private void PrintText(StiSimpleText text)
+        {
+            var e = new StiGetValueEventArgs();
+            StiText styled = text as StiText;
+            if (styled != null) styled.ExcelDataValue = null;
+            if (text.HasGetValue) text.InvokeGetValue(text, e); else e.Value = text.Text;
+            var printed = new StiText { Name = text.Name, TextValue = e.Value, Page = current, Enabled = text.Enabled };
+            if (report.IsExporting && styled != null)
+            {
+                var excel = new StiGetExcelValueEventArgs { Value = styled.ExcelDataValue == null ? e.Value : Convert.ToString(styled.ExcelDataValue) };
+                if (styled.HasGetExcelValue) styled.InvokeGetExcelValue(styled, excel);
+                printed.ExcelValue = excel.Value;
+            }
+            current.Components.Add(printed);
+            if (e.StoreToPrinted) stored.Add(new KeyValuePair<StiText, StiSimpleText>(printed, text));
+        }
+    }
+}
