@@ -4,11 +4,9 @@ namespace Reports
 {
     using System.Collections.Generic;
     using System.Drawing.Printing;
-    using EBP.Framework.Common;
     using EBP.Framework.Windows.Report;    
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
 
     public partial class Report : BandReport

@@ -3,7 +3,6 @@ using System;
 using EBP.Framework.Windows.Report;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Design;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 

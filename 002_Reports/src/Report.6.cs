@@ -1,10 +1,6 @@
 namespace Reports
 {
-    using EBP.Framework.Windows.Reports.BandReport;
-    using EBP.Framework.Windows.Reports.Common;
-    using EBP.Framework.Windows.Reports.Common.StiSafeClasses;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     

@@ -5,21 +5,15 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Mvc;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Localization;
 using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.IBandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Enums;
-using EBP.Framework.Windows.Report.BandReportServices.Generator;
-using EBP.Framework.Windows.Report.BandReportServices.ReportEngine;
 
 namespace Reports
 {

@@ -4,21 +4,12 @@ using System.Drawing;
 using System.Drawing.Printing;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Black;
-using Stimulsoft.Report.Blue;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Classes;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Preview;
 using Stimulsoft.Report.Print;
 namespace Reports
 {

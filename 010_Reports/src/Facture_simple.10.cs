@@ -3,14 +3,9 @@ using Stimulsoft.Report.Dictionary;
 using System;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportDictionary;
-using EBP.Invoicing.Windows.Reports;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Engine;
 using System.Data;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Prints;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Design;
 
 namespace Reports
 {

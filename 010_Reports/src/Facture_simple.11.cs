@@ -3,20 +3,18 @@ namespace Reports
     using System;
     using Stimulsoft.Base;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
 	
-	using PRIVIVAN.Framework.Windows.Report;
+	using EBP.Framework.Windows.Report;
     
-    public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// Represents the datasource type named InvoicingOptionsEntity.

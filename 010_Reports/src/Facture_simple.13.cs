@@ -2,8 +2,6 @@ namespace Reports
 {
     using System;
     using EBP.Framework.Windows.Report;
-    using Geco.Model;
-    using Geco.ViewModel;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     

@@ -2,21 +2,13 @@ using System;
 using System.Drawing.Printing;
 using System.Runtime.Serialization.Formatters.Binary;
 using EBP.Framework;
-using EBP.Framework.Core;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using Stimulsoft;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Chart;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Images;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Pivot;
-using Stimulsoft.Report.Preview;
 
 namespace Reports
 {

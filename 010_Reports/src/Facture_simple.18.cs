@@ -13,7 +13,7 @@ namespace Reports
         /// <summary>
         /// DataSource: InvoicingOptionsEntity
         /// </summary>
-        public class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             /// <summary>
             /// Column &apos;MaintenanceOptions_SmsOptions_EndedScheduleEventStandardText&apos;

@@ -9,22 +9,10 @@ namespace Reports
     using System.Resources;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.BarCodes;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.Table;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Maps;
-    using Stimulsoft.Report.Navigation;
-    using Stimulsoft.Report.Painters;
-    using Stimulsoft.Report.Preview;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Rich;
-    using Stimulsoft.Report.Shapes;
-    using Stimulsoft.Report.Shapes.Flowchart;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
 

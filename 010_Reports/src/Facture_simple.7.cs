@@ -2,21 +2,13 @@ using System;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using EBP.Framework;
 using EBP.Framework.Windows;
 using System.Drawing.Printing;
 using System.Drawing;
 using EBP;
-using EBP.Framework.Common;
-using EBP.Framework.ModuleFramework;
-using EBP.Framework.Report;
-using EBP.Framework.Report.ReportByText;
-using EBP.Framework.Windows.Input;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.Data;
-using EBP.Framework.Windows.Report.Functions;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 namespace Reports

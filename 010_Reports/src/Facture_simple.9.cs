@@ -1,8 +1,5 @@
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.BandReportServices.BandReportExpressions;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Enumerations;
-using EBP.Invoicing.Module.Windows.Report.Expressions;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

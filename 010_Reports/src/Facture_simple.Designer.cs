@@ -9,8 +9,6 @@ namespace Reports
     using Stimulsoft.Report.Print;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Printing;
-    using EBP.Framework.API;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Events;
     

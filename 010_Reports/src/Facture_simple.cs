@@ -1,11 +1,9 @@
-using EBP.Framework.ReportingServices;
 using EBP.Framework.Windows.Report;
 using System.ComponentModel;
 using System.Drawing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 
 namespace Reports

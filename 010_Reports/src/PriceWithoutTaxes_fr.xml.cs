@@ -1,7 +1,6 @@
 namespace Reports {
     using System;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.BandReportQuery;
     
     
     public partial class Facture_simple : BandReport {

@@ -14,6 +14,7 @@ namespace EBP.Framework.Windows.Report
         public string ReportDesignerId { get; set; }
         public string ReportKindId { get; set; }
         public string Tags { get; set; }
+        public bool IsTemplateReport { get; set; }
 
         public List<string> ReportRenderingMessages { get; } = new List<string>();
 

@@ -30,6 +30,7 @@ namespace Stimulsoft.Report
         public object[] AggregateFunctions { get; set; }
 
         public StiPagesCollection Pages { get; } = new StiPagesCollection();
+        public StiStylesCollection Styles { get; } = new StiStylesCollection();
         public StiPagesCollection RenderedPages { get; } = new StiPagesCollection();
         public StiDictionary Dictionary { get; } = new StiDictionary();
         public StiDataSourcesCollection DataSources => Dictionary.DataSources;
@@ -75,6 +76,12 @@ namespace Stimulsoft.Report
             EndRender?.Invoke(this, EventArgs.Empty);
             Engine.Finish();
             IsRendered = true;
+        }
+
+        /// <summary>The same conversion, with a null giving the type's default.</summary>
+        public static object ChangeType(object value, Type conversionType)
+        {
+            return ChangeType(value, conversionType, true);
         }
 
         public static object ChangeType(object value, Type conversionType, bool convertNulls)
@@ -124,12 +131,12 @@ namespace Stimulsoft.Report
             return value.ToString();
         }
 
-        public static string Format(string format, params object[] args)
+        public string Format(string format, params object[] args)
         {
             return string.Format(format, args);
         }
 
-        public static object IIF(bool condition, object truePart, object falsePart)
+        public object IIF(bool condition, object truePart, object falsePart)
         {
             return condition ? truePart : falsePart;
         }

@@ -25,5 +25,10 @@ namespace Stimulsoft.Base.Drawing
         public double ShadowSize { get; set; }
         public StiBrush ShadowBrush { get; set; }
         public bool Topmost { get; set; }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

@@ -3,6 +3,5 @@ namespace Stimulsoft.Report.Components
 {
     public abstract class StiBand : StiContainer
     {
-        public bool CanBreak { get; set; }
     }
 }

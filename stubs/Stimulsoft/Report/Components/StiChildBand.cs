@@ -3,5 +3,6 @@ namespace Stimulsoft.Report.Components
 {
     public class StiChildBand : StiDynamicBand
     {
+        public bool PrintAtBottom { get; set; }
     }
 }

@@ -22,6 +22,9 @@ namespace Stimulsoft.Report.Components
         public StiDockStyle DockStyle { get; set; }
         public StiShiftMode ShiftMode { get; set; }
         public string ComponentStyle { get; set; }
+        public string Alias { get; set; }
+        public bool CanBreak { get; set; }
+        public bool ReportSplitter { get; set; }
 
         public virtual StiReport Report
         {

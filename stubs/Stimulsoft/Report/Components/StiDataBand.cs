@@ -14,5 +14,11 @@ namespace Stimulsoft.Report.Components
         public bool KeepHeaderTogether { get; set; }
         public bool PrintIfDetailEmpty { get; set; }
         public string BusinessObjectGuid { get; set; }
+
+        public event System.EventHandler BeginRender;
+        public event System.EventHandler EndRender;
+
+        public void InvokeBeginRender(object sender, System.EventArgs e) => BeginRender?.Invoke(sender, e);
+        public void InvokeEndRender(object sender, System.EventArgs e) => EndRender?.Invoke(sender, e);
     }
 }

@@ -11,7 +11,6 @@ namespace Stimulsoft.Report.Components
         public StiWatermark Watermark { get; set; }
         public object ExcelSheetValue { get; set; }
         public bool LargeHeight { get; set; }
-        public bool ReportSplitter { get; set; }
 
         public override StiReport Report
         {

@@ -9,5 +9,7 @@ namespace Stimulsoft.Report.Components
         public string Text { get; set; }
         public float Angle { get; set; }
         public bool Enabled { get; set; } = true;
+        public int ImageTransparency { get; set; }
+        public bool AspectRatio { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace Stimulsoft.Report.Dictionary
         public StiDataSourcesCollection DataSources { get; }
         public StiDataRelationsCollection Relations { get; } = new StiDataRelationsCollection();
         public StiDatabaseCollection Databases { get; } = new StiDatabaseCollection();
+        public StiVariablesCollection Variables { get; } = new StiVariablesCollection();
     }
 }

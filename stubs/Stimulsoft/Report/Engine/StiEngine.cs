@@ -106,6 +106,21 @@ namespace Stimulsoft.Report.Engine
             return found;
         }
 
+        /// <summary>
+        /// The header bands after a data band (past its child bands) that no data band follows:
+        /// each prints after the row, as the header of a data band without rows does when
+        /// PrintIfEmpty is set.
+        /// </summary>
+        private static List<StiHeaderBand> Unfollowed(List<StiComponent> bands, StiDataBand band)
+        {
+            int first = bands.IndexOf(band) + 1;
+            while (first < bands.Count && bands[first] is StiChildBand) first++;
+            int i = first;
+            while (i < bands.Count && (bands[i] is StiHeaderBand || bands[i] is StiGroupHeaderBand || bands[i] is StiChildBand)) i++;
+            if (i < bands.Count && bands[i] is StiDataBand) return new List<StiHeaderBand>();
+            return bands.GetRange(first, i - first).OfType<StiHeaderBand>().ToList();
+        }
+
         private void RenderDataBand(StiDataBand band, List<StiComponent> bands)
         {
             StiDataSource source = band.DataSourceName == null ? null : report.DataSources[band.DataSourceName];
@@ -118,6 +133,7 @@ namespace Stimulsoft.Report.Engine
             List<StiGroupFooterBand> groupFooters = After<StiGroupFooterBand>(bands, band);
             List<StiDataBand> details = bands.OfType<StiDataBand>().Where(b => b.MasterComponent == band).ToList();
 
+            band.InvokeBeginRender(band, EventArgs.Empty);
             foreach (StiHeaderBand header in headers)
                 if (count > 0 || header.PrintIfEmpty) PrintBand(header, bands);
             object[] values = null;
@@ -140,6 +156,8 @@ namespace Stimulsoft.Report.Engine
                     RenderDataBand(detail, bands);
                     if (source != null) source.Position = row;
                 }
+                foreach (StiHeaderBand header in Unfollowed(bands, band))
+                    if (header.PrintIfEmpty) PrintBand(header, bands);
                 int closing = groups.Count;
                 if (row + 1 < count)
                 {
@@ -154,6 +172,14 @@ namespace Stimulsoft.Report.Engine
             }
             foreach (StiFooterBand footer in footers)
                 if (count > 0 || footer.PrintIfEmpty) PrintBand(footer, bands);
+            band.InvokeEndRender(band, EventArgs.Empty);
+        }
+
+        /// <summary>Bands set in a container print as a page's do: each data band walks its rows.</summary>
+        private void PrintBands(List<StiComponent> bands)
+        {
+            foreach (StiComponent component in bands.Where(c => !(c is StiBand))) PrintComponent(component);
+            foreach (StiDataBand band in bands.OfType<StiDataBand>().Where(b => !bands.Contains(b.MasterComponent))) RenderDataBand(band, bands);
         }
 
         private static int FirstChange(object[] before, object[] after)
@@ -188,7 +214,10 @@ namespace Stimulsoft.Report.Engine
             {
                 if (component is StiSimpleText text) PrintText(text);
                 if (component is StiContainer container)
-                    foreach (StiComponent child in container.Components.ToList()) PrintComponent(child);
+                {
+                    if (container.Components.OfType<StiDataBand>().Any()) PrintBands(container.Components.ToList());
+                    else foreach (StiComponent child in container.Components.ToList()) PrintComponent(child);
+                }
                 component.InvokeAfterPrint(component, EventArgs.Empty);
             }
             component.RestoreState();
