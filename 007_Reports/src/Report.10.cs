@@ -1,16 +1,6 @@
 namespace Reports {
-    using EBP.Framework.Core.DataManager.RepertoriesManager;
-    using EBP.Framework.Core.Manager;
-    using EBP.Framework.Core.Manager.NumberHandlerManager;
-    using EBP.Framework.Core.Permission;
-    using EBP.Framework.Windows.Report.Design;
-    using EBP.Invoicing.Core.BusinessEntity;
-    using EBP.Modules.Offer;
-    using EBP.Modules.SalesAndPurchase;
-    using Stimulsoft.Base.Serializing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using System;
     using System.Resources;
     using System.Windows.Forms;

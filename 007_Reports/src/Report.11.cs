@@ -5,14 +5,9 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Units;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Functions;
-    using Stimulsoft.Base.Serializing;
     using EBP.Framework.Windows.Report;
-    using Stimulsoft.Report.CrossTab;
-    using Stimulsoft.Report.Chart;
 
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {

@@ -952,15 +952,6 @@ namespace Reports
         public partial class PurchaseDocumentLineDataSource : BandReportQuerySource {
             
             #region ChildRelationProperties
-            /// <summary>
-            /// A new relation object is built on every read. It wraps this source, so it always
-            /// reflects the current row rather than a stored copy.
-            /// </summary>
-            public virtual ParentPurchaseDocumentLineRelation PurchaseDocumentLine {
-                get {
-                    return new ParentPurchaseDocumentLineRelation(this);
-                }
-            }
             #endregion
             
             /// <summary>

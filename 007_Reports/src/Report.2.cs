@@ -15,7 +15,7 @@ using Stimulsoft.Report.Components.TextFormats;
 
 namespace Reports
 {
-    public partial class Report :PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report :EBP.Framework.Windows.Report.BandReport
     {
 		/// <summary>
 		/// Final text for the excluded-amount total. It runs only after EndRender has rebound
@@ -442,7 +442,7 @@ namespace Reports
 		/// </summary>
 		public void Page1_BeforePrint(object sender, System.EventArgs e)
 		{
-			if(InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed&&PurchaseDocument.ValidationState==PRIVIVAN.Framework.Shared.Sales.Enums.PurchaseDocumentValidationState.Provisional)   
+			if(InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed&&PurchaseDocument.ValidationState==EBP.Framework.Shared.Sales.Enums.PurchaseDocumentValidationState.Provisional)   
 			{
 				Page1.Watermark.Text = "Provisoire";
 			}

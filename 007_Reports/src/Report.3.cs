@@ -12,11 +12,9 @@ using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 using System.Data;
 using System.Collections.Generic;
-using EBP.Framework.Common;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Framework.Windows.Report;
 

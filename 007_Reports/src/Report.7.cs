@@ -5,18 +5,9 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.CrossTab;
 using EBP.Invoicing.Module.Windows;
-using EBP.Invoicing.Module.Entities;
-using EBP.Invoicing.Module.Queries;
-using EBP.Framework.Common.Entities;
-using EBP.Framework.Common.Queries;
-using EBP.Invoicing.Module.Windows.Print;
 using EBP.Framework.Windows.Report;
 
 namespace Reports

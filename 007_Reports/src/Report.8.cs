@@ -1,12 +1,8 @@
 using System;
 using EBP.Framework.Windows.Report;
 using EBP.Framework;
-using EBP.Framework.Attributes;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Entity = EBP.Invoicing.Module.Entities;
-using EBP.Invoicing.Module.Entities.Enums;
-using EBP.Invoicing.Module.Entities.Reports;
 namespace Reports {
 	public partial class Report : BandReport {		/// <summary>
 		/// Invoicing Options

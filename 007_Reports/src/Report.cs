@@ -1,15 +1,11 @@
 namespace Reports
 {
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Design;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     using System;
     using System.Collections.Generic;

@@ -2,14 +2,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework.Windows.Report;
 #region EBP VAR
-using EBP.Common;
-using EBP.Framework.Client;
-using EBP.Framework.Client.Base;
-using EBP.Framework.Common;
-using EBP.Framework.Common.Base;
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Common.Base;
-using EBP.Invoicing.Module.Windows.Forms;
 #endregion
 
 namespace Reports

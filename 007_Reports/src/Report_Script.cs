@@ -2,21 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Security.Policy;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Preview;
-using Stimulsoft.Report.Import;
-using Stimulsoft.Report.Export;
 using EBP.Framework;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using EBP.Invoicing.Module.Windows;
 using Stimulsoft.Base;
-using EBP.Invoicing.Business.References;
 
 
 namespace Reports

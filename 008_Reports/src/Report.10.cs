@@ -3,12 +3,9 @@ namespace Reports
 	using System;
 	using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Report.Chart;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.Services;
 	
 	
 	public partial class Report : EBP.Framework.Windows.Report.BandReport

@@ -1,23 +1,12 @@
 using System;
 using System.Windows.Forms;
 using EBP.Framework;
-using EBP.Framework.EA.Base.Settings;
-using EBP.Framework.EA.Base.Settings.ObjectModel;
-using EBP.Framework.EA.Base.View.Report.Parameter;
-using EBP.Framework.Extension;
-using EBP.Framework.Tools;
-using Stimulsoft.Base.Design;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Viewer;
-using EBP.Framework.Debug;
 using System.Drawing;
 using System.Windows.Forms.Design;
 

@@ -2,15 +2,7 @@ using System;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework.Windows.Report;
-using EBP.Common.ConnectionManager;
-using TransactionData.Delphi;
-using Transaction.DataAccessObject;
-using NPoco;
-using TransactionData;
 using Stimulsoft.Report.Components;
-using EBP.Common.Business.Delphi;
-using EBP.Framework.Common.Tools;
-using EBP.Framework.Win.Forms;
 using System.Windows.Forms;
 
 namespace Reports

@@ -1,13 +1,10 @@
 namespace Reports
 {
     using System;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.Const;
     
     
     public partial class Report : BandReport

@@ -3,18 +3,12 @@ namespace Reports {
     using System;
     using System.Drawing.Drawing2D;
     using System.Drawing.Printing;
-    using Stimulsoft.Base.Design;
-    using Stimulsoft.Report.Design;
-    using Stimulsoft.Report.Rendering;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Base.Localization;
-    using Stimulsoft.Base.Serializing;
-    using Stimulsoft.Base.Services;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
     using System.Windows.Forms;
-    using Stimulsoft.Report.Export;
 
     /// <summary>
     /// Class describing the report 

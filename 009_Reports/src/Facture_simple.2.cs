@@ -8,13 +8,10 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using EBP.Framework;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices;
-    using EBP.Framework.Windows.Report.BandReportServices.Data;
-    using EBP.Framework.Windows.Report.BandReportServices.Exceptions;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
     
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
@@ -1197,6 +1194,7 @@ namespace Reports
 			this.Text26.Name = "Text26";
 			this.Text26.ReportSplitter = true;
 			this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+			this.Text26.BeforePrint += new System.EventHandler(this.Text26_Conditions);
 			this.Text26.Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
 			// The border colour is transparent and no sides are drawn, so this component shows no
 			// frame.

@@ -11,11 +11,9 @@ namespace Reports
     using EBP.Framework.Windows.Report.BandReportServices.Components;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.BarCodes;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     
     /// <summary>
     /// Description résumée de Facture_simple.

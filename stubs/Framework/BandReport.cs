@@ -13,7 +13,7 @@ namespace EBP.Framework.Windows.Report
         public string ReportVersion { get; set; }
         public string ReportDesignerId { get; set; }
         public string ReportKindId { get; set; }
-        public string Tags { get; set; }
+        public string[] Tags { get; set; }
         public bool IsTemplateReport { get; set; }
 
         public List<string> ReportRenderingMessages { get; } = new List<string>();

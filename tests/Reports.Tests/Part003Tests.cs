@@ -43,5 +43,15 @@ namespace Reports.Tests
             Assert.DoesNotContain("Text10: ART-009", lines);
             Assert.Contains("Text2: N° BF00042", lines);
         }
+
+        [Fact]
+        public void PrintsTheHeaderOfANoteWithoutLines()
+        {
+            var lines = ReportRun.Render("003_Reports", Note());
+
+            Assert.Contains("Text2: N° BF00042", lines);
+            Assert.Contains("Text15: 1 sur 1", lines);
+            Assert.DoesNotContain(lines, line => line.StartsWith("Text10:"));
+        }
     }
 }

@@ -77,6 +77,7 @@ namespace Stimulsoft.Report.Engine
             pendingReset = false;
             SetPageNumbers(index);
             pageHasRows = false;
+            template.InvokeBeforePrint(template, EventArgs.Empty);
             List<StiComponent> bands = template.Components.ToList();
             foreach (StiComponent component in bands.Where(c => c is StiPageHeaderBand || !(c is StiBand)))
                 if (component is StiBand band) PrintBand(band, bands); else PrintComponent(component);
@@ -182,6 +183,13 @@ namespace Stimulsoft.Report.Engine
             foreach (StiDataBand band in bands.OfType<StiDataBand>().Where(b => !bands.Contains(b.MasterComponent))) RenderDataBand(band, bands);
         }
 
+        /// <summary>True for a value that reads as the number zero, such as "0" or "0.00".</summary>
+        private static bool IsZero(string value)
+        {
+            decimal number;
+            return decimal.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out number) && number == 0;
+        }
+
         private static int FirstChange(object[] before, object[] after)
         {
             for (int i = 0; i < before.Length; i++)
@@ -229,6 +237,7 @@ namespace Stimulsoft.Report.Engine
             StiText styled = text as StiText;
             if (styled != null) styled.ExcelDataValue = null;
             if (text.HasGetValue) text.InvokeGetValue(text, e); else e.Value = text.Text;
+            if (text.HideZeros && IsZero(e.Value)) e.Value = string.Empty;
             var printed = new StiText { Name = text.Name, TextValue = e.Value, Page = current, Enabled = text.Enabled };
             if (report.IsExporting && styled != null)
             {

@@ -1,0 +1,57 @@
+using System.Data;
+using Xunit;
+
+namespace Reports.Tests
+{
+    public class Part009Tests
+    {
+        private static DataSet Quote(params object[][] lines)
+        {
+            var data = new DataSet();
+            data.Table("SaleDocument", new[] { "Id", "DocumentNumber", "DocumentDate", "ValidityDate", "CustomerId", "CustomerCivility", "CustomerName", "InvoicingAddress_Address1", "InvoicingAddress_ZipCode", "InvoicingAddress_City", "InvoicingAddress_CountryIsoCode", "InvoicingContact_Civility", "InvoicingContact_FirstName", "InvoicingContact_Name", "CurrencyApplicationType", "DecimalCount" },
+                new object[] { "1", "DE00042", "2024-03-05T00:00:00", "2024-04-04T00:00:00", "CLI001", "SARL", "Durand", "12 rue des Lilas", "69003", "Lyon", "FR", "M.", "Paul", "Martin", "1", "2" });
+            data.Table("SaleDocumentLine", new[] { "DocumentId", "LineType", "IsPrintable", "Quantity", "QuantityDecimalNumber", "SalePriceVatExcluded", "PricesDecimalNumber", "UnitDiscountRate", "NetAmountVatExcluded", "Rate" }, lines);
+            data.Table("InvoicingOptionsEntity", new[] { "CompanyInformationsOptions.Coordinates.LegalForm", "CompanyInformationsOptions.Coordinates.Name", "CompanyInformationsOptions.Coordinates.Address.ZipCode", "CompanyInformationsOptions.Coordinates.Address.City", "SettingsOptions.AmountDecimalNumber" },
+                new object[] { "SAS", "Peintures Rhône", "69002", "Lyon", "2" });
+            return data;
+        }
+
+        [Fact]
+        public void PrintsTheQuoteWithItsBlocksHeadersAndLines()
+        {
+            var lines = ReportRun.Render("009_Reports", Quote(
+                new object[] { "1", "1", "1", "3", "0", "25.5", "2", "0", "76.5", "20" },
+                new object[] { "1", "1", "1", "2.5", "2", "12", "2", "10", "27", "20" },
+                new object[] { "1", "1", "1", "4", "1", "45", "2", "0", "180", "10" }));
+
+            Assert.Contains("ebpTemplateHeader3_DocumentNumber: Devis N° DE00042", lines);
+            Assert.Contains("Texte33: Date : 05/03/2024", lines);
+            Assert.Contains("Texte7: SAS Peintures Rhône", lines);
+            Assert.Contains("Texte12: 69002  Lyon", lines);
+            Assert.Contains("ebpTemplateHeader3_CustomerMainContact: M. Paul Martin", lines);
+            Assert.Contains("Text18: SARL Durand", lines);
+            Assert.Contains("Text19: 12 rue des Lilas", lines);
+            Assert.Contains("QuantityColumnHeader: Qté", lines);
+            Assert.Contains("NetAmountVatExcludedColumnHeader: Montant HT", lines);
+            int first = lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 76.50");
+            int second = lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 27.00");
+            int third = lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 180.00");
+            Assert.True(lines.IndexOf("QuantityColumnHeader: Qté") < first && first < second && second < third);
+            Assert.Contains("QuantityColumn_HidableField_MovableField: 2.50", lines);
+            Assert.Contains("SalePriceVatExcludedColumn_HidableField_MovableField: 45.00", lines);
+            Assert.Contains("UnitDiscountRateColumn_HidableField_MovableField: 10.00", lines);
+            Assert.Contains("RateColumn_HidableField_MovableField: 10.00", lines);
+        }
+
+        [Fact]
+        public void AQuoteWithoutLinesStillPrintsItsHeader()
+        {
+            var lines = ReportRun.Render("009_Reports", Quote());
+
+            Assert.Contains("ebpTemplateHeader3_DocumentNumber: Devis N° DE00042", lines);
+            Assert.Contains("Text9: Devis N° DE00042", lines);
+            Assert.Contains("QuantityColumnHeader: Qté", lines);
+            Assert.DoesNotContain(lines, line => line.StartsWith("QuantityColumn_HidableField_MovableField:"));
+        }
+    }
+}
