@@ -1,6 +1,6 @@
 namespace Reports
 {
-    public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         public partial class ParentSaleDocumentLineRelation : Stimulsoft.Report.Dictionary.StiDataRow
         {

@@ -10,7 +10,6 @@ using EBP.Framework.Windows.Report;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components.Table;
 
 #endregion Directives
 
@@ -26,7 +25,7 @@ namespace Reports
         /// <summary>
         /// A class representing the data source named SaleDocument.
         /// </summary>
-        public partial class SaleDocumentDataSource : BandReportDictionary.BandReportQuerySource
+        public partial class SaleDocumentDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
         {
 
             /// <summary>

@@ -6,7 +6,7 @@ namespace Reports
     #endregion
 
     #region EntityDataSource Code
-    public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         public partial class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {

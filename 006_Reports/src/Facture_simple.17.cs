@@ -3,10 +3,7 @@
 using System;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Controls.Win.DotNetBar;
 
 #endregion Using directives
 

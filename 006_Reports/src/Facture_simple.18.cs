@@ -10,7 +10,6 @@ namespace Reports
 	using Stimulsoft.Base;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Dictionary;
 	using Stimulsoft.Report.Events;
 	using Stimulsoft.Report.Components;
@@ -21,10 +20,7 @@ namespace Reports
 	
     using EBP.Framework;
     using EBP.Framework.Windows;
-    using EBP.Framework.Windows.Dialogs;
-    using EBP.Framework.Windows.Data;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Printing;
     
     using EBP.Invoicing;
     using EBP.Invoicing.Module.Windows;

@@ -7,9 +7,7 @@ using EBP.Framework.Windows.Report.BandReportServices.Components;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using Stimulsoft.Base.Context;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;
@@ -445,7 +443,7 @@ namespace Reports
             // The item reference is preferred, and the item id is printed when the reference is
             // null or empty. IsNull is tested first, and || skips the empty-string comparison when
             // it is true.
-            e.Value = this.ToString(sender, this.IIF(((Stimulsoft.Report.Dictionary.StiFunctionsPrintState.IsNull(this.SaleDocumentLine, "ItemReference") || this.SaleDocumentLine.ItemReference == ""), this.SaleDocumentLine.ItemId, this.SaleDocumentLine.ItemReference)));
+            e.Value = this.ToString(sender, this.IIF((Stimulsoft.Report.Dictionary.StiFunctionsPrintState.IsNull(this.SaleDocumentLine, "ItemReference") || this.SaleDocumentLine.ItemReference == ""), this.SaleDocumentLine.ItemId, this.SaleDocumentLine.ItemReference));
         }
 
         #endregion

@@ -16,7 +16,7 @@ namespace Reports
         /// column name exactly, because no other lookup is attempted. No value is cached, so every
         /// access reads and converts the column again.
         /// </summary>
-        public class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             
             /// <summary>

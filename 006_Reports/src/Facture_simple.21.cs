@@ -10,35 +10,9 @@ namespace Reports
     using Stimulsoft.Report.Components;
     
     using EBP.Framework;
-    using EBP.Framework.Common;
-    using EBP.Framework.Data;
-    using EBP.Framework.Data.DAO;
-    using EBP.Framework.Data.Entity;
-    using EBP.Framework.UI;
     using EBP.Framework.Windows;
-    using EBP.Framework.Windows.Common;
-    using EBP.Framework.Windows.DocumentManagementService;
-    using EBP.Framework.Windows.Emailing;
-    using EBP.Framework.Windows.Globalization;
-    using EBP.Framework.Windows.Help;
-    using EBP.Framework.Windows.LabelService;
-    using EBP.Framework.Windows.Library;
-    using EBP.Framework.Windows.Messaging;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Security;
-    using EBP.Framework.Windows.SenderModule;
-    using EBP.Framework.Windows.ServicesProvider;
-    using EBP.Framework.Windows.SettingEditorMmdule;
-    using EBP.Framework.Windows.SettingsManagement;
-    using EBP.Framework.Windows.Sql;
-    using EBP.Invoicing.Module.Common;
-    using EBP.Invoicing.Module.Data;
-    using EBP.Invoicing.Module.Data.DAO;
-    using EBP.Invoicing.Module.Data.Entity;
-    using EBP.Invoicing.Module.Library;
-    using EBP.Invoicing.Module.Sql;
     using EBP.Invoicing.Module.Windows;
-    using EBP.Invoicing.Module.Windows.Common;
     
     
     /// <summary>

@@ -3,14 +3,11 @@ using System.Drawing;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.ReportEntities;
-using PRIVIVAN.Framework.Windows.Report.CommonReportServices.ReportEntityBusinessServices;
-using PRIVIVAN.Invoicing.Module.Windows.Reports;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report;
+using EBP.Invoicing.Module.Windows.Reports;
 
 namespace Reports
 {

@@ -41,11 +41,11 @@ namespace Reports {
                             && (SaleDocument.CurrencyTotalDueAmount != new System.Decimal(0)), ("Dont Eco-contrib. Mobilier unitaire  : " 
                             + (base.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + SaleDocument.Symbol)), (("Dont Eco-Part. Mobilier (HT) : " 
                                 + (base.Format(("{0:N" + (SaleDocumentLine.PricesDecimalNumber + "}")), SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + (InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation 
-                                + (" sur P.U : " + (base.Format(("{0:N" + (SaleDocumentLine.PricesDecimalNumber + "}")), SaleDocumentLine.SalePriceVatExcluded) + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))), base.IIF(((SaleDocument.CurrencyApplicationType 
+                                + (" sur P.U : " + (base.Format(("{0:N" + (SaleDocumentLine.PricesDecimalNumber + "}")), SaleDocumentLine.SalePriceVatExcluded) + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation))))))), base.IIF(((SaleDocument.CurrencyApplicationType 
                             == 0) 
                             && (SaleDocument.CurrencyTotalDueAmount != new System.Decimal(0))), ("Dont Eco-contrib. Mobilier unitaire  : " 
                             + (base.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + SaleDocument.Symbol)), ("Dont Eco-contrib. Mobilier  unitaire (HT) : " 
-                            + (base.Format(("{0:N" + (SaleDocumentLine.PricesDecimalNumber + "}")), SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))))});
+                            + (base.Format(("{0:N" + (SaleDocumentLine.PricesDecimalNumber + "}")), SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation))))))});
         }
         
         /// <summary>

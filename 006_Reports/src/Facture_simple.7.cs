@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Helpers;
 
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;

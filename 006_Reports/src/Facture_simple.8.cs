@@ -4,16 +4,12 @@ using System.Drawing;
 using System.Drawing.Printing;
 using _Framework = EBP.Framework;
 using _FrameworkWindows = EBP.Framework.Windows;
-using _Band = EBP.Framework.Windows.Report.BandReport;
-using _ReportConvert = EBP.Framework.Windows.Report.ReportConvert;
+using _Band = EBP.Framework.Windows.Report;
 using _BandServices = EBP.Framework.Windows.Report.BandReportServices;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Design.Events;
 
 namespace Reports
 {

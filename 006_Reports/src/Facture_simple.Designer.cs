@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace Reports
@@ -13,24 +12,6 @@ namespace Reports
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         #region components
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Rate;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Rate2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Rate1;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text89;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text102;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text103;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text104;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text106;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text107;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text108;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text109;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text110;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text38;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text17;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text40;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text41;
-        public SaleDocumentDataSource SaleDocument;
-        public InvoicingOptionsEntityDataSource InvoicingOptionsEntity;
 
 
         public void Text89__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -4,13 +4,10 @@ using System.Drawing;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Entity.BusinessEntity;
 using EBP.Invoicing.Module.Windows;
-using EBP.Framework.Common;
 
 namespace Reports
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace Reports
@@ -20,7 +19,7 @@ namespace Reports
 		/// <summary>
 		/// Source for data.SaleDocumentDataSource.
 		/// </summary>
-		public class SaleDocumentDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+		public partial class SaleDocumentDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
 			#region Properties
 
@@ -729,22 +728,8 @@ namespace Reports
 		/// <summary>
 		/// Source for data.SaleDocumentLineDataSource.
 		/// </summary>
-		public class SaleDocumentLineDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+		public partial class SaleDocumentLineDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
-        #region SaleDocumentLine
-
-        /// <summary>
-        /// Gets the source SaleDocumentLine.
-        /// </summary>
-        public virtual Facture_simple.ParentSaleDocumentLineRelation SaleDocumentLine
-        {
-            // The "as" cast yields null if no relation of that name exists or if it is of another
-            // type. Callers must test for null before reading through SaleDocumentLine.
-            get { return this.FindRelation("SaleDocumentLine") as Facture_simple.ParentSaleDocumentLineRelation; }
-        }
-	
-        #endregion SaleDocumentLine
-        
         /// <summary>
         /// SaleDocumentDataSource declares no constructor, so in this file only the line source
         /// passes its name, caption and two identifiers to the base. These values are passed

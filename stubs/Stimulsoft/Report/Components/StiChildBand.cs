@@ -3,6 +3,5 @@ namespace Stimulsoft.Report.Components
 {
     public class StiChildBand : StiDynamicBand
     {
-        public bool PrintAtBottom { get; set; }
     }
 }

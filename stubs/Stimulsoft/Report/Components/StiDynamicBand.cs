@@ -3,5 +3,6 @@ namespace Stimulsoft.Report.Components
 {
     public abstract class StiDynamicBand : StiBand
     {
+        public bool PrintAtBottom { get; set; }
     }
 }

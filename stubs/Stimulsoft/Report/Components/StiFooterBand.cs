@@ -3,7 +3,6 @@ namespace Stimulsoft.Report.Components
 {
     public class StiFooterBand : StiDynamicBand
     {
-        public bool PrintAtBottom { get; set; }
         public bool PrintIfEmpty { get; set; }
         public bool PrintOnAllPages { get; set; }
         public bool KeepFooterTogether { get; set; }
