@@ -13,30 +13,22 @@ namespace Reports
     using System.Drawing.Printing;
     using Stimulsoft.Base;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Networking;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Report.CrossTab;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.BarCodes;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Units;
-    using Stimulsoft.Report.Design;
     using System.Xml.Serialization;
 
     using System.Data.Common;
 
-using Stimulsoft.Report.CloudService;
 
-    using PRIVIVAN.Framework.Windows.Report;
-        using PRIVIVAN.Framework.Windows.Report.BandReportServices;
-        using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+    using EBP.Framework.Windows.Report;
+        using EBP.Framework.Windows.Report.BandReportServices;
+        using EBP.Framework.Windows.Report.BandReportServices.Components;
         using Stimulsoft.Report.Dictionary;
     #endregion Using
 
-public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {        
 
 
@@ -58,7 +50,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 			// Each caption cell is paired with an amount cell of the same height (0.6, or 0.8 for
 			// the net-due row) so the two columns stay level row by row. Change a caption height
 			// only together with its amount cell.
-			InvoicingChargesAmountVatExcludedHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			InvoicingChargesAmountVatExcludedHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//InvoicingChargesAmountVatExcludedHeader
 		
@@ -79,7 +71,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.InvoicingChargesAmountVatExcludedHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.InvoicingChargesAmountVatExcludedHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.InvoicingChargesAmountVatExcludedHeader.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-		this.InvoicingChargesAmountVatExcludedHeader.PRIVIVANDefaultWidth = null;
+		this.InvoicingChargesAmountVatExcludedHeader.EBPDefaultWidth = null;
 		this.InvoicingChargesAmountVatExcludedHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.InvoicingChargesAmountVatExcludedHeader.Indicator = null;
 		this.InvoicingChargesAmountVatExcludedHeader.Interaction = null;
@@ -87,7 +79,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.InvoicingChargesAmountVatExcludedHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.InvoicingChargesAmountVatExcludedHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.InvoicingChargesAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			AmountVatExcludedWithDiscountAndShippingHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			AmountVatExcludedWithDiscountAndShippingHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//AmountVatExcludedWithDiscountAndShippingHeader
 		
@@ -101,7 +93,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.AmountVatExcludedWithDiscountAndShippingHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.AmountVatExcludedWithDiscountAndShippingHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.AmountVatExcludedWithDiscountAndShippingHeader.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-		this.AmountVatExcludedWithDiscountAndShippingHeader.PRIVIVANDefaultWidth = null;
+		this.AmountVatExcludedWithDiscountAndShippingHeader.EBPDefaultWidth = null;
 		this.AmountVatExcludedWithDiscountAndShippingHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.AmountVatExcludedWithDiscountAndShippingHeader.Indicator = null;
 		this.AmountVatExcludedWithDiscountAndShippingHeader.Interaction = null;
@@ -109,7 +101,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.AmountVatExcludedWithDiscountAndShippingHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.AmountVatExcludedWithDiscountAndShippingHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.AmountVatExcludedWithDiscountAndShippingHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			FinancialDiscountAmountHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			FinancialDiscountAmountHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//FinancialDiscountAmountHeader
 		
@@ -127,14 +119,14 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.FinancialDiscountAmountHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.FinancialDiscountAmountHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.FinancialDiscountAmountHeader.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.FinancialDiscountAmountHeader.PRIVIVANDefaultWidth = null;
+		this.FinancialDiscountAmountHeader.EBPDefaultWidth = null;
 		this.FinancialDiscountAmountHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.FinancialDiscountAmountHeader.Indicator = null;
 		this.FinancialDiscountAmountHeader.Interaction = null;
 		this.FinancialDiscountAmountHeader.Margins = new StiMargins(0, 0, 0, 0);
 		this.FinancialDiscountAmountHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.FinancialDiscountAmountHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			EcotaxAmountVatExcludedHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			EcotaxAmountVatExcludedHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//EcotaxAmountVatExcludedHeader
 		
@@ -152,7 +144,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.EcotaxAmountVatExcludedHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.EcotaxAmountVatExcludedHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.EcotaxAmountVatExcludedHeader.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-		this.EcotaxAmountVatExcludedHeader.PRIVIVANDefaultWidth = null;
+		this.EcotaxAmountVatExcludedHeader.EBPDefaultWidth = null;
 		this.EcotaxAmountVatExcludedHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.EcotaxAmountVatExcludedHeader.Indicator = null;
 		this.EcotaxAmountVatExcludedHeader.Interaction = null;
@@ -160,7 +152,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.EcotaxAmountVatExcludedHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.EcotaxAmountVatExcludedHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.EcotaxAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			EcotaxFurnitureAmountVatExcludedHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			EcotaxFurnitureAmountVatExcludedHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//EcotaxFurnitureAmountVatExcludedHeader
 		
@@ -178,7 +170,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.EcotaxFurnitureAmountVatExcludedHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.EcotaxFurnitureAmountVatExcludedHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.EcotaxFurnitureAmountVatExcludedHeader.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.EcotaxFurnitureAmountVatExcludedHeader.PRIVIVANDefaultWidth = null;
+		this.EcotaxFurnitureAmountVatExcludedHeader.EBPDefaultWidth = null;
 		this.EcotaxFurnitureAmountVatExcludedHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.EcotaxFurnitureAmountVatExcludedHeader.Indicator = null;
 		this.EcotaxFurnitureAmountVatExcludedHeader.Interaction = null;
@@ -186,7 +178,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.EcotaxFurnitureAmountVatExcludedHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.EcotaxFurnitureAmountVatExcludedHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.EcotaxFurnitureAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			OtherTaxAmountHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			OtherTaxAmountHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//OtherTaxAmountHeader
 		
@@ -201,14 +193,14 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.OtherTaxAmountHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.OtherTaxAmountHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.OtherTaxAmountHeader.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.OtherTaxAmountHeader.PRIVIVANDefaultWidth = null;
+		this.OtherTaxAmountHeader.EBPDefaultWidth = null;
 		this.OtherTaxAmountHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.OtherTaxAmountHeader.Indicator = null;
 		this.OtherTaxAmountHeader.Interaction = null;
 		this.OtherTaxAmountHeader.Margins = new StiMargins(0, 0, 0, 0);
 		this.OtherTaxAmountHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.OtherTaxAmountHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			VatAmountHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			VatAmountHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//VatAmountHeader
 		
@@ -222,7 +214,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.VatAmountHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.VatAmountHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.VatAmountHeader.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-		this.VatAmountHeader.PRIVIVANDefaultWidth = null;
+		this.VatAmountHeader.EBPDefaultWidth = null;
 		this.VatAmountHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.VatAmountHeader.Indicator = null;
 		this.VatAmountHeader.Interaction = null;
@@ -230,7 +222,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.VatAmountHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.VatAmountHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.VatAmountHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			AmountVatIncludedHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			AmountVatIncludedHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//AmountVatIncludedHeader
 		
@@ -244,7 +236,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.AmountVatIncludedHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.AmountVatIncludedHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.AmountVatIncludedHeader.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-		this.AmountVatIncludedHeader.PRIVIVANDefaultWidth = null;
+		this.AmountVatIncludedHeader.EBPDefaultWidth = null;
 		this.AmountVatIncludedHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.AmountVatIncludedHeader.Indicator = null;
 		this.AmountVatIncludedHeader.Interaction = null;
@@ -252,7 +244,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.AmountVatIncludedHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.AmountVatIncludedHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.AmountVatIncludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			DepositAmountHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			DepositAmountHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//DepositAmountHeader
 		
@@ -266,14 +258,14 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.DepositAmountHeader.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.DepositAmountHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.DepositAmountHeader.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.DepositAmountHeader.PRIVIVANDefaultWidth = null;
+		this.DepositAmountHeader.EBPDefaultWidth = null;
 		this.DepositAmountHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.DepositAmountHeader.Indicator = null;
 		this.DepositAmountHeader.Interaction = null;
 		this.DepositAmountHeader.Margins = new StiMargins(0, 0, 0, 0);
 		this.DepositAmountHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.DepositAmountHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Text73 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Text73 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Text73
 		
@@ -289,7 +281,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.Text73.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.Text73.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top, System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192))))), 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Text73.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-		this.Text73.PRIVIVANDefaultWidth = null;
+		this.Text73.EBPDefaultWidth = null;
 		this.Text73.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.Text73.Indicator = null;
 		this.Text73.Interaction = null;
@@ -297,7 +289,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.Text73.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.Text73.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.Text73.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Texte93 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Texte93 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Texte93
 		
@@ -315,7 +307,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.Texte93.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.Texte93.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Texte93.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.Texte93.PRIVIVANDefaultWidth = null;
+		this.Texte93.EBPDefaultWidth = null;
 		this.Texte93.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 		this.Texte93.Indicator = null;
 		this.Texte93.Interaction = null;
@@ -325,7 +317,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 	this.AmountsCaptions.Interaction = null;
 			// The container for the right-hand amount column. It sits at X 4.4, right beside the
 			// 4.4-wide caption cells, for a total block width of 8.0.
-			Amounts = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Container();
+			Amounts = new EBP.Framework.Windows.Report.BandReportServices.Components.Container();
 			
 		//Amounts
 		
@@ -341,7 +333,7 @@ ShippingAmountVatExcludedHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTex
 		this.Amounts.ShiftMode = Stimulsoft.Report.Components.StiShiftMode.IncreasingSize | Stimulsoft.Report.Components.StiShiftMode.DecreasingSize;
 		this.Amounts.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192))))), 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Amounts.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			AmountVatExcluded_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			AmountVatExcluded_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//AmountVatExcluded_HidableField
 		
@@ -367,7 +359,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatExcluded_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.AmountVatExcluded_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.AmountVatExcluded_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.AmountVatExcluded_HidableField.PRIVIVANDefaultWidth = null;
+		this.AmountVatExcluded_HidableField.EBPDefaultWidth = null;
 		this.AmountVatExcluded_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.AmountVatExcluded_HidableField.Indicator = null;
 		this.AmountVatExcluded_HidableField.Interaction = null;
@@ -377,7 +369,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		// decimals. The N format string built in the expression does.
 		this.AmountVatExcluded_HidableField.TextFormat = new StiNumberFormatService(1,",",2," ",3,true,false," ");
 		this.AmountVatExcluded_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			DiscountAmount_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			DiscountAmount_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//DiscountAmount_HidableField
 		
@@ -400,7 +392,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.DiscountAmount_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.DiscountAmount_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.DiscountAmount_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.DiscountAmount_HidableField.PRIVIVANDefaultWidth = null;
+		this.DiscountAmount_HidableField.EBPDefaultWidth = null;
 		this.DiscountAmount_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.DiscountAmount_HidableField.Indicator = null;
 		this.DiscountAmount_HidableField.Interaction = null;
@@ -408,7 +400,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.DiscountAmount_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.DiscountAmount_HidableField.TextFormat = new StiNumberFormatService(1,",",2," ",3,true,false," ");
 		this.DiscountAmount_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			AmountVatExcludedWithDiscount_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			AmountVatExcludedWithDiscount_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//AmountVatExcludedWithDiscount_HidableField
 		
@@ -432,7 +424,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatExcludedWithDiscount_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.AmountVatExcludedWithDiscount_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.AmountVatExcludedWithDiscount_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.AmountVatExcludedWithDiscount_HidableField.PRIVIVANDefaultWidth = null;
+		this.AmountVatExcludedWithDiscount_HidableField.EBPDefaultWidth = null;
 		this.AmountVatExcludedWithDiscount_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.AmountVatExcludedWithDiscount_HidableField.Indicator = null;
 		this.AmountVatExcludedWithDiscount_HidableField.Interaction = null;
@@ -440,7 +432,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatExcludedWithDiscount_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.AmountVatExcludedWithDiscount_HidableField.TextFormat = new StiNumberFormatService(1,",",2," ",3,true,false," ");
 		this.AmountVatExcludedWithDiscount_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			ShippingAmountVatExcluded_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			ShippingAmountVatExcluded_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//ShippingAmountVatExcluded_HidableField
 		
@@ -464,7 +456,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.ShippingAmountVatExcluded_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.ShippingAmountVatExcluded_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.ShippingAmountVatExcluded_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.ShippingAmountVatExcluded_HidableField.PRIVIVANDefaultWidth = null;
+		this.ShippingAmountVatExcluded_HidableField.EBPDefaultWidth = null;
 		this.ShippingAmountVatExcluded_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.ShippingAmountVatExcluded_HidableField.Indicator = null;
 		this.ShippingAmountVatExcluded_HidableField.Interaction = null;
@@ -472,7 +464,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.ShippingAmountVatExcluded_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.ShippingAmountVatExcluded_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.ShippingAmountVatExcluded_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			InvoicingChargesAmountVatExcluded_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			InvoicingChargesAmountVatExcluded_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//InvoicingChargesAmountVatExcluded_HidableField
 		
@@ -494,7 +486,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.InvoicingChargesAmountVatExcluded_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.InvoicingChargesAmountVatExcluded_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.InvoicingChargesAmountVatExcluded_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.InvoicingChargesAmountVatExcluded_HidableField.PRIVIVANDefaultWidth = null;
+		this.InvoicingChargesAmountVatExcluded_HidableField.EBPDefaultWidth = null;
 		this.InvoicingChargesAmountVatExcluded_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.InvoicingChargesAmountVatExcluded_HidableField.Indicator = null;
 		this.InvoicingChargesAmountVatExcluded_HidableField.Interaction = null;
@@ -502,7 +494,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.InvoicingChargesAmountVatExcluded_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.InvoicingChargesAmountVatExcluded_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.InvoicingChargesAmountVatExcluded_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			AmountVatExcludedWithDiscountAndShipping_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			AmountVatExcludedWithDiscountAndShipping_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//AmountVatExcludedWithDiscountAndShipping_HidableField
 		
@@ -526,7 +518,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.AmountVatExcludedWithDiscountAndShipping_HidableField.PRIVIVANDefaultWidth = null;
+		this.AmountVatExcludedWithDiscountAndShipping_HidableField.EBPDefaultWidth = null;
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.Indicator = null;
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.Interaction = null;
@@ -534,7 +526,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.AmountVatExcludedWithDiscountAndShipping_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			FinancialDiscountAmount_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			FinancialDiscountAmount_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//FinancialDiscountAmount_HidableField
 		
@@ -558,7 +550,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		// nothing, but the border still takes part in layout.
 		this.FinancialDiscountAmount_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Transparent, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.FinancialDiscountAmount_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.FinancialDiscountAmount_HidableField.PRIVIVANDefaultWidth = null;
+		this.FinancialDiscountAmount_HidableField.EBPDefaultWidth = null;
 		this.FinancialDiscountAmount_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.FinancialDiscountAmount_HidableField.Indicator = null;
 		this.FinancialDiscountAmount_HidableField.Interaction = null;
@@ -566,7 +558,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.FinancialDiscountAmount_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.FinancialDiscountAmount_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.FinancialDiscountAmount_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			EcotaxAmountVatExcluded = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			EcotaxAmountVatExcluded = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//EcotaxAmountVatExcluded
 		
@@ -590,7 +582,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.EcotaxAmountVatExcluded.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.EcotaxAmountVatExcluded.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.EcotaxAmountVatExcluded.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.EcotaxAmountVatExcluded.PRIVIVANDefaultWidth = null;
+		this.EcotaxAmountVatExcluded.EBPDefaultWidth = null;
 		this.EcotaxAmountVatExcluded.Font = new System.Drawing.Font("Arial", 10F);
 		this.EcotaxAmountVatExcluded.Indicator = null;
 		this.EcotaxAmountVatExcluded.Interaction = null;
@@ -598,7 +590,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.EcotaxAmountVatExcluded.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.EcotaxAmountVatExcluded.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.EcotaxAmountVatExcluded.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			EcotaxFurnitureAmountVatExcluded = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			EcotaxFurnitureAmountVatExcluded = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//EcotaxFurnitureAmountVatExcluded
 		
@@ -623,7 +615,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.EcotaxFurnitureAmountVatExcluded.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.EcotaxFurnitureAmountVatExcluded.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.EcotaxFurnitureAmountVatExcluded.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.EcotaxFurnitureAmountVatExcluded.PRIVIVANDefaultWidth = null;
+		this.EcotaxFurnitureAmountVatExcluded.EBPDefaultWidth = null;
 		this.EcotaxFurnitureAmountVatExcluded.Font = new System.Drawing.Font("Arial", 10F);
 		this.EcotaxFurnitureAmountVatExcluded.Indicator = null;
 		this.EcotaxFurnitureAmountVatExcluded.Interaction = null;
@@ -631,7 +623,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.EcotaxFurnitureAmountVatExcluded.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.EcotaxFurnitureAmountVatExcluded.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.EcotaxFurnitureAmountVatExcluded.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			OtherTaxAmount_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			OtherTaxAmount_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//OtherTaxAmount_HidableField
 		
@@ -654,7 +646,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.OtherTaxAmount_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.OtherTaxAmount_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(216)))), ((int)(((byte)(216))))), 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.OtherTaxAmount_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.OtherTaxAmount_HidableField.PRIVIVANDefaultWidth = null;
+		this.OtherTaxAmount_HidableField.EBPDefaultWidth = null;
 		this.OtherTaxAmount_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.OtherTaxAmount_HidableField.Indicator = null;
 		this.OtherTaxAmount_HidableField.Interaction = null;
@@ -662,7 +654,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.OtherTaxAmount_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 		this.OtherTaxAmount_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.OtherTaxAmount_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			VatAmount_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			VatAmount_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//VatAmount_HidableField
 		
@@ -683,7 +675,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.VatAmount_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.VatAmount_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.VatAmount_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.VatAmount_HidableField.PRIVIVANDefaultWidth = null;
+		this.VatAmount_HidableField.EBPDefaultWidth = null;
 		this.VatAmount_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.VatAmount_HidableField.Indicator = null;
 		this.VatAmount_HidableField.Interaction = null;
@@ -691,7 +683,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.VatAmount_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.VatAmount_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.VatAmount_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			AmountVatIncluded_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			AmountVatIncluded_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//AmountVatIncluded_HidableField
 		
@@ -712,7 +704,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatIncluded_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.AmountVatIncluded_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.AmountVatIncluded_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.AmountVatIncluded_HidableField.PRIVIVANDefaultWidth = null;
+		this.AmountVatIncluded_HidableField.EBPDefaultWidth = null;
 		this.AmountVatIncluded_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.AmountVatIncluded_HidableField.Indicator = null;
 		this.AmountVatIncluded_HidableField.Interaction = null;
@@ -720,7 +712,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.AmountVatIncluded_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.AmountVatIncluded_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.AmountVatIncluded_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			DepositAmount_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			DepositAmount_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//DepositAmount_HidableField
 		
@@ -743,7 +735,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.DepositAmount_HidableField.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.DepositAmount_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.DepositAmount_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.DepositAmount_HidableField.PRIVIVANDefaultWidth = null;
+		this.DepositAmount_HidableField.EBPDefaultWidth = null;
 		this.DepositAmount_HidableField.Font = new System.Drawing.Font("Arial", 10F);
 		this.DepositAmount_HidableField.Indicator = null;
 		this.DepositAmount_HidableField.Interaction = null;
@@ -751,7 +743,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.DepositAmount_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.DepositAmount_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,false," ");
 		this.DepositAmount_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Text74 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Text74 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Text74
 		
@@ -775,7 +767,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.Text74.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.Text74.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top, System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192))))), 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Text74.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.Text74.PRIVIVANDefaultWidth = null;
+		this.Text74.EBPDefaultWidth = null;
 		this.Text74.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F);
 		this.Text74.Indicator = null;
 		this.Text74.Interaction = null;
@@ -785,7 +777,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		// is printed as it is.
 		this.Text74.TextFormat = new StiCurrencyFormatService(3,8,",",2,"\u00A0",3,"€",true,false," ");
 		this.Text74.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Texte94 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Texte94 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Texte94
 		
@@ -804,7 +796,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.Texte94.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.Texte94.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Gray, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Texte94.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.Texte94.PRIVIVANDefaultWidth = null;
+		this.Texte94.EBPDefaultWidth = null;
 		this.Texte94.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold);
 		this.Texte94.Indicator = null;
 		this.Texte94.Interaction = null;
@@ -813,7 +805,7 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.Texte94.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 	this.Amounts.Interaction = null;
 	this.Conteneur3.Interaction = null;
-			TotalDueEquivalent = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			TotalDueEquivalent = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//TotalDueEquivalent
 		
@@ -844,14 +836,14 @@ Format(""{0:N""+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+""}""
 		this.TotalDueEquivalent.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.TotalDueEquivalent.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.TotalDueEquivalent.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.TotalDueEquivalent.PRIVIVANDefaultWidth = null;
+		this.TotalDueEquivalent.EBPDefaultWidth = null;
 		this.TotalDueEquivalent.Font = new System.Drawing.Font("Arial", 8F);
 		this.TotalDueEquivalent.Indicator = null;
 		this.TotalDueEquivalent.Interaction = null;
 		this.TotalDueEquivalent.Margins = new StiMargins(0, 0, 0, 0);
 		this.TotalDueEquivalent.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.TotalDueEquivalent.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Text27 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Text27 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Text27
 		
@@ -886,7 +878,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Text27.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 		this.Text27.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.None, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Text27.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.Text27.PRIVIVANDefaultWidth = null;
+		this.Text27.EBPDefaultWidth = null;
 		this.Text27.Font = new System.Drawing.Font("Arial", 9F);
 		this.Text27.Indicator = null;
 		this.Text27.Interaction = null;
@@ -896,7 +888,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 	this.Conteneur4.Interaction = null;
 	this.Child1.Guid = null;
 	this.Child1.Interaction = null;
-			SaleDocumentLineTrackingDispatchColumnHeaderBand = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HeaderBand();
+			SaleDocumentLineTrackingDispatchColumnHeaderBand = new EBP.Framework.Windows.Report.BandReportServices.Components.HeaderBand();
 			
 		//SaleDocumentLineTrackingDispatchColumnHeaderBand
 		
@@ -914,7 +906,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Name = "SaleDocumentLineTrackingDispatchColumnHeaderBand";
 		this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			ItemId_TrackingNumbersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			ItemId_TrackingNumbersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//ItemId_TrackingNumbersHeader
 		
@@ -924,9 +916,9 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.ItemId_TrackingNumbersHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0, 0.0, 2.2, 0.6);
 		this.ItemId_TrackingNumbersHeader.ComponentStyle = "Column_Field_Border";
 		this.ItemId_TrackingNumbersHeader.DockStyle = StiDockStyle.Left;
-		// PRIVIVANDefaultWidth is set only on the fixed-width columns, and it equals their
+		// EBPDefaultWidth is set only on the fixed-width columns, and it equals their
 		// rectangle width. The fill column has none, because it takes whatever width remains.
-		this.ItemId_TrackingNumbersHeader.PRIVIVANDefaultWidth = 2.2;
+		this.ItemId_TrackingNumbersHeader.EBPDefaultWidth = 2.2;
 		this.ItemId_TrackingNumbersHeader.Expression = @"";
 		// With GrowToHeight, every cell takes the height of the tallest cell in the row, so the
 		// left and right borders form unbroken column lines.
@@ -945,7 +937,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		// Unlike the numeric columns, the ItemId and Description cells enable word wrap in their
 		// text options, so long codes and descriptions wrap instead of being cut.
 		this.ItemId_TrackingNumbersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Rate_TrackingNumbersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Rate_TrackingNumbersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Rate_TrackingNumbersHeader
 		
@@ -956,7 +948,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		// X values (17.6, 15.4, 14.0, 11.8, 9.6) follow from that order, so reordering them
 		// changes the column order.
 		this.Rate_TrackingNumbersHeader.DockStyle = StiDockStyle.Right;
-		this.Rate_TrackingNumbersHeader.PRIVIVANDefaultWidth = 1.4;
+		this.Rate_TrackingNumbersHeader.EBPDefaultWidth = 1.4;
 		this.Rate_TrackingNumbersHeader.Expression = @"";
 		this.Rate_TrackingNumbersHeader.GrowToHeight = true;
 		this.Rate_TrackingNumbersHeader.Guid = "7d41474c9301404480a14077e5d8f523";
@@ -972,7 +964,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Rate_TrackingNumbersHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.Rate_TrackingNumbersHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.Rate_TrackingNumbersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			NetAmountVatExcluded_TrackingNumersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			NetAmountVatExcluded_TrackingNumersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//NetAmountVatExcluded_TrackingNumersHeader
 		
@@ -980,7 +972,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.NetAmountVatExcluded_TrackingNumersHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.4, 0.0, 2.2, 0.6);
 		this.NetAmountVatExcluded_TrackingNumersHeader.ComponentStyle = "Column_Field_Border";
 		this.NetAmountVatExcluded_TrackingNumersHeader.DockStyle = StiDockStyle.Right;
-		this.NetAmountVatExcluded_TrackingNumersHeader.PRIVIVANDefaultWidth = 2.2;
+		this.NetAmountVatExcluded_TrackingNumersHeader.EBPDefaultWidth = 2.2;
 		this.NetAmountVatExcluded_TrackingNumersHeader.Expression = @"";
 		this.NetAmountVatExcluded_TrackingNumersHeader.GrowToHeight = true;
 		this.NetAmountVatExcluded_TrackingNumersHeader.Guid = "6928f966a964412fb87d3e86824c091c";
@@ -996,7 +988,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.NetAmountVatExcluded_TrackingNumersHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.NetAmountVatExcluded_TrackingNumersHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.NetAmountVatExcluded_TrackingNumersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			UnitDiscountRate_TrackingNumbersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			UnitDiscountRate_TrackingNumbersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//UnitDiscountRate_TrackingNumbersHeader
 		
@@ -1004,7 +996,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.UnitDiscountRate_TrackingNumbersHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.0, 0.0, 1.4, 0.6);
 		this.UnitDiscountRate_TrackingNumbersHeader.ComponentStyle = "Column_Field_Border";
 		this.UnitDiscountRate_TrackingNumbersHeader.DockStyle = StiDockStyle.Right;
-		this.UnitDiscountRate_TrackingNumbersHeader.PRIVIVANDefaultWidth = 1.4;
+		this.UnitDiscountRate_TrackingNumbersHeader.EBPDefaultWidth = 1.4;
 		this.UnitDiscountRate_TrackingNumbersHeader.Expression = @"";
 		this.UnitDiscountRate_TrackingNumbersHeader.GrowToHeight = true;
 		this.UnitDiscountRate_TrackingNumbersHeader.Guid = "a8bfcc0b0af04c0aa4b5c6c32c663762";
@@ -1023,7 +1015,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.UnitDiscountRate_TrackingNumbersHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.UnitDiscountRate_TrackingNumbersHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.UnitDiscountRate_TrackingNumbersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			SalePriceVatExcluded_TrackingNumbersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			SalePriceVatExcluded_TrackingNumbersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//SalePriceVatExcluded_TrackingNumbersHeader
 		
@@ -1031,7 +1023,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.SalePriceVatExcluded_TrackingNumbersHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11.8, 0.0, 2.2, 0.6);
 		this.SalePriceVatExcluded_TrackingNumbersHeader.ComponentStyle = "Column_Field_Border";
 		this.SalePriceVatExcluded_TrackingNumbersHeader.DockStyle = StiDockStyle.Right;
-		this.SalePriceVatExcluded_TrackingNumbersHeader.PRIVIVANDefaultWidth = 2.2;
+		this.SalePriceVatExcluded_TrackingNumbersHeader.EBPDefaultWidth = 2.2;
 		this.SalePriceVatExcluded_TrackingNumbersHeader.Expression = @"";
 		this.SalePriceVatExcluded_TrackingNumbersHeader.GrowToHeight = true;
 		this.SalePriceVatExcluded_TrackingNumbersHeader.Guid = "414abb4d624441ada843bfb1275e2f71";
@@ -1047,7 +1039,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.SalePriceVatExcluded_TrackingNumbersHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.SalePriceVatExcluded_TrackingNumbersHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.SalePriceVatExcluded_TrackingNumbersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Quantity_TrackingNumbersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Quantity_TrackingNumbersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Quantity_TrackingNumbersHeader
 		
@@ -1055,7 +1047,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Quantity_TrackingNumbersHeader.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(9.6, 0.0, 2.2, 0.6);
 		this.Quantity_TrackingNumbersHeader.ComponentStyle = "Column_Field_Border";
 		this.Quantity_TrackingNumbersHeader.DockStyle = StiDockStyle.Right;
-		this.Quantity_TrackingNumbersHeader.PRIVIVANDefaultWidth = 2.2;
+		this.Quantity_TrackingNumbersHeader.EBPDefaultWidth = 2.2;
 		this.Quantity_TrackingNumbersHeader.Expression = @"";
 		this.Quantity_TrackingNumbersHeader.GrowToHeight = true;
 		this.Quantity_TrackingNumbersHeader.Guid = "eb9edff35815404b9376fa2483654ca9";
@@ -1071,7 +1063,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Quantity_TrackingNumbersHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.Quantity_TrackingNumbersHeader.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.Quantity_TrackingNumbersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Description_TrackingNumbersHeader = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Description_TrackingNumbersHeader = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Description_TrackingNumbersHeader
 		
@@ -1091,7 +1083,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Description_TrackingNumbersHeader.Type = StiSystemTextType.Expression;
 		this.Description_TrackingNumbersHeader.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192))))), 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.Description_TrackingNumbersHeader.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-		this.Description_TrackingNumbersHeader.PRIVIVANDefaultWidth = null;
+		this.Description_TrackingNumbersHeader.EBPDefaultWidth = null;
 		this.Description_TrackingNumbersHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 		this.Description_TrackingNumbersHeader.Indicator = null;
 		this.Description_TrackingNumbersHeader.Interaction = null;
@@ -1099,7 +1091,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Description_TrackingNumbersHeader.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.Description_TrackingNumbersHeader.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 	this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Interaction = null;
-			SaleDocumentLineTrackingDispatchColumnBand = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+			SaleDocumentLineTrackingDispatchColumnBand = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
 			
 		//SaleDocumentLineTrackingDispatchColumnBand
 		
@@ -1119,7 +1111,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.SaleDocumentLineTrackingDispatchColumnBand.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 		this.SaleDocumentLineTrackingDispatchColumnBand.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 		this.SaleDocumentLineTrackingDispatchColumnBand.BusinessObjectGuid = null;
-			ItemId_TrackingNumbers_MovableField_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			ItemId_TrackingNumbers_MovableField_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//ItemId_TrackingNumbers_MovableField_HidableField
 		
@@ -1130,7 +1122,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.ItemId_TrackingNumbers_MovableField_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0, 0.0, 2.2, 0.6);
 		this.ItemId_TrackingNumbers_MovableField_HidableField.ComponentStyle = "Column_Field_Border";
 		this.ItemId_TrackingNumbers_MovableField_HidableField.DockStyle = StiDockStyle.Left;
-		this.ItemId_TrackingNumbers_MovableField_HidableField.PRIVIVANDefaultWidth = 2.2;
+		this.ItemId_TrackingNumbers_MovableField_HidableField.EBPDefaultWidth = 2.2;
 		// The data cells start with empty expressions here, like their headers. The shown layout
 		// does not give them any content.
 		this.ItemId_TrackingNumbers_MovableField_HidableField.Expression = @"";
@@ -1146,7 +1138,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.ItemId_TrackingNumbers_MovableField_HidableField.Margins = new StiMargins(2, 2, 2, 2);
 		this.ItemId_TrackingNumbers_MovableField_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.ItemId_TrackingNumbers_MovableField_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			Rate_TrackingNumbers_MovableField_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			Rate_TrackingNumbers_MovableField_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//Rate_TrackingNumbers_MovableField_HidableField
 		
@@ -1155,7 +1147,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Rate_TrackingNumbers_MovableField_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.6, 0.0, 1.4, 0.6);
 		this.Rate_TrackingNumbers_MovableField_HidableField.ComponentStyle = "Column_Field_Border";
 		this.Rate_TrackingNumbers_MovableField_HidableField.DockStyle = StiDockStyle.Right;
-		this.Rate_TrackingNumbers_MovableField_HidableField.PRIVIVANDefaultWidth = 1.4;
+		this.Rate_TrackingNumbers_MovableField_HidableField.EBPDefaultWidth = 1.4;
 		this.Rate_TrackingNumbers_MovableField_HidableField.Expression = @"";
 		this.Rate_TrackingNumbers_MovableField_HidableField.GrowToHeight = true;
 		this.Rate_TrackingNumbers_MovableField_HidableField.Guid = "580a621e2d3546c2b65a70cc9b26dfdb";
@@ -1171,7 +1163,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.Rate_TrackingNumbers_MovableField_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.Rate_TrackingNumbers_MovableField_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.Rate_TrackingNumbers_MovableField_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			NetAmountVatExcluded_TrackingNumers_MovableField_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			NetAmountVatExcluded_TrackingNumers_MovableField_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//NetAmountVatExcluded_TrackingNumers_MovableField_HidableField
 		
@@ -1180,7 +1172,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.4, 0.0, 2.2, 0.6);
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.ComponentStyle = "Column_Field_Border";
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.DockStyle = StiDockStyle.Right;
-		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.PRIVIVANDefaultWidth = 2.2;
+		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.EBPDefaultWidth = 2.2;
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.Expression = @"";
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.GrowToHeight = true;
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.Guid = "2a56a812e2ac44f5afad71a06832402e";
@@ -1196,7 +1188,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb((255), (0), (0), (0)));
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.TextFormat = new StiNumberFormatService(1,",",2,"\u00A0",3,true,true," ");
 		this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-			UnitDiscountRate_TrackingNumbers_MovableField_HidableField = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			UnitDiscountRate_TrackingNumbers_MovableField_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			
 		//UnitDiscountRate_TrackingNumbers_MovableField_HidableField
 		
@@ -1205,7 +1197,7 @@ IIF(SaleDocument.EcotaxAmountVatIncluded==0,
 		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.0, 0.0, 1.4, 0.6);
 		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.ComponentStyle = "Column_Field_Border";
 		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.DockStyle = StiDockStyle.Right;
-		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.PRIVIVANDefaultWidth = 1.4;
+		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.EBPDefaultWidth = 1.4;
 		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.Expression = @"";
 		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.GrowToHeight = true;
 		this.UnitDiscountRate_TrackingNumbers_MovableField_HidableField.Guid = "467f757e217c4802bc68eebda36a7ddf";

@@ -10,21 +10,13 @@ namespace Reports
     using System.Xml.Serialization;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Localization;
-    using Stimulsoft.Base.Design;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Base.Json.Linq;
-    using Stimulsoft.Base.Svg;
-    using Stimulsoft.Base.Json.Serialization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Painters;
     
     
     /// <summary>
@@ -32,14 +24,14 @@ namespace Reports
     ///             SIMPLE INVOICE
     ///     
     /// </summary>
-    public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// 
         ///                 SALE DOCUMENT CLASS
         ///         
         /// </summary>
-        public partial class SaleDocumentDataSource : PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+        public partial class SaleDocumentDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
         {
             /// <summary>
             /// 

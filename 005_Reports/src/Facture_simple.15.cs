@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Serialization = Stimulsoft.Report.StiSerializationVisibility;
 using EBP;
 using EBP.Framework;
 using EBP.Framework.Windows.Report;

@@ -4,10 +4,7 @@ using System;
 
 using Stimulsoft.Report;
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Module.Windows.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Chart;
 
 #endregion
 

@@ -1,10 +1,8 @@
 namespace Reports
 {
     using System;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using EBP.Invoicing.Module.Windows.Reports;
     

@@ -9,18 +9,9 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Base.Serializing;
-using EBP.Framework.Common;
-using EBP.Framework.Common.Exception;
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Module.Invoicing.Server;
 #endregion Using
 namespace Reports
 {

@@ -9,13 +9,10 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Barcodes;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Maps;
     using Stimulsoft.Report.Print;
     
     public partial class Facture_simple : BandReport

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Styles;
 
 using System.Resources;
 

@@ -4,25 +4,14 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using Stimulsoft.Base;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.ShapeTypes;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Table;
-using Stimulsoft.Report.Uses;
 
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Components.ShapeTypes;
-using EBP.Framework.Windows.Report.BandReportServices.NewDataSources;
-using EBP.Invoicing.Module.Windows.Reporting;
-using EBP.Invoicing.Module.Windows.Reporting.NewDataSources;
-using EBP.Invoicing.Module.Windows.Reporting.NewDatasources;
 
 namespace Reports
 {

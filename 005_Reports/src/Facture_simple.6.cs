@@ -29,9 +29,6 @@ namespace Reports
         public EBP.Framework.Windows.Report.BandReportServices.Components.Text AmountVatIncluded_HidableField;
         public EBP.Framework.Windows.Report.BandReportServices.Components.Text DepositAmount_HidableField;
         public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text74;
-        public Facture_simple.SaleDocumentDataSource SaleDocument;
-        public Facture_simple.SaleDocumentLineDataSource SaleDocumentLine;
-        public Facture_simple.InvoicingOptionsEntityDataSource InvoicingOptionsEntity;
         
         private void EcotaxAmountVatExcludedHeader_Conditions(object sender, System.EventArgs e)
         {

@@ -4,9 +4,7 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Invoicing.Module.Windows.PrintModel.Sales;
     using EBP.Invoicing.Module.Windows.Reports;
-    using EBP.Invoicing.Module.Windows.Reports.StiFunctions;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
@@ -36,8 +34,6 @@ namespace Reports
         public StiSumDecimalFunctionService Text65_Sum2;
         
         public Text Quantity_TrackingNumbers_MovableField_HidableField;
-        
-        public Facture_simple.SaleDocumentLineDataSource SaleDocumentLine;
         
         public Facture_simple.SaleDocument2DataSource SaleDocument2;
         

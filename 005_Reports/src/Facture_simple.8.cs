@@ -6,20 +6,14 @@ namespace Reports
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Base.Localization;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Styles;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Components.TextFormats;
     using System.Windows.Forms;
-    using Stimulsoft.Report.Painters;
-    using Stimulsoft.Report.Export;
     using System.ComponentModel;
-    using Stimulsoft.Report.Dialogs;
     using System;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Chart;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Invoicing.Module.Windows.Report.Parameters;
     using EBP.Framework.Windows.Report;
     using System.Linq;
 

@@ -5,11 +5,9 @@ using System.Drawing.Printing;
 using System.Linq;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Print;
 using EBP.Framework;
-using EBP.Framework.Common;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 

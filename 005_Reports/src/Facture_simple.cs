@@ -9,7 +9,6 @@ namespace Reports
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Data.Engine;
     using Stimulsoft.Report.Dictionary;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
@@ -216,7 +215,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -240,7 +239,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -343,7 +342,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Silver);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;
@@ -354,7 +353,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.DarkGray);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;
@@ -365,7 +364,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Gray);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;
@@ -376,7 +375,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Silver);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 6.75F), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;
@@ -387,7 +386,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.DarkGray);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8.25F), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;
@@ -398,7 +397,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Gray);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9F), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;
@@ -411,7 +410,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.Left | StiBorderSides.Right;
                 ((StiComponent)(sender)).Enabled = true;
                 return;

@@ -5,33 +5,11 @@ using System.ComponentModel;
 
 using System.Data.Common;
 
-using EBP.Share.Common.BusinessEntities;
-using EBP.Share.Common.Helper;
-using EBP.NS.Server.Invoicing.Helpers;
 
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Module.Invoicing.General.Settings.Options.Account;
-using EBP.Invoicing.Module.Invoicing.General.Settings.Options;
-using EBP.Share.Common.Helper.Logger;
-using EBP.Share.Common.HMI;
-using EBP.Share.Common.BusinessEntities.Settings;
 using System.Data.SqlClient;
-using EBP.Accounting.ModuleLight;
-using EBP.Accounting.ModuleLight.Invoicing.Sale;
-using EBP.Accounting.ModuleLight.Invoicing.Purchase;
 using System.Windows.Forms;
-using EBP.Invoicing.Module.Invoicing.General.Settings;
-using EBP.Invoicing.Module.Framework.AppLoader.Objects;
-using EBP.Framework.Windows.LoadingMgmt;
-using EBP.Framework.Windows.Meta.Data;
-using EBP.Framework.Windows.Meta;
-using EBP.Framework.Windows.PriceRounding;
-using System.Data.Common.QueryBuilder;
-using EBP.Invoicing.Connectors.Expert;
-using EBP.Invoicing.Module.AppLoaderUpdate;
 using EBP.Framework;
-using EBP.Invoicing.Connectors.Expert.FSharp.SerializeHelpers;
-using EBP.Framework.Windows.Localization;
 using EBP.Framework.Windows;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report;
@@ -55,7 +33,7 @@ namespace Reports
 /// column is renamed in the data dictionary, the string literal must change with it; the property
 /// name alone does not bind anything.
 /// </summary>
-public class InvoicingOptionsEntityDataSource : StiDataTableSource
+public partial class InvoicingOptionsEntityDataSource : StiDataTableSource
 {
 #region Data source...
 
