@@ -16,16 +16,11 @@ using EBP.Invoicing.Module.Windows;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Expressions;
-using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Export;
 
 
 namespace Reports

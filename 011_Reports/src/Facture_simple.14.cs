@@ -15,42 +15,6 @@ namespace Reports {
 public partial class Facture_simple: EBP.Framework.Windows.Report.BandReport {
                 
                 
-                #region Controls
-        
-                
-                public EBP.Framework.Windows.Report.BandReportServices.Components.Text TrackingNumberColumn_MovableField_HidableField;
-                
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte108;
-                
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte109;
-                
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte110;
-                
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte44;
-        /// <summary>
-        /// Documents de vente
-        /// </summary>
-        public SaleDocumentDataSource SaleDocument;
-
-        /// <summary>
-        /// Lignes de vente de document de vente
-        /// </summary>
-        public SaleDocumentLineDataSource SaleDocumentLine;
-
-        /// <summary>
-        /// InvoicingOptionsEntity
-        /// </summary>
-        public InvoicingOptionsEntityDataSource InvoicingOptionsEntity;
-
-        /// <summary>
-        /// SaleCommitment2
-        /// </summary>
-        public SaleCommitment2DataSource SaleCommitment2;
-        /// <summary>
-        /// Service à la personne : Détail intervention (enfant de Ligne de document de vente)
-        /// </summary>
-        public SaleDocumentLineHumanServiceDetailDataSource SaleDocumentLineHumanServiceDetail;
-        #endregion        
         /// <summary>
         /// TotalDueEquivalent__GetValue
         /// </summary>

@@ -5,61 +5,15 @@ namespace Reports
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using EBP.Client.Invoicing;
-    using EBP.Client.Invoicing.Windows;
     using EBP.Framework;
-    using EBP.Framework.Client;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Business;
-    using EBP.Framework.Windows.Security;
     using EBP.Invoicing.Module.Windows.Reports;
     
     
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Page Page1;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text PageInformation;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text QuantityColumn_HidableField_MovableField;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text TrackingNumberColumn_MovableField_HidableField;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.DataBand DepositsBand;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text63;
-        
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text63_Sum1;
-        
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text63_Sum2;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text64;
-        
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text64_Sum1;
-        
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text64_Sum2;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text65;
-        
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text65_Sum1;
-        
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text65_Sum2;
-        
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Quantity_TrackingNumbers_MovableField_HidableField;
-        
-        public Facture_simple.SaleDocumentDataSource SaleDocument;
-        
-        public Facture_simple.SaleDocumentLineDataSource SaleDocumentLine;
-        
-        public Facture_simple.SaleDocument2DataSource SaleDocument2;
-        
-        public Facture_simple.InvoicingOptionsEntityDataSource InvoicingOptionsEntity;
-        
-        public Facture_simple.SaleDocumentLineTrackingDispatchDataSource SaleDocumentLineTrackingDispatch;
-        
         /// <summary>
         /// Every branch first checks that the quantity column is enabled. When it is off, no branch
         /// runs, and the cell keeps its designed brushes and font.

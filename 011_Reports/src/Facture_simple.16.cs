@@ -5,12 +5,8 @@ using System.Drawing.Printing;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Tables;
-using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report.Components.TextFormats;
 
 namespace Reports

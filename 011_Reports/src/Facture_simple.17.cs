@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Common.Report;
 using System.Windows.Forms;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 namespace Reports

@@ -8,7 +8,6 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Documents;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;

@@ -1,6 +1,5 @@
 using System;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report.BandReportServices;

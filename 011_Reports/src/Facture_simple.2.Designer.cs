@@ -510,6 +510,7 @@ namespace Reports
 			this.BillBand.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0.4D, 19.7D, 10.6D);
 			this.BillBand.DataRelationName = "SaleCommitment2";
 			this.BillBand.DataSourceName = "SaleCommitment2";
+			this.BillBand.GetFilter += new Stimulsoft.Report.Events.StiFilterEventHandler(this.BillBand__GetFilter);
 			this.BillBand.Name = "BillBand";
 			this.BillBand.Sort = new string[0];
 			this.BillBand.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);

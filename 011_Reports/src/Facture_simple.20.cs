@@ -1,27 +1,13 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using EBP.Framework.General;
-using EBP.Framework.General.Documents;
-using EBP.Framework.General.Globalization;
-using EBP.Framework.General.Reporting;
-using EBP.Framework.General.Reporting.Types;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Other;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Invoicing.Module.Characters;
-using EBP.Invoicing.Module.Characters.Document;
-using EBP.Invoicing.Module.Characters.Options;
-using EBP.Invoicing.Module.Windows.Data;
-using EBP.Invoicing.Module.Windows.Documents;
-using EBP.Invoicing.Module.Windows.Entities;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Events;
-using Reports.Dll;
 using Stimulsoft.Report.Components;
-using EBP.Framework.Windows.Reporting;
 using System.Windows.Forms;
 
 namespace Reports

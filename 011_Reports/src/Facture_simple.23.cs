@@ -15,8 +15,6 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Base.Localization;
 using EBP.Framework;
 using EBP.Invoicing;
-using EBP.Invoicing.Module.Windows.Properties;
-using EBP.Framework.Manager.Report;
 
 #endregion
 

@@ -3,7 +3,6 @@
 using System;
 using System.Windows;
 using System.Drawing.Printing;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Resources;
 using System.Data.SqlClient;
@@ -12,20 +11,12 @@ using System.Drawing.Imaging;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Data;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
 using Stimulsoft.Report.Components.ShapeTypes;
-using Stimulsoft.Report.Chart;
 using System.Security.Cryptography;
-using Stimulsoft.Report.Functions;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Application.Reporting;
 
-using EBP.Invoicing.Module.Windows.Application.Reporting; 
 
 #endregion
 

@@ -1,8 +1,6 @@
 namespace Reports
 {
-    using EBP.Framework.Windows.Controls;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.ExpressionItem;
 
 
     /// <summary>

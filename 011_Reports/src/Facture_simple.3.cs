@@ -8,15 +8,11 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.CodeDom;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Framework.Contracts;
-using EBP.Framework.Server.Helpers.ReportHelpers.ReportServices;
-using EBP.Framework.Helpers;
 using System.Linq;
-using EBP.Framework.Server;
 
 #endregion
 
@@ -43,7 +39,7 @@ namespace Reports
                 // just after, so hidden and visible states run through the same condition
                 // settings.
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender,new System.Drawing.Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                (sender as IStiBorder).Border = (sender as IStiBorder).Border.Clone();
+                (sender as IStiBorder).Border = (Stimulsoft.Base.Drawing.StiBorder)(sender as IStiBorder).Border.Clone();
                 (sender as IStiBorder).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 (sender as Stimulsoft.Report.Components.StiComponent).Enabled = false;
             }
@@ -69,7 +65,7 @@ namespace Reports
                 // Styling is applied before the component is disabled, as in the other Conditions
                 // handlers.
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender,new System.Drawing.Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                (sender as IStiBorder).Border = (sender as IStiBorder).Border.Clone();
+                (sender as IStiBorder).Border = (Stimulsoft.Base.Drawing.StiBorder)(sender as IStiBorder).Border.Clone();
                 (sender as IStiBorder).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 (sender as Stimulsoft.Report.Components.StiComponent).Enabled = false;
             }
@@ -253,7 +249,7 @@ namespace Reports
                 (sender as IStiBrush).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 // Style settings come before disabling, matching the header 2 version.
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender,new System.Drawing.Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                (sender as IStiBorder).Border = (sender as IStiBorder).Border.Clone();
+                (sender as IStiBorder).Border = (Stimulsoft.Base.Drawing.StiBorder)(sender as IStiBorder).Border.Clone();
                 (sender as IStiBorder).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 (sender as Stimulsoft.Report.Components.StiComponent).Enabled = false;
             }
@@ -273,7 +269,7 @@ namespace Reports
                 (sender as IStiTextBrush).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 (sender as IStiBrush).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender,new System.Drawing.Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
-                (sender as IStiBorder).Border = (sender as IStiBorder).Border.Clone();
+                (sender as IStiBorder).Border = (Stimulsoft.Base.Drawing.StiBorder)(sender as IStiBorder).Border.Clone();
                 (sender as IStiBorder).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 (sender as Stimulsoft.Report.Components.StiComponent).Enabled = false;
             }

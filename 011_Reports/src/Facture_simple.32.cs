@@ -6,29 +6,12 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Check;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Design;
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Module.Comptabilite.Windows;
-using EBP.Invoicing.Module.Comptabilite;
 using EBP.Invoicing.Module;
-using EBP.Global.Windows;
-using EBP.Invoicing.Module.BusinessObjects;
-using EBP.Global.BusinessObjects;
 using EBP.Framework.Windows;
-using EBP.Framework.BusinessObjects.DataBaseFunctions;
-using EBP.Framework.BusinessObjects.XPOHelpers;
 using EBP.Framework;
-using DevExpress.Xpo;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Filtering.Helpers;
 using System.Data.Common;
-using DevExpress.Xpo.Providers;
 #endregion
 
 namespace Reports

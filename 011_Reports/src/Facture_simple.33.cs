@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
-using Stimulsoft.Controls;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Components.Table;
 using EBP.Framework.Windows.Report;
 
 namespace Reports

@@ -4,11 +4,9 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using EBP.Framework.Windows.Report;
-using EBP.Invoicing.Module.Windows.Report;
 #endregion
 
 namespace Reports

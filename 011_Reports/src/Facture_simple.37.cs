@@ -11,7 +11,7 @@ namespace Reports
         /// column, because report expressions refer to the property names and not to the raw column
         /// paths.
         /// </summary>
-        public class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             /// <summary>
             /// The day-schedule columns come in numbered sets. Lunch start and end exist for sets 1

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework.Windows.Report;
@@ -17,7 +16,7 @@ namespace Reports
 
         #region DataSources, Relations, Variables, Resources
         // DataSources
-        public class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class InvoicingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             /// <summary>
             /// Every property reads the current row by column name and converts it with

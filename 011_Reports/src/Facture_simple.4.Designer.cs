@@ -16,9 +16,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Design;
     using IContainer = System.ComponentModel.IContainer;
 
     #endregion

@@ -4,23 +4,17 @@ namespace Reports
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Resources;
-    using PRIVIVAN.Framework.Tools.Generic;
-    using PRIVIVAN.Framework.Tools.Generic.Numeriques;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Preview;
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Components;
-    using PRIVIVAN.Invoicing.Module.Windows.Reports;
-    using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
-    using PRIVIVAN.Framework.Windows.Report.BandReportServices.Band_Datasource;
+    using EBP.Invoicing.Module.Windows.Reports;
+    using EBP.Framework.Windows.Report.BandReportServices.Components;
     using System.Linq;
     
-    public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         #region Methods
 

@@ -2,16 +2,11 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using PRIVIVAN.Framework.Windows.MainApplication.Window;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
-using PRIVIVAN.Framework.Windows.Report.Toolbox;
-using PRIVIVAN.Invoicing.Module.Windows.Reports.DataSources;
-using Stimulsoft.Base.Chart;
-using Stimulsoft.Base.Chart.Geoms;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Print;
 namespace Reports
@@ -19,7 +14,7 @@ namespace Reports
 	/// <summary>
 	/// Classe représentant le rapport Facture_simple.
 	/// </summary>
-	public partial class Facture_simple : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
 	{
 		/// <summary>
 		/// Supplies the net amount before tax for the current SaleDocumentLine row.
@@ -68,7 +63,7 @@ namespace Reports
 			}
 			// Alpha 0 in both brushes makes text and background fully transparent. On non-item
 			// rows the value does not show, while the cell keeps its left and right borders.
-			if(((Stimulsoft.Report.Components.StiComponent)NetAmountVatExcludedColumn_HidableField_MovableField).Enabled && !(PRIVIVAN.Invoicing.Module.Windows.Reports.InvoicingReportFunctions.IsItemLine(((System.Int64)SaleDocumentLine.LineType))))
+			if(((Stimulsoft.Report.Components.StiComponent)NetAmountVatExcludedColumn_HidableField_MovableField).Enabled && !(EBP.Invoicing.Module.Windows.Reports.InvoicingReportFunctions.IsItemLine(((System.Int64)SaleDocumentLine.LineType))))
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
@@ -199,7 +194,7 @@ namespace Reports
 		{
 			// Alpha 0 text and background hide the rate on non-item rows while the left and right
 			// borders stay.
-			if(((Stimulsoft.Report.Components.StiComponent)UnitDiscountRateColumn_HidableField_MovableField).Enabled && !(PRIVIVAN.Invoicing.Module.Windows.Reports.InvoicingReportFunctions.IsItemLine(((System.Int64)SaleDocumentLine.LineType))))
+			if(((Stimulsoft.Report.Components.StiComponent)UnitDiscountRateColumn_HidableField_MovableField).Enabled && !(EBP.Invoicing.Module.Windows.Reports.InvoicingReportFunctions.IsItemLine(((System.Int64)SaleDocumentLine.LineType))))
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));

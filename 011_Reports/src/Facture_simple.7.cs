@@ -8,18 +8,10 @@ using System.Reflection.Emit;
 using System.Resources;
 
 using Stimulsoft.Base;
-using Stimulsoft.Base.Data;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
-using Stimulsoft.Base.Serializing;
-using Stimulsoft.Base.Services;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Export.Gdi;
-using Stimulsoft.Report.Export.Word;
 using Stimulsoft.Report.Print;
 
 using EBP.Framework.Windows.Report;

@@ -1,20 +1,13 @@
 using System;
 using System.Drawing;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Components;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using Stimulsoft.Report.Panel;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Data;
 using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.DataSources;
-using Stimulsoft.Report.Design;
 namespace Reports
 {
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport

@@ -6,9 +6,7 @@ using System.Drawing.Imaging;
 
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.StringFormat;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Rendering;
 
 using EBP.Invoicing.Module.Windows.Reports;
 

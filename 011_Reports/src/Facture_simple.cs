@@ -5,25 +5,17 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using bratavik_bibliotheque_de_base;
-using Word = Microsoft.Office.Interop.Word;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Localization;
-using Stimulsoft.Base.Context;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Dashboard;
 
 using EBP.Framework.Windows.Report;
 
-using EBP.Invoicing.Module.Domain;
 
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Function;
 
 
 #endregion

@@ -8,7 +8,6 @@ namespace Reports {
     using System.ComponentModel;
     using System.Windows.Forms;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using EBP.Framework.Windows.Report;

@@ -1,9 +1,7 @@
 namespace Reports {
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows.Report;
     using System.Collections.Generic;

@@ -4,14 +4,9 @@ namespace Reports
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Painters;
     using Stimulsoft.Report.Events;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Data;
-    using EBP.Framework.Common.Data;
-    using EBP.Invoicing.Module.Windows.Data;
-    using EBP.Invoicing.Module.Common.Data;
     
     
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport

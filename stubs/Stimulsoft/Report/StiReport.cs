@@ -42,6 +42,9 @@ namespace Stimulsoft.Report
         /// <summary>The pages between two resets; final only once rendering has ended.</summary>
         public int TotalPageCount { get; set; }
 
+        /// <summary>The number of the row that a data band prints, or that its filter sees, counted from 1.</summary>
+        public int Line { get; set; }
+
         public bool IsRendered { get; private set; }
 
         /// <summary>When set, Render also asks each printed text's GetExcelValue handler for its exported value.</summary>

@@ -3,5 +3,6 @@ namespace Stimulsoft.Report.Components
 {
     public abstract class StiBand : StiContainer
     {
+        public bool ResetPageNumber { get; set; }
     }
 }

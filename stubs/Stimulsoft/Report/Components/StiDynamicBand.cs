@@ -4,5 +4,6 @@ namespace Stimulsoft.Report.Components
     public abstract class StiDynamicBand : StiBand
     {
         public bool PrintAtBottom { get; set; }
+        public bool NewPageBefore { get; set; }
     }
 }

@@ -6,7 +6,6 @@ namespace Stimulsoft.Report.Components
         public System.Drawing.Image Image { get; set; }
         public string DataColumn { get; set; }
         public StiMargins Margins { get; set; }
-        public Stimulsoft.Base.Drawing.StiHorAlignment HorAlignment { get; set; }
         public Stimulsoft.Base.Drawing.StiVertAlignment VertAlignment { get; set; }
     }
 }

@@ -11,6 +11,7 @@ namespace Stimulsoft.Report.Components
         public StiWatermark Watermark { get; set; }
         public object ExcelSheetValue { get; set; }
         public bool LargeHeight { get; set; }
+        public int LargeHeightFactor { get; set; }
 
         public override StiReport Report
         {

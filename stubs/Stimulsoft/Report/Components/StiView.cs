@@ -5,5 +5,6 @@ namespace Stimulsoft.Report.Components
     {
         public bool AspectRatio { get; set; }
         public bool Stretch { get; set; }
+        public Stimulsoft.Base.Drawing.StiHorAlignment HorAlignment { get; set; }
     }
 }

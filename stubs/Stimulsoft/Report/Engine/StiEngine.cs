@@ -133,13 +133,16 @@ namespace Stimulsoft.Report.Engine
             List<StiFooterBand> footers = After<StiFooterBand>(bands, band);
             List<StiGroupFooterBand> groupFooters = After<StiGroupFooterBand>(bands, band);
             List<StiDataBand> details = bands.OfType<StiDataBand>().Where(b => b.MasterComponent == band).ToList();
+            List<int> rows = Rows(band, source, count);
 
             band.InvokeBeginRender(band, EventArgs.Empty);
             foreach (StiHeaderBand header in headers)
-                if (count > 0 || header.PrintIfEmpty) PrintBand(header, bands);
+                if (rows.Count > 0 || header.PrintIfEmpty) PrintBand(header, bands);
             object[] values = null;
-            for (int row = 0; row < count; row++)
+            for (int index = 0; index < rows.Count; index++)
             {
+                int row = rows[index];
+                report.Line = index + 1;
                 if (source != null) source.Position = row;
                 if ((band.NewPageBefore || band.StartNewPage) && pageHasRows) { if (band.ResetPageNumber) pendingReset = true; NewPage(); }
                 else if (band.ResetPageNumber && pageHasRows) pendingReset = true;
@@ -160,9 +163,9 @@ namespace Stimulsoft.Report.Engine
                 foreach (StiHeaderBand header in Unfollowed(bands, band))
                     if (header.PrintIfEmpty) PrintBand(header, bands);
                 int closing = groups.Count;
-                if (row + 1 < count)
+                if (index + 1 < rows.Count)
                 {
-                    source.Position = row + 1;
+                    source.Position = rows[index + 1];
                     object[] ahead = groups.Select(g => g.InvokeGetValue(g)).ToArray();
                     source.Position = row;
                     closing = FirstChange(values, ahead);
@@ -172,8 +175,24 @@ namespace Stimulsoft.Report.Engine
                     if (groups.Count - 1 - level < groupFooters.Count) PrintBand(groupFooters[groups.Count - 1 - level], bands);
             }
             foreach (StiFooterBand footer in footers)
-                if (count > 0 || footer.PrintIfEmpty) PrintBand(footer, bands);
+                if (rows.Count > 0 || footer.PrintIfEmpty) PrintBand(footer, bands);
             band.InvokeEndRender(band, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The rows that a data band prints: all of them, or those its filter keeps. The filter sees
+        /// each row with Line set to the row's number.
+        /// </summary>
+        private List<int> Rows(StiDataBand band, StiDataSource source, int count)
+        {
+            List<int> rows = Enumerable.Range(0, count).ToList();
+            if (!band.HasFilter || source == null) return rows;
+            return rows.Where(row =>
+            {
+                source.Position = row;
+                report.Line = row + 1;
+                return band.InvokeGetFilter(band);
+            }).ToList();
         }
 
         /// <summary>Bands set in a container print as a page's do: each data band walks its rows.</summary>
