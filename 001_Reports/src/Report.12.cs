@@ -1,20 +1,7 @@
 using System.Collections.Generic;
-using Reports.IFRS9;
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
-using EBP.Utilities;
-using EBP.WorkFlow;
 using Reports;
-using Reports.BackupCopy;
-using Reports.CCM;
-using Reports.CRM;
-using Reports.Financial;
-using Reports.Invoicing;
-using Reports.Ledger;
-using Reports.Other;
-using Reports.Registration;
-using Reports.SMARTBook;
-using Reports.Treasury;
 namespace Reports
 {
 	using EBP.Framework.Windows.Report;

@@ -2,13 +2,10 @@ using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Painters;
 
 namespace Reports
 {

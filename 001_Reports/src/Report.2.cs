@@ -12,16 +12,6 @@ using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.ExportServices;
-using EBP.Framework.Windows.Report.BandReportServices.PrintingServices;
-using EBP.Framework.Windows.Report.BandReportServices.Viewer;
-using EBP.BusinessObjects.Accounting;
-using EBP.Core.ConfigurationServices;
-using EBP.Core.ProviderServices;
-using EBP.Core.Services;
-using EBP.Core.Services.Data;
-using EBP.Framework.Services.Data;
-using LibreAccountant.Interface;
 namespace Reports
 {
 	public partial class Report : EBP.Framework.Windows.Report.BandReport

@@ -9,14 +9,8 @@ using System;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using EBP.Framework.Windows.Core;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.Core;
-using EBP.Framework.Windows.Report.ExportImportExcel;
-using EBP.Framework.Windows.Report.Services;
-using EBP.Framework.Windows.Report.ChartReportServices;
-using Entities;
 using Stimulsoft.Base.Localization;
 
 namespace Reports

@@ -1,16 +1,14 @@
 using System;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Dictionary;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report.BandReportServices;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// Runs each time this band renders. It adds the current row's debit and credit to the four

@@ -3,15 +3,13 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         #region StiReport.InitializeComponent
         /// <summary>
@@ -58,7 +56,7 @@ namespace Reports
 			//
 			// FooterBand1
 			//
-			this.FooterBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.FooterBand();
+			this.FooterBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.FooterBand();
 			// Places the footer band 30.8 units down the page, 19 units wide and 0.4 units high.
 			// The width 19 plus the page's left and right margins of 1 each equals 21, the full
 			// page width. The top of 30.8 is exactly where RectanglePrimitive1 ends (28.6 + 2.2),
@@ -91,7 +89,7 @@ namespace Reports
 			//
 			// RectanglePrimitive1
 			//
-			this.RectanglePrimitive1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.RectanglePrimitive();
+			this.RectanglePrimitive1 = new EBP.Framework.Windows.Report.BandReportServices.Components.RectanglePrimitive();
 			// The rectangle starts at 28.6 and is 2.2 high, so it ends at 30.8, the top of
 			// FooterBand1. Moving either value without the other detaches the frame from its end
 			// point.
@@ -1348,9 +1346,9 @@ namespace Reports
             // Account uses the framework's own column types. The display-value column carries the
             // text label for the numeric GeneralType code.
             this.Account.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
-            new PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportDataColumn("AccountNumber", "AccountNumber", "N° du compte", typeof(System.String), null),
-            new PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportDataColumn("GeneralType", "GeneralType", "Type de compte", typeof(System.Int16), null),
-            new PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportDisplayValueColumn("GeneralType_displayValue", "GeneralType_displayValue", "Type de compte (Libellé)", typeof(System.String), null)});
+            new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDataColumn("AccountNumber", "AccountNumber", "N° du compte", typeof(System.String), null),
+            new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDataColumn("GeneralType", "GeneralType", "Type de compte", typeof(System.Int16), null),
+            new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDisplayValueColumn("GeneralType_displayValue", "GeneralType_displayValue", "Type de compte (Libellé)", typeof(System.String), null)});
             // Account is the table the query database below selects from. Its two columns match
             // the two query column aliases.
             this.DataSources.Add(this.Account);
@@ -1359,7 +1357,7 @@ namespace Reports
             // GeneralType from Account with no filter predicates and no sorting. The aliases in
             // the XML must match the column names declared for the Account source, or the fetched
             // values do not bind.
-            this.Dictionary.Databases.Add(new PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("9c9c51d5-d6fd-44fc-9724-a63a935a6fc7", @"<?xml version=""1.0""?>
+            this.Dictionary.Databases.Add(new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("9c9c51d5-d6fd-44fc-9724-a63a935a6fc7", @"<?xml version=""1.0""?>
 <SelectQuerySetBase xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:type=""BandReportQuerySet"">
   <Options>
     <IsSystem>false</IsSystem>

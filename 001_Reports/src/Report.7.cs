@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
 

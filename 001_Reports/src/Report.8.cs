@@ -5,12 +5,9 @@ using System.Drawing.Drawing2D;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Dialogs;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.Common.Caches;
 using Reports;
 namespace Reports
 {

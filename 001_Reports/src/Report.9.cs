@@ -1,4 +1,3 @@
-using EBP.Framework.Windows.Common;
 using EBP.Framework.Windows.Report;
 using System;
 using System.Collections.Generic;

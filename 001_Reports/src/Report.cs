@@ -7,16 +7,9 @@ using System.Data;
 using System.Collections.Generic;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Report.Gis;
-using Stimulsoft.Report.Styles;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Base;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Base.Localization;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Components.Table;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Dashboard;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 
@@ -26,7 +19,7 @@ namespace Reports
 	/// <summary>
 	/// Rapport : Report.
 	/// </summary>
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 
 		#region "DataRelations"
@@ -72,107 +65,107 @@ namespace Reports
 		/// <summary>
 		/// Composant : Page1Page1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Page Page1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Page Page1;
 
 		/// <summary>
 		/// Composant : Page1PageHeaderBand1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand PageHeader1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand PageHeader1;
 
 		/// <summary>
 		/// Composant : Page1Text9.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text9;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text9;
 
 		/// <summary>
 		/// Composant : Page1Text11.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text11;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text11;
 
 		/// <summary>
 		/// Composant : Page1Text13.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text13;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text13;
 
 		/// <summary>
 		/// Composant : Page1En_têteDePage1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand En_têteDePage1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand En_têteDePage1;
 
 		/// <summary>
 		/// Composant : Page1Shape1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Shape Shape1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Shape Shape1;
 
 		/// <summary>
 		/// Composant : Page1Text28.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text28;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text28;
 
 		/// <summary>
 		/// Composant : Page1Text16.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text16;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text16;
 
 		/// <summary>
 		/// Composant : Page1Text25.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text25;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text25;
 
 		/// <summary>
 		/// Composant : Page1Text17.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text17;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text17;
 
 		/// <summary>
 		/// Composant : Page1Text19.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text19;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text19;
 
 		/// <summary>
 		/// Composant : Page1Text34.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text34;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text34;
 
 		/// <summary>
 		/// Composant : Page1Texte1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Texte1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte1;
 
 		/// <summary>
 		/// Composant : Page1Text37.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text37;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text37;
 
 		/// <summary>
 		/// Composant : Page1Text58.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text58;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text58;
 
 		/// <summary>
 		/// Composant : Page1Text61.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text61;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text61;
 
 		/// <summary>
 		/// Composant : Page1PageFooter1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageFooterBand PageFooter1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.PageFooterBand PageFooter1;
 
 		/// <summary>
 		/// Composant : Page1Text14.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text14;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text14;
 
 		/// <summary>
 		/// Composant : Page1Texte2.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Texte2;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte2;
 
 		/// <summary>
 		/// Composant : Page1Text59.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text59;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text59;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.Credit)'.
@@ -182,7 +175,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : Page1Text60.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text60;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text60;
 
 		#endregion "Components_Page1"
 
@@ -429,7 +422,7 @@ namespace Reports
 		{
 			// The sender is cast directly to the framework Text component, so this handler must be
 			// attached only to a component of that type.
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text compenent = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text compenent = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
 			// Nothing is set for a null or blank text, so totals that printed nothing are exported
 			// without a forced number format.
 			if (compenent.Text != null && !string.IsNullOrWhiteSpace(compenent.Text.Value))
@@ -480,32 +473,32 @@ namespace Reports
 		/// <summary>
 		/// Composant : Header1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HeaderBand Header1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.HeaderBand Header1;
 
 		/// <summary>
 		/// Composant : Header1Text2.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text2;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text2;
 
 		/// <summary>
 		/// Composant : Header1Text4.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text4;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text4;
 
 		/// <summary>
 		/// Composant : Header1Text10.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text10;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text10;
 
 		/// <summary>
 		/// Composant : Header1Text12.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text12;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text12;
 
 		/// <summary>
 		/// Composant : Header1Text15.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text15;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text15;
 
 		#endregion "Components_Header1"
 
@@ -577,12 +570,12 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupHeader4.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand GroupHeader4;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand GroupHeader4;
 
 		/// <summary>
 		/// Composant : RuptureHeader1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader1;
 
 		#endregion "Components_RuptureHeader1"
 
@@ -625,7 +618,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureHeader2.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader2;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader2;
 
 		#endregion "Components_RuptureHeader2"
 
@@ -681,7 +674,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureHeader3.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader3;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader3;
 
 		#endregion "Components_RuptureHeader3"
 
@@ -734,7 +727,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureHeader4.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader4;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader4;
 
 		#endregion "Components_RuptureHeader4"
 
@@ -786,7 +779,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureHeader5.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader5;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader5;
 
 		#endregion "Components_RuptureHeader5"
 
@@ -838,7 +831,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureHeader6.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader6;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand RuptureHeader6;
 
 		#endregion "Components_RuptureHeader6"
 
@@ -890,7 +883,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupHeader3.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand GroupHeader3;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand GroupHeader3;
 
 		#endregion "Components_GroupHeader3"
 
@@ -920,7 +913,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupHeaderBand2.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand GroupHeaderBand2;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand GroupHeaderBand2;
 
 		#endregion "Components_GroupHeaderBand2"
 
@@ -950,27 +943,27 @@ namespace Reports
 		/// <summary>
 		/// Composant : HeaderBand1Text31.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text31;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text31;
 
 		/// <summary>
 		/// Composant : HeaderBand1Text30.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text30;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text30;
 
 		/// <summary>
 		/// Composant : HeaderBand1Text33.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text33;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text33;
 
 		/// <summary>
 		/// Composant : HeaderBand1Text35.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text35;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text35;
 
 		/// <summary>
 		/// Composant : HeaderBand1Text54.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text54;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text54;
 
 		#endregion "Components_HeaderBand1"
 
@@ -982,32 +975,32 @@ namespace Reports
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_Livre.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand DataDonnées_du_Grand_Livre;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.DataBand DataDonnées_du_Grand_Livre;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreCredit.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text DataDonnées_du_Grand_Livre_Credit;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text DataDonnées_du_Grand_Livre_Credit;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreDebit.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text DataDonnées_du_Grand_Livre_Debit;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text DataDonnées_du_Grand_Livre_Debit;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreText6.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text6;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text6;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreText8.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text8;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text8;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreText1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text1;
 
 		#endregion "Components_DataDonnées_du_Grand_Livre"
 
@@ -1019,17 +1012,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupFooterBand1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand GroupFooterBand1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand GroupFooterBand1;
 
 		/// <summary>
 		/// Composant : GroupFooterBand1Text29.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text29;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text29;
 
 		/// <summary>
 		/// Composant : GroupFooterBand1Text55.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text55;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text55;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditGeneral)'.
@@ -1039,7 +1032,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupFooterBand1Text56.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text56;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text56;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitGeneral)'.
@@ -1049,7 +1042,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupFooterBand1Text57.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text57;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text57;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.Debit) - Sum(Données_de_la_Balance.Credit)'.
@@ -1066,7 +1059,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupFooter3.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand GroupFooter3;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand GroupFooter3;
 
 		#endregion "Components_GroupFooter3"
 
@@ -1078,17 +1071,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter6.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter6;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter6;
 
 		/// <summary>
 		/// Composant : RuptureFooter6Text32.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text32;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text32;
 
 		/// <summary>
 		/// Composant : RuptureFooter6Text40.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text40;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text40;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditRupture6)'.
@@ -1098,7 +1091,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter6Text44.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text44;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text44;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture6)'.
@@ -1108,7 +1101,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter6Text18.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text18;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text18;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture6)'.
@@ -1130,17 +1123,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter5.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter5;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter5;
 
 		/// <summary>
 		/// Composant : RuptureFooter5Text36.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text36;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text36;
 
 		/// <summary>
 		/// Composant : RuptureFooter5Text41.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text41;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text41;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditRupture5)'.
@@ -1150,7 +1143,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter5Text45.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text45;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text45;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture5)'.
@@ -1160,7 +1153,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter5Text48.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text48;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text48;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture5)'.
@@ -1182,17 +1175,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter4.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter4;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter4;
 
 		/// <summary>
 		/// Composant : RuptureFooter4Text38.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text38;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text38;
 
 		/// <summary>
 		/// Composant : RuptureFooter4Text42.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text42;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text42;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditRupture4)'.
@@ -1202,7 +1195,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter4Text46.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text46;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text46;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture4)'.
@@ -1212,7 +1205,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter4Text49.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text49;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text49;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture4)'.
@@ -1234,17 +1227,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter3.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter3;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter3;
 
 		/// <summary>
 		/// Composant : RuptureFooter3Text39.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text39;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text39;
 
 		/// <summary>
 		/// Composant : RuptureFooter3Text43.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text43;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text43;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditRupture3)'.
@@ -1254,7 +1247,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter3Text47.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text47;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text47;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture3)'.
@@ -1264,7 +1257,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter3Text50.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text50;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text50;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture3)'.
@@ -1286,17 +1279,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter2.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter2;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter2;
 
 		/// <summary>
 		/// Composant : RuptureFooter2Text22.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text22;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text22;
 
 		/// <summary>
 		/// Composant : RuptureFooter2Text23.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text23;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text23;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditRupture2)'.
@@ -1306,7 +1299,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter2Text24.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text24;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text24;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture2)'.
@@ -1316,7 +1309,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter2Text51.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text51;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text51;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture2)'.
@@ -1338,17 +1331,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand RuptureFooter1;
 
 		/// <summary>
 		/// Composant : RuptureFooter1Text21.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text21;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text21;
 
 		/// <summary>
 		/// Composant : RuptureFooter1Text26.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text26;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text26;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.CreditRupture1)'.
@@ -1358,7 +1351,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter1Text27.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text27;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text27;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture1)'.
@@ -1368,7 +1361,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : RuptureFooter1Text52.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text52;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text52;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.DebitRupture1)'.
@@ -1390,7 +1383,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : GroupFooter4.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand GroupFooter4;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand GroupFooter4;
 
 		#endregion "Components_GroupFooter4"
 
@@ -1402,17 +1395,17 @@ namespace Reports
 		/// <summary>
 		/// Composant : PageFooter1Container1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Container Container1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Container Container1;
 
 		/// <summary>
 		/// Composant : PageFooter1Text3.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text3;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text3;
 
 		/// <summary>
 		/// Composant : PageFooter1Text5.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text5;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text5;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.Credit)'.
@@ -1422,7 +1415,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : PageFooter1Text7.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text7;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text7;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.Debit)'.
@@ -1432,7 +1425,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : PageFooter1Text53.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text53;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text53;
 
 		/// <summary>
 		/// Fonction pour le cumul de la valeur de l'expression 'Sum(Données_de_la_Balance.Debit)'.
@@ -1447,7 +1440,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : PageFooter1HorizontalLine1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive HorizontalLine1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive HorizontalLine1;
 
 		#endregion "Components_PageFooter1"
 
@@ -1459,7 +1452,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : HeaderBand1HeaderBand1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HeaderBand HeaderBand1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.HeaderBand HeaderBand1;
 
 		/// <summary>
 		/// Composant : HeaderBand1StartPointPrimitive1.
@@ -1476,27 +1469,27 @@ namespace Reports
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreDataBilanResult.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand DataBilanResult;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.DataBand DataBilanResult;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreDataBilanResult_Label.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text DataBilanResult_Label;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text DataBilanResult_Label;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreDataBilanResult_SumDebit.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text DataBilanResult_SumDebit;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text DataBilanResult_SumDebit;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreDataBilanResult_SumCredit.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text DataBilanResult_SumCredit;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text DataBilanResult_SumCredit;
 
 		/// <summary>
 		/// Composant : DataDonnées_du_Grand_LivreText20.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text20;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text20;
 
 		#endregion "Components_DataDonnées_du_Grand_Livre"
 
@@ -1508,7 +1501,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : FooterBand1FooterBand1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.FooterBand FooterBand1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.FooterBand FooterBand1;
 
 		/// <summary>
 		/// Composant : FooterBand1EndPointPrimitive1.
@@ -1518,7 +1511,7 @@ namespace Reports
 		/// <summary>
 		/// Composant : FooterBand1RectanglePrimitive1.
 		/// </summary>
-		public PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.RectanglePrimitive RectanglePrimitive1;
+		public EBP.Framework.Windows.Report.BandReportServices.Components.RectanglePrimitive RectanglePrimitive1;
 
 		#endregion "Components_FooterBand1"
 

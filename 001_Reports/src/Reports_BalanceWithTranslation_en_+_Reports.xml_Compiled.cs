@@ -3,10 +3,9 @@ namespace Reports
 	using System;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Components;
 	
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		public string Text45_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
@@ -24,7 +23,7 @@ namespace Reports
 		/// </summary>
 		public void Text45_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				// The N format groups thousands with a non-breaking space, which would stop the
@@ -64,7 +63,7 @@ namespace Reports
 
 		public void Text48_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -126,7 +125,7 @@ namespace Reports
 
 		public void Text42_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -157,7 +156,7 @@ namespace Reports
 
 		public void Text46_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -184,7 +183,7 @@ namespace Reports
 
 		public void Text49_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -238,7 +237,7 @@ namespace Reports
 
 		public void Text43_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -265,7 +264,7 @@ namespace Reports
 
 		public void Text47_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -292,7 +291,7 @@ namespace Reports
 
 		public void Text50_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -345,7 +344,7 @@ namespace Reports
 
 		public void Text23_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -372,7 +371,7 @@ namespace Reports
 
 		public void Text24_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -399,7 +398,7 @@ namespace Reports
 
 		public void Text51_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");
@@ -448,7 +447,7 @@ namespace Reports
 
 		public void Text26_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
-			PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+			EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
 			if (((text.Text != null) && !string.IsNullOrWhiteSpace(text.Text.Value)))
 			{
 				e.Value = text.Text.Value.Replace("\u00A0", "");

@@ -2,7 +2,6 @@ namespace Reports
 {
     using System.Collections.Generic;
     using System.Drawing.Printing;
-    using Stimulsoft.Database;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     
@@ -10,7 +9,7 @@ namespace Reports
     /// <summary>
     /// Report.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
 public partial class ParentAccountingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
 {

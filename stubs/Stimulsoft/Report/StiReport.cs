@@ -81,6 +81,12 @@ namespace Stimulsoft.Report
             IsRendered = true;
         }
 
+        /// <summary>Reads a date written by the designer, month first, as in "1/31/2008 12:00:00 AM".</summary>
+        public static DateTime ParseDateTime(string value)
+        {
+            return DateTime.Parse(value, CultureInfo.InvariantCulture);
+        }
+
         /// <summary>The same conversion, with a null giving the type's default.</summary>
         public static object ChangeType(object value, Type conversionType)
         {

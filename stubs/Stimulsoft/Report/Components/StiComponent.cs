@@ -25,6 +25,7 @@ namespace Stimulsoft.Report.Components
         public string Alias { get; set; }
         public bool CanBreak { get; set; }
         public bool ReportSplitter { get; set; }
+        public StiPrintOnType PrintOn { get; set; }
 
         public virtual StiReport Report
         {

@@ -12,6 +12,7 @@ namespace Stimulsoft.Report.Components
         public bool KeepHeaderTogether { get; set; }
         public bool PrintIfDetailEmpty { get; set; }
         public string BusinessObjectGuid { get; set; }
+        public string OddStyle { get; set; }
 
         /// <summary>Keeps or drops each row of the band; a band without a filter prints every row.</summary>
         public event Stimulsoft.Report.Events.StiFilterEventHandler GetFilter;

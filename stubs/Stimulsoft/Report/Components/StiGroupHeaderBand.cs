@@ -8,6 +8,15 @@ namespace Stimulsoft.Report.Components
 
         public event Stimulsoft.Report.Events.StiValueEventHandler GetValue;
 
+        /// <summary>Fired when a group opens, before its header prints.</summary>
+        public event System.EventHandler BeginRender;
+
+        /// <summary>Fired when a group closes, after its footer prints.</summary>
+        public event System.EventHandler EndRender;
+
+        public void InvokeBeginRender(object sender, System.EventArgs e) => BeginRender?.Invoke(sender, e);
+        public void InvokeEndRender(object sender, System.EventArgs e) => EndRender?.Invoke(sender, e);
+
         public object InvokeGetValue(object sender)
         {
             var e = new Stimulsoft.Report.Events.StiValueEventArgs();

@@ -3,7 +3,7 @@ namespace Stimulsoft.Report.Components
 {
     public abstract class StiSimpleText : StiComponent
     {
-        public string Text { get; set; }
+        public StiExpression Text { get; set; }
         public string TextValue { get; set; }
         public bool HideZeros { get; set; }
 
@@ -16,9 +16,14 @@ namespace Stimulsoft.Report.Components
 
         public void InvokeGetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) => GetValue?.Invoke(sender, e);
 
+        /// <summary>
+        /// Gives the stored prints made so far their final value now, through the delegate;
+        /// prints made later get theirs when rendering ends.
+        /// </summary>
         public void SetText(StiGetValue getValue)
         {
             EndValue = getValue;
+            Report?.Engine.Resolve(this);
         }
     }
 }

@@ -51,13 +51,55 @@ namespace Stimulsoft.Report.Engine
         /// <summary>Gives each stored text its final value, now that the page counts are known.</summary>
         internal void Finish()
         {
-            foreach (var print in stored)
-            {
-                SetPageNumbers(report.RenderedPages.IndexOf(print.Key.Page));
-                if (print.Value.EndValue != null) print.Key.TextValue = print.Value.EndValue(print.Value);
-            }
+            foreach (var print in stored) Complete(print);
+            stored.Clear();
             int last = report.RenderedPages.Count - 1;
             if (last >= 0) SetPageNumbers(last);
+        }
+
+        /// <summary>
+        /// Gives the stored prints of a text made so far their final value now (SetText called when
+        /// a group or band ends): a total then holds the sums of its own group.
+        /// </summary>
+        internal void Resolve(StiSimpleText text)
+        {
+            foreach (var print in stored.Where(p => p.Value == text).ToList())
+            {
+                Complete(print);
+                stored.Remove(print);
+            }
+            if (current != null) SetPageNumbers(report.RenderedPages.IndexOf(current));
+        }
+
+        private void Complete(KeyValuePair<StiText, StiSimpleText> print)
+        {
+            if (print.Value.EndValue == null) return;
+            SetPageNumbers(report.RenderedPages.IndexOf(print.Key.Page));
+            StiText styled = print.Value as StiText;
+            if (styled != null) styled.ExcelDataValue = null;
+            string value = print.Value.EndValue(print.Value);
+            if (print.Value.HideZeros && IsZero(value)) value = string.Empty;
+            print.Key.TextValue = value;
+            if (report.IsExporting && styled != null) Export(print.Key, styled);
+        }
+
+        /// <summary>
+        /// The value a printed text exports: the raw value that CheckExcelValue kept, or the printed
+        /// text, then what the text's GetExcelValue handler makes of it. The handler sees the text
+        /// holding the printed value, as the printed copy does; what it changes on it is undone.
+        /// </summary>
+        private static void Export(StiText printed, StiText text)
+        {
+            var excel = new StiGetExcelValueEventArgs { Value = text.ExcelDataValue == null ? printed.TextValue : Convert.ToString(text.ExcelDataValue) };
+            if (text.HasGetExcelValue)
+            {
+                StiExpression designed = text.Text;
+                Stimulsoft.Report.Components.TextFormats.StiFormatService format = text.TextFormat;
+                text.Text = printed.TextValue;
+                try { text.InvokeGetExcelValue(text, excel); }
+                finally { text.Text = designed; text.TextFormat = format; }
+            }
+            printed.ExcelValue = excel.Value;
         }
 
         private void SetPageNumbers(int index)
@@ -150,7 +192,11 @@ namespace Stimulsoft.Report.Engine
                 object[] next = groups.Select(g => g.InvokeGetValue(g)).ToArray();
                 int changed = values == null ? 0 : FirstChange(values, next);
                 values = next;
-                for (int level = changed; level < groups.Count; level++) PrintBand(groups[level], bands);
+                for (int level = changed; level < groups.Count; level++)
+                {
+                    groups[level].InvokeBeginRender(groups[level], EventArgs.Empty);
+                    PrintBand(groups[level], bands);
+                }
                 report.InvokeRendering();
                 foreach (StiGroupHeaderBand group in groups) group.InvokeRendering(group, EventArgs.Empty);
                 band.InvokeRendering(band, EventArgs.Empty);
@@ -172,7 +218,10 @@ namespace Stimulsoft.Report.Engine
                 }
                 else closing = 0;
                 for (int level = groups.Count - 1; level >= closing; level--)
+                {
                     if (groups.Count - 1 - level < groupFooters.Count) PrintBand(groupFooters[groups.Count - 1 - level], bands);
+                    groups[level].InvokeEndRender(groups[level], EventArgs.Empty);
+                }
             }
             foreach (StiFooterBand footer in footers)
                 if (rows.Count > 0 || footer.PrintIfEmpty) PrintBand(footer, bands);
@@ -258,12 +307,7 @@ namespace Stimulsoft.Report.Engine
             if (text.HasGetValue) text.InvokeGetValue(text, e); else e.Value = text.Text;
             if (text.HideZeros && IsZero(e.Value)) e.Value = string.Empty;
             var printed = new StiText { Name = text.Name, TextValue = e.Value, Page = current, Enabled = text.Enabled };
-            if (report.IsExporting && styled != null)
-            {
-                var excel = new StiGetExcelValueEventArgs { Value = styled.ExcelDataValue == null ? e.Value : Convert.ToString(styled.ExcelDataValue) };
-                if (styled.HasGetExcelValue) styled.InvokeGetExcelValue(styled, excel);
-                printed.ExcelValue = excel.Value;
-            }
+            if (report.IsExporting && styled != null && !e.StoreToPrinted) Export(printed, styled);
             current.Components.Add(printed);
             if (e.StoreToPrinted) stored.Add(new KeyValuePair<StiText, StiSimpleText>(printed, text));
         }
