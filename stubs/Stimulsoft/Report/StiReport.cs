@@ -45,7 +45,6 @@ namespace Stimulsoft.Report
         /// <summary>The number of the row that a data band prints, or that its filter sees, counted from 1.</summary>
         public int Line { get; set; }
 
-        public bool IsRendered { get; private set; }
 
         /// <summary>When set, Render also asks each printed text's GetExcelValue handler for its exported value.</summary>
         public bool IsExporting { get; set; }
@@ -68,17 +67,11 @@ namespace Stimulsoft.Report
 
         public void Render()
         {
-            Render(false);
-        }
-
-        public void Render(bool showProgress)
-        {
             RenderedPages.Clear();
             BeginRender?.Invoke(this, EventArgs.Empty);
             Engine.Run();
             EndRender?.Invoke(this, EventArgs.Empty);
             Engine.Finish();
-            IsRendered = true;
         }
 
         /// <summary>Reads a date written by the designer, month first, as in "1/31/2008 12:00:00 AM".</summary>
