@@ -64,6 +64,7 @@ namespace Reports
             this.Page1.PageWidth = 21D;
             this.Page1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Transparent, 2D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent), false);
             this.Page1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
+            this.Page1.Report = this;
             // The page count is known only at the end: the text stores its print and
             // Commande_avec_remiseWordsToEnd__EndRender gives it its final value.
             this.PageInformation = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
@@ -346,6 +347,7 @@ namespace Reports
             this.TextHeader1CustomerPhone_HidableField.CanShrink = true;
             this.TextHeader1CustomerPhone_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12D, 6.2D, 7D, 0.4D);
             this.TextHeader1CustomerPhone_HidableField.ComponentStyle = "FixedFont_Field";
+            this.TextHeader1CustomerPhone_HidableField.Enabled = false;
             this.TextHeader1CustomerPhone_HidableField.Expression = "Tél : {SaleDocument.InvoicingContact_Phone}";
             this.TextHeader1CustomerPhone_HidableField.Name = "TextHeader1CustomerPhone_HidableField";
             this.TextHeader1CustomerPhone_HidableField.ShiftMode = Stimulsoft.Report.Components.StiShiftMode.IncreasingSize | Stimulsoft.Report.Components.StiShiftMode.DecreasingSize;
@@ -367,6 +369,7 @@ namespace Reports
             this.TextHeader1CustomerGsm_HidableField.CanShrink = true;
             this.TextHeader1CustomerGsm_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12D, 6.6D, 7D, 0.4D);
             this.TextHeader1CustomerGsm_HidableField.ComponentStyle = "FixedFont_Field";
+            this.TextHeader1CustomerGsm_HidableField.Enabled = false;
             this.TextHeader1CustomerGsm_HidableField.Expression = "Tél. portable : {SaleDocument.InvoicingContact_CellPhone}";
             this.TextHeader1CustomerGsm_HidableField.Name = "TextHeader1CustomerGsm_HidableField";
             this.TextHeader1CustomerGsm_HidableField.ShiftMode = Stimulsoft.Report.Components.StiShiftMode.IncreasingSize | Stimulsoft.Report.Components.StiShiftMode.DecreasingSize;
@@ -388,6 +391,7 @@ namespace Reports
             this.TextHeader1CustomerMail_HidableField.CanShrink = true;
             this.TextHeader1CustomerMail_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12D, 7D, 7D, 0.4D);
             this.TextHeader1CustomerMail_HidableField.ComponentStyle = "FixedFont_Field";
+            this.TextHeader1CustomerMail_HidableField.Enabled = false;
             this.TextHeader1CustomerMail_HidableField.Expression = "Email : {SaleDocument.InvoicingContact_Email}";
             this.TextHeader1CustomerMail_HidableField.Name = "TextHeader1CustomerMail_HidableField";
             this.TextHeader1CustomerMail_HidableField.ShiftMode = Stimulsoft.Report.Components.StiShiftMode.IncreasingSize | Stimulsoft.Report.Components.StiShiftMode.DecreasingSize;

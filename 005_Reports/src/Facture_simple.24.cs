@@ -145,6 +145,7 @@ namespace Reports
             this.Container2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Container2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
             this.VatAmounts = new EBP.Framework.Windows.Report.BandReportServices.Components.Container();
+            this.VatAmounts.Alias = "VatAmounts_ConditionDisabled";
             this.VatAmounts.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0D, 6.6D, 2.4D);
             this.VatAmounts.BeforePrint += new System.EventHandler(this.VatAmounts_Conditions);
             this.VatAmounts.Name = "VatAmounts";
@@ -224,6 +225,7 @@ namespace Reports
             this.DetailVatAmount0_DetailAmountVatExcluded.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(1.6D, 0.6D, 2.6D, 0.6D);
             this.DetailVatAmount0_DetailAmountVatExcluded.ComponentStyle = "Column_Field_Border";
             this.DetailVatAmount0_DetailAmountVatExcluded.Expression = "{IIF(SaleDocument.CurrencyApplicationType==0,Format(\"{0:N\"+SaleDocument.DecimalCount+\"}\",SaleDocument.DetailVatAmount0_CurrencyDetailAmountVatExcluded),Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",SaleDocument.DetailVatAmount0_DetailAmountVatExcluded))}";
+            this.DetailVatAmount0_DetailAmountVatExcluded.HideZeros = true;
             this.DetailVatAmount0_DetailAmountVatExcluded.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.DetailVatAmount0_DetailAmountVatExcluded.Name = "DetailVatAmount0_DetailAmountVatExcluded";
             this.DetailVatAmount0_DetailAmountVatExcluded.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DetailVatAmount0_DetailAmountVatExcluded__GetValue);
@@ -242,6 +244,7 @@ namespace Reports
             this.DetailVatAmount0_DetailVatAmount.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.2D, 0.6D, 2.4D, 0.6D);
             this.DetailVatAmount0_DetailVatAmount.ComponentStyle = "Column_Field_Border";
             this.DetailVatAmount0_DetailVatAmount.Expression = "{IIF(SaleDocument.CurrencyApplicationType==0,Format(\"{0:N\"+SaleDocument.DecimalCount+\"}\",SaleDocument.DetailVatAmount0_CurrencyDetailVatAmount),Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",SaleDocument.DetailVatAmount0_DetailVatAmount))}";
+            this.DetailVatAmount0_DetailVatAmount.HideZeros = true;
             this.DetailVatAmount0_DetailVatAmount.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.DetailVatAmount0_DetailVatAmount.Name = "DetailVatAmount0_DetailVatAmount";
             this.DetailVatAmount0_DetailVatAmount.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DetailVatAmount0_DetailVatAmount__GetValue);
@@ -280,6 +283,7 @@ namespace Reports
             this.DetailVatAmount1_DetailAmountVatExcluded.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(1.6D, 1.2D, 2.6D, 0.6D);
             this.DetailVatAmount1_DetailAmountVatExcluded.ComponentStyle = "Column_Field_Border";
             this.DetailVatAmount1_DetailAmountVatExcluded.Expression = "{IIF(SaleDocument.CurrencyApplicationType==0,Format(\"{0:N\"+SaleDocument.DecimalCount+\"}\",SaleDocument.DetailVatAmount1_CurrencyDetailAmountVatExcluded),Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",SaleDocument.DetailVatAmount1_DetailAmountVatExcluded))}";
+            this.DetailVatAmount1_DetailAmountVatExcluded.HideZeros = true;
             this.DetailVatAmount1_DetailAmountVatExcluded.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.DetailVatAmount1_DetailAmountVatExcluded.Name = "DetailVatAmount1_DetailAmountVatExcluded";
             this.DetailVatAmount1_DetailAmountVatExcluded.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DetailVatAmount1_DetailAmountVatExcluded__GetValue);
@@ -298,6 +302,7 @@ namespace Reports
             this.DetailVatAmount1_DetailVatAmount.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.2D, 1.2D, 2.4D, 0.6D);
             this.DetailVatAmount1_DetailVatAmount.ComponentStyle = "Column_Field_Border";
             this.DetailVatAmount1_DetailVatAmount.Expression = "{IIF(SaleDocument.CurrencyApplicationType==0,Format(\"{0:N\"+SaleDocument.DecimalCount+\"}\",SaleDocument.DetailVatAmount1_CurrencyDetailVatAmount),Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",SaleDocument.DetailVatAmount1_DetailVatAmount))}";
+            this.DetailVatAmount1_DetailVatAmount.HideZeros = true;
             this.DetailVatAmount1_DetailVatAmount.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.DetailVatAmount1_DetailVatAmount.Name = "DetailVatAmount1_DetailVatAmount";
             this.DetailVatAmount1_DetailVatAmount.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DetailVatAmount1_DetailVatAmount__GetValue);
@@ -336,6 +341,7 @@ namespace Reports
             this.DetailVatAmount2_DetailAmountVatExcluded.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(1.6D, 1.8D, 2.6D, 0.6D);
             this.DetailVatAmount2_DetailAmountVatExcluded.ComponentStyle = "Column_Field_Border";
             this.DetailVatAmount2_DetailAmountVatExcluded.Expression = "{IIF(SaleDocument.CurrencyApplicationType==0,Format(\"{0:N\"+SaleDocument.DecimalCount+\"}\",SaleDocument.DetailVatAmount2_CurrencyDetailAmountVatExcluded),Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",SaleDocument.DetailVatAmount2_DetailAmountVatExcluded))}";
+            this.DetailVatAmount2_DetailAmountVatExcluded.HideZeros = true;
             this.DetailVatAmount2_DetailAmountVatExcluded.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.DetailVatAmount2_DetailAmountVatExcluded.Name = "DetailVatAmount2_DetailAmountVatExcluded";
             this.DetailVatAmount2_DetailAmountVatExcluded.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DetailVatAmount2_DetailAmountVatExcluded__GetValue);
@@ -354,6 +360,7 @@ namespace Reports
             this.DetailVatAmount2_DetailVatAmount.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.2D, 1.8D, 2.4D, 0.6D);
             this.DetailVatAmount2_DetailVatAmount.ComponentStyle = "Column_Field_Border";
             this.DetailVatAmount2_DetailVatAmount.Expression = "{IIF(SaleDocument.CurrencyApplicationType==0,Format(\"{0:N\"+SaleDocument.DecimalCount+\"}\",SaleDocument.DetailVatAmount2_CurrencyDetailVatAmount),Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",SaleDocument.DetailVatAmount2_DetailVatAmount))}";
+            this.DetailVatAmount2_DetailVatAmount.HideZeros = true;
             this.DetailVatAmount2_DetailVatAmount.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.DetailVatAmount2_DetailVatAmount.Name = "DetailVatAmount2_DetailVatAmount";
             this.DetailVatAmount2_DetailVatAmount.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DetailVatAmount2_DetailVatAmount__GetValue);

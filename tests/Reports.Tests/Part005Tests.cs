@@ -10,8 +10,9 @@ namespace Reports.Tests
         private static DataSet OrderWithDiscount(bool withDeposit)
         {
             var data = new DataSet();
-            data.Table("SaleDocument", new[] { "Id", "DocumentNumber", "DocumentDate", "CustomerId", "CurrencyApplicationType", "DecimalCount" },
-                new object[] { Order, "CC00017", "2024-04-12T00:00:00", "CLI0042", "1", "2" });
+            data.Table("SaleDocument", new[] { "Id", "DocumentNumber", "DocumentDate", "CustomerId", "CurrencyApplicationType", "DecimalCount",
+                    "Rate", "DetailVatAmount0_DetailAmountVatExcluded", "DetailVatAmount0_DetailVatAmount" },
+                new object[] { Order, "CC00017", "2024-04-12T00:00:00", "CLI0042", "1", "2", "20", "1290", "258" });
             data.Table("SaleDocumentLine", new[] { "Id", "DocumentId", "ItemId", "Description", "Quantity", "QuantityDecimalNumber",
                     "SalePriceVatExcluded", "PricesDecimalNumber", "UnitDiscountRate", "NetAmountVatExcluded", "Rate", "LineType", "NomenclatureLevel", "IsPrintable" },
                 new object[] { "a1000000-0000-0000-0000-000000000001", Order, "ART-100", "Bureau chêne", "2", "0", "450", "2", "10", "810", "20", "1", "0", "1" },
@@ -60,6 +61,31 @@ namespace Reports.Tests
             Assert.Contains("ItemIdColumn_MovableField_HidableField: ART-300", lines);
             Assert.DoesNotContain(lines, line => line.StartsWith("Text62:") || line.StartsWith("Text63:"));
             Assert.Contains("PageInformation: 1 sur 1", lines);
+        }
+
+        [Fact]
+        public void EachOrderPrintsItsOwnDepositTotals()
+        {
+            var data = OrderWithDiscount(true);
+            const string second = "3d0f7c52-8a41-4e2b-9c1d-5b6a7e8f9013";
+            data.Tables["SaleDocument"].Rows.Add(second, "CC00018", "2024-04-13T00:00:00", "CLI0043", "1", "2", "20", "40", "8");
+            data.Tables["SaleDocument2"].Rows.Add(second, "FA00091", "2024-04-16T00:00:00", "40", "8", "48");
+            var lines = ReportRun.Render("005_Reports", data);
+
+            Assert.Equal(new[] { "Text63: 250.00", "Text65: 300.00", "Text63: 40.00", "Text65: 48.00" },
+                lines.FindAll(line => line.StartsWith("Text63:") || line.StartsWith("Text65:")));
+        }
+
+        [Fact]
+        public void KeepsTheVatRowOfASingleRateOrder()
+        {
+            var lines = ReportRun.Render("005_Reports", OrderWithDiscount(false));
+
+            int row = lines.IndexOf("Rate: 20");
+            Assert.True(row > 0);
+            Assert.Equal(new[] { "Rate: 20", "DetailVatAmount0_DetailAmountVatExcluded: 1,290.00", "DetailVatAmount0_DetailVatAmount: 258.00",
+                "DetailVatAmount1_DetailAmountVatExcluded: ", "DetailVatAmount1_DetailVatAmount: " }, lines.GetRange(row, 5));
+            Assert.DoesNotContain(lines, line => line.StartsWith("TextHeader1Customer"));
         }
     }
 }
