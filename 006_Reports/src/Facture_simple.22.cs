@@ -32,7 +32,7 @@ namespace Reports
             this.DetailVatAmount2_DetailVatAmount.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
             this.DetailVatAmount2_DetailVatAmount.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, " ", 3, true, false, " ");
             this.DetailVatAmount2_DetailVatAmount.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            // The rate of slot 1 fills the middle row of the VAT grid; like Rate it has no number format of its own.
+            // The rate of slot 1 fills the middle row of the VAT grid; like Rate2 it has a two-decimal number format.
             // 
             // Rate1
             // 
@@ -54,6 +54,7 @@ namespace Reports
             this.Rate1.Interaction = null;
             this.Rate1.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Rate1.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.Rate1.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
             this.Rate1.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             this.VatAmounts.Interaction = null;
             // Container2 stacks, docked top: the VAT grid (2.4), this caption (0.8), the eco-contribution grid
@@ -230,6 +231,7 @@ namespace Reports
             this.Text86.Interaction = null;
             this.Text86.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text86.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.Text86.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
             this.Text86.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             // 
             // Text85
@@ -546,6 +548,7 @@ namespace Reports
             this.Text104.Interaction = null;
             this.Text104.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text104.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.Text104.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
             this.Text104.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             // 
             // Text105

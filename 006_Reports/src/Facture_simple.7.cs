@@ -1114,7 +1114,7 @@ namespace Reports
             this.Rate2.Interaction = null;
             this.Rate2.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Rate2.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
-            // Of the three rate cells, only slot 2 has a number format attached; slot 0 prints
+            // Of the three rate cells, slots 1 and 2 have a number format attached; slot 0 prints
             // SaleDocument.Rate with no TextFormat set.
             this.Rate2.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
             this.Rate2.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);

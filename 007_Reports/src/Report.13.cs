@@ -221,6 +221,7 @@ namespace Reports {
             this.Texte12 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Texte12.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0.8, 3.4, 0.6);
             this.Texte12.Expression = "{Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",PurchaseDocument.DetailVatAmount0_DetailAmountVatExcluded)}";
+            this.Texte12.HideZeros = true;
             this.Texte12.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.Texte12.Name = "Texte12";
             this.Texte12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Texte12__GetValue);
@@ -240,6 +241,7 @@ namespace Reports {
             this.Texte13 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Texte13.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.4, 0.8, 3.4, 0.6);
             this.Texte13.Expression = "{Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",PurchaseDocument.DetailVatAmount0_DetailVatAmount)}";
+            this.Texte13.HideZeros = true;
             this.Texte13.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.Texte13.Name = "Texte13";
             this.Texte13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Texte13__GetValue);
@@ -259,6 +261,7 @@ namespace Reports {
             this.Texte14 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Texte14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.4, 1.4, 3.4, 0.6);
             this.Texte14.Expression = "{Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",PurchaseDocument.DetailVatAmount1_DetailVatAmount)}";
+            this.Texte14.HideZeros = true;
             this.Texte14.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.Texte14.Name = "Texte14";
             this.Texte14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Texte14__GetValue);
@@ -278,6 +281,7 @@ namespace Reports {
             this.Texte15 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Texte15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.4, 2, 3.4, 0.6);
             this.Texte15.Expression = "{Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",PurchaseDocument.DetailVatAmount2_DetailVatAmount)}";
+            this.Texte15.HideZeros = true;
             this.Texte15.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.Texte15.Name = "Texte15";
             this.Texte15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Texte15__GetValue);
@@ -297,6 +301,7 @@ namespace Reports {
             this.Texte16 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Texte16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 1.4, 3.4, 0.6);
             this.Texte16.Expression = "{Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",PurchaseDocument.DetailVatAmount1_DetailAmountVatExcluded)}";
+            this.Texte16.HideZeros = true;
             this.Texte16.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.Texte16.Name = "Texte16";
             this.Texte16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Texte16__GetValue);
@@ -316,6 +321,7 @@ namespace Reports {
             this.Texte17 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Texte17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 2, 3.4, 0.6);
             this.Texte17.Expression = "{Format(\"{0:N\"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+\"}\",PurchaseDocument.DetailVatAmount2_DetailAmountVatExcluded)}";
+            this.Texte17.HideZeros = true;
             this.Texte17.HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
             this.Texte17.Name = "Texte17";
             this.Texte17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Texte17__GetValue);

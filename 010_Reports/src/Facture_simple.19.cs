@@ -367,7 +367,6 @@ Date d'obtention : {Format(""{0:dd/MM/yyyy}"", InvoicingOptionsEntity[""HumanSer
             // ebpTemplateHeader3
             // 
             this.ebpTemplateHeader3 = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
-            this.ebpTemplateHeader3.BeforePrint += new System.EventHandler(this.ebpTemplateHeader3_BeforePrint);
             this.ebpTemplateHeader3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 12.4, 19, 11.8);
             this.ebpTemplateHeader3.DataSourceName = "SaleDocument";
             this.ebpTemplateHeader3.Guid = null;

@@ -60,5 +60,21 @@ namespace Reports.Tests
             Assert.Contains("PageInformation: 1 sur 1", lines);
             Assert.DoesNotContain(lines, line => line.StartsWith("ItemIdColumn_MovableField_HidableField:"));
         }
+
+        [Fact]
+        public void PrintsTheSecondRateWithTwoDecimalsInTheVatAndEcoContributionGrids()
+        {
+            var data = Quote();
+            var quote = data.Tables["SaleDocument"];
+            string[] columns = { "Rate1", "DetailVatAmount1_DetailVatAmount", "IsEcotaxAmountIncludedToDueAmount", "EcotaxAmountVatExcluded", "DetailVatAmount1_EcotaxAmountVatExcluded", "EcotaxFurnitureAmountVatExcludedIncludedToDueAmount", "DetailVatAmount1_TaxFurnitAmountVatExcludedIncludedToDueAmount" };
+            object[] values = { "10", "8.00", "true", "3.00", "3.00", "2.00", "2.00" };
+            for (int i = 0; i < columns.Length; i++) { quote.Columns.Add(columns[i]); quote.Rows[0][columns[i]] = values[i]; }
+
+            var lines = ReportRun.Render("006_Reports", data);
+
+            Assert.Contains("Rate1: 10.00", lines);
+            Assert.Contains("Text86: 10.00", lines);
+            Assert.Contains("Text104: 10.00", lines);
+        }
     }
 }

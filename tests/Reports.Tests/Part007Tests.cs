@@ -58,5 +58,22 @@ namespace Reports.Tests
             Assert.Contains("Texte25: 540.00 EUR", lines);
             Assert.Contains("Text3: 1 sur 1", lines);
         }
+
+        [Fact]
+        public void PrintsNoZeroRowForTheUnusedRatesOfAnInvoiceWithOneRate()
+        {
+            var data = Invoice();
+            var invoice = data.Tables["PurchaseDocument"];
+            string[] columns = { "Rate", "DetailVatAmount0_DetailAmountVatExcluded", "DetailVatAmount0_DetailVatAmount" };
+            object[] values = { "20", "450", "90" };
+            for (int i = 0; i < columns.Length; i++) { invoice.Columns.Add(columns[i]); invoice.Rows[0][columns[i]] = values[i]; }
+
+            var lines = ReportRun.Render("007_Reports", data);
+
+            Assert.Contains("Texte12: 450.00", lines);
+            Assert.Contains("Texte13: 90.00", lines);
+            foreach (string cell in new[] { "Texte14", "Texte15", "Texte16", "Texte17" })
+                Assert.Contains(cell + ": ", lines);
+        }
     }
 }
