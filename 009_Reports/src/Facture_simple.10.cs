@@ -333,6 +333,30 @@ namespace Reports {
         }
 
         /// <summary>
+        /// A page-break line (type 6) starts a new page; each level-0 line adds its furniture
+        /// eco-contribution to the running subtotals, a subtotal line its own before it prints.
+        /// </summary>
+        public void BodyColumnBand_BeforePrint(object sender, System.EventArgs e) {
+            if ((this.SaleDocumentLine.LineType == 6)) {
+                this.Engine.NewPage();
+            }
+            if ((this.SaleDocumentLine.NomenclatureLevel == 0)) {
+                this.Sous_total_HT = (this.Sous_total_HT + this.SaleDocumentLine.EcotaxFurnitureAmountVatExcluded);
+                this.Sous_total_TTC = (this.Sous_total_TTC + this.SaleDocumentLine.EcotaxFurnitureAmountVatIncluded);
+            }
+        }
+
+        /// <summary>
+        /// The subtotals start again from zero once a subtotal line (type 5) has printed.
+        /// </summary>
+        public void BodyColumnBand_AfterPrint(object sender, System.EventArgs e) {
+            if ((this.SaleDocumentLine.LineType == 5)) {
+                this.Sous_total_HT = 0;
+                this.Sous_total_TTC = 0;
+            }
+        }
+
+        /// <summary>
         /// A line left out of the total (NotIncluded) prints its code in grey italics.
         /// </summary>
         private void ItemId2Column_MovableField_HidableField_Conditions(object sender, System.EventArgs e) {
@@ -494,6 +518,80 @@ namespace Reports {
 
         public void ItemReferenceColumn_MovableField_HidableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
             e.Value = this.ToString(sender, this.SaleDocumentLine.ItemReference, true);
+        }
+
+        /// <summary>
+        /// Nested lines (NomenclatureLevel 1, 2, 3 and deeper) print their code lighter and
+        /// smaller (Gray 9pt, DarkGray 8.25pt, Silver 6.75pt), in italics when left out of the
+        /// total (NotIncluded); a level-0 line left out prints black italic 9.75pt.
+        /// </summary>
+        private void ItemIdColumn_MovableField_HidableField_Conditions(object sender, System.EventArgs e) {
+            int level = this.SaleDocumentLine.NomenclatureLevel;
+            bool notIncluded = this.SaleDocumentLine.NotIncluded;
+            if ((this.ItemIdColumn_MovableField_HidableField.Enabled && ((level > 0) || notIncluded))) {
+                System.Drawing.Color color = ((level > 2) ? global::System.Drawing.Color.Silver : ((level == 2) ? global::System.Drawing.Color.DarkGray : ((level == 1) ? global::System.Drawing.Color.Gray : global::System.Drawing.Color.Black)));
+                float size = ((level > 2) ? 6.75F : ((level == 2) ? 8.25F : ((level == 1) ? 9F : 9.75F)));
+                ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(color);
+                ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
+                Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", size, (notIncluded ? System.Drawing.FontStyle.Italic : System.Drawing.FontStyle.Regular)), Stimulsoft.Report.Components.StiConditionPermissions.All);
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Base.Drawing.StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone()));
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = (Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right);
+                ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = true;
+            }
+        }
+
+        public void ItemIdColumn_MovableField_HidableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
+            e.Value = this.ToString(sender, this.IIF((Stimulsoft.Report.Dictionary.StiFunctionsPrintState.IsNull(this.SaleDocumentLine, "ItemReference") || (this.SaleDocumentLine.ItemReference == "")), this.SaleDocumentLine.ItemId, this.SaleDocumentLine.ItemReference));
+        }
+
+        /// <summary>
+        /// Only switches the description on for a page-break line (type 6) while the column is
+        /// enabled; it never hides it.
+        /// </summary>
+        private void DescriptionColumn_MovableField_Conditions(object sender, System.EventArgs e) {
+            if ((this.DescriptionColumn_MovableField.Enabled && (this.SaleDocumentLine.LineType == 6))) {
+                ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// The description, then in grey the eco-contribution note, a " / " when the line has
+        /// both kinds of eco-contribution, and the furniture eco-contribution note.
+        /// </summary>
+        public void DescriptionColumn_MovableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
+            e.Value = this.ConvertRtf(new object[] {
+                        @"{\rtf1\ansi\ansicpg1252\deff0\deflang1036{\fonttbl{\f0\fnil\fcharset0 Microsoft Sans Serif;}}
+\uc1\pard\i\f0\fs14\{}
+", this.ToString(this.SaleDocumentLine.Description), @"{\rtf1\ansi\ansicpg1252\deff0\deflang1036{\fonttbl{\f0\fnil\fcharset0 Microsoft Sans Serif;}}
+{\colortbl ;\red125\green121\blue116;}
+\uc1\pard\cf1\i\f0\fs14\{}
+", this.ToString(this.IIF((this.SaleDocumentLine.LineType == 14), "", this.IIF(((this.SaleDocument.CurrencyApplicationType == 0)  
+                            && (this.SaleDocument.CurrencyTotalDueAmount != new System.Decimal(0))), this.IIF((this.SaleDocument.IsEcotaxAmountIncludedToDueAmount == false), this.IIF((this.SaleDocumentLine.CurrencyEcotaxAmountVatExcluded
+                                == new System.Decimal(0)), "", (("Dont une éco-contribution totale (HT) : " + (this.Format(("{0:N" 
+                                    + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyEcotaxAmountVatExcluded) + (this.SaleDocument.Symbol 
+                                    + ("  , soit " + (this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyUnitEcotaxAmountVatExcluded) + (this.SaleDocument.Symbol + "  unitaire")))))))), this.IIF((this.SaleDocumentLine.CurrencyEcotaxAmountVatIncluded
+                                == new System.Decimal(0)), "", ("Montant total éco-contribution : " + (this.Format(("{0:N" 
+                                    + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyEcotaxAmountVatIncluded) + (this.SaleDocument.Symbol 
+                                    + (" soit  un montant unitaire : " + (this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyUnitEcotaxAmountVatIncluded) + this.SaleDocument.Symbol))))))), this.IIF((this.SaleDocument.IsEcotaxAmountIncludedToDueAmount
+                        == false), this.IIF((this.SaleDocumentLine.EcotaxAmountVatExcluded == new System.Decimal(0)), "", (("Dont une éco-contribution totale (HT) : " + (this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), this.SaleDocumentLine.EcotaxAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation 
+                                + (" , soit " + (this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), this.SaleDocumentLine.UnitEcotaxAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation + "  unitaire")))))))), this.IIF((this.SaleDocumentLine.EcotaxAmountVatIncluded == new System.Decimal(0)), "", ("Montant total éco-contribution : " + (this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), this.SaleDocumentLine.EcotaxAmountVatIncluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation 
+                                + (" soit  un montant unitaire : " + (this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), this.SaleDocumentLine.UnitEcotaxAmountVatIncluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))))))), 
+                        @"{\rtf1\ansi\ansicpg1252\deff0\deflang1036{\fonttbl{\f0\fnil\fcharset0 Microsoft Sans Serif;}}
+{\colortbl ;\red125\green121\blue116;}
+\uc1\pard\cf1\i\f0\fs14\{}
+", this.ToString(this.IIF((this.SaleDocumentLine.EcotaxFurnitureId != ""), this.IIF((this.SaleDocumentLine.EcotaxId != ""), " / ", ""), "")),
+                        @"{\rtf1\ansi\ansicpg1252\deff0\deflang1036{\fonttbl{\f0\fswiss\fprq2\fcharset0 Microsoft Sans Serif;}}
+{\colortbl ;\red125\green121\blue116;}
+\uc1\pard\cf1\lang1033\i\f0\fs14\{}
+", this.ToString(this.IIF((this.SaleDocumentLine.EcotaxFurnitureId == ""), "", this.IIF(this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, this.IIF((this.SaleDocument.CurrencyApplicationType == 0) 
+                            && (this.SaleDocument.CurrencyTotalDueAmount != new System.Decimal(0)), ("Dont Eco-contrib. Mobilier unitaire  : " 
+                            + (this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + this.SaleDocument.Symbol)), (("Dont Eco-Part. Mobilier (HT) : " 
+                                + (this.Format(("{0:N" + (this.SaleDocumentLine.PricesDecimalNumber + "}")), this.SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation 
+                                + (" sur P.U : " + (this.Format(("{0:N" + (this.SaleDocumentLine.PricesDecimalNumber + "}")), this.SaleDocumentLine.SalePriceVatExcluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation))))))), this.IIF(((this.SaleDocument.CurrencyApplicationType 
+                            == 0) 
+                            && (this.SaleDocument.CurrencyTotalDueAmount != new System.Decimal(0))), ("Dont Eco-contrib. Mobilier unitaire  : " 
+                            + (this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + this.SaleDocument.Symbol)), ("Dont Eco-contrib. Mobilier  unitaire (HT) : " 
+                            + (this.Format(("{0:N" + (this.SaleDocumentLine.PricesDecimalNumber + "}")), this.SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation))))))});
         }
 
         #endregion

@@ -1056,6 +1056,57 @@ namespace Reports
             this.ItemReferenceColumn_MovableField_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.ItemReferenceColumn_MovableField_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             #endregion
+            #region Balises de champ pour la colonne ItemIdColumn
+            this.ItemIdColumn_MovableField_HidableField = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.ItemIdColumn_MovableField_HidableField.Alias = "Code / Réf.client";
+            this.ItemIdColumn_MovableField_HidableField.CanBreak = true;
+            this.ItemIdColumn_MovableField_HidableField.CanGrow = true;
+            this.ItemIdColumn_MovableField_HidableField.CanShrink = true;
+            this.ItemIdColumn_MovableField_HidableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 0, 1.4, 0.6);
+            this.ItemIdColumn_MovableField_HidableField.ComponentStyle = "Column_Field_Border";
+            this.ItemIdColumn_MovableField_HidableField.BeforePrint += new System.EventHandler(this.ItemIdColumn_MovableField_HidableField_Conditions);
+            this.ItemIdColumn_MovableField_HidableField.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Left;
+            this.ItemIdColumn_MovableField_HidableField.EBPDefaultWidth = 2.2;
+            // The client reference when the line has one, else the item code.
+            this.ItemIdColumn_MovableField_HidableField.Expression = "{IIF(IsNull(SaleDocumentLine,\"ItemReference\")==true||SaleDocumentLine.ItemReference==\"\",\r\nSaleDocumentLine.ItemId,SaleDocumentLine.ItemReference)}";
+            this.ItemIdColumn_MovableField_HidableField.GrowToHeight = true;
+            this.ItemIdColumn_MovableField_HidableField.Guid = null;
+            this.ItemIdColumn_MovableField_HidableField.Name = "ItemIdColumn_MovableField_HidableField";
+            this.ItemIdColumn_MovableField_HidableField.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.ItemIdColumn_MovableField_HidableField__GetValue);
+            this.ItemIdColumn_MovableField_HidableField.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
+            this.ItemIdColumn_MovableField_HidableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Gray, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
+            this.ItemIdColumn_MovableField_HidableField.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
+            this.ItemIdColumn_MovableField_HidableField.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ItemIdColumn_MovableField_HidableField.Indicator = null;
+            this.ItemIdColumn_MovableField_HidableField.Interaction = null;
+            this.ItemIdColumn_MovableField_HidableField.Margins = new Stimulsoft.Report.Components.StiMargins(2, 2, 2, 2);
+            this.ItemIdColumn_MovableField_HidableField.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
+            this.ItemIdColumn_MovableField_HidableField.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
+            #endregion
+            #region Balises de champ pour la colonne DescriptionColumn
+            this.DescriptionColumn_MovableField = new EBP.Framework.Windows.Report.BandReportServices.Components.RichText();
+            this.DescriptionColumn_MovableField.Alias = "Description";
+            this.DescriptionColumn_MovableField.BackColor = System.Drawing.Color.Transparent;
+            this.DescriptionColumn_MovableField.CanBreak = true;
+            this.DescriptionColumn_MovableField.CanGrow = true;
+            this.DescriptionColumn_MovableField.CanShrink = true;
+            this.DescriptionColumn_MovableField.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.4, 0, 2.6, 0.6);
+            this.DescriptionColumn_MovableField.ComponentStyle = "Column_Field_Border";
+            this.DescriptionColumn_MovableField.BeforePrint += new System.EventHandler(this.DescriptionColumn_MovableField_Conditions);
+            this.DescriptionColumn_MovableField.DataColumn = "";
+            this.DescriptionColumn_MovableField.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Fill;
+            this.DescriptionColumn_MovableField.FullConvertExpression = true;
+            this.DescriptionColumn_MovableField.GrowToHeight = true;
+            this.DescriptionColumn_MovableField.Name = "DescriptionColumn_MovableField";
+            this.DescriptionColumn_MovableField.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.DescriptionColumn_MovableField__GetValue);
+            this.DescriptionColumn_MovableField.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Gray, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
+            this.DescriptionColumn_MovableField.Guid = null;
+            this.DescriptionColumn_MovableField.Interaction = null;
+            this.DescriptionColumn_MovableField.Margins = new Stimulsoft.Report.Components.StiMargins(4, 2, 4, 2);
+            #endregion
+            // Added after BodyColumnBand_Conditions, so they run after it on each line.
+            this.BodyColumnBand.AfterPrint += new System.EventHandler(this.BodyColumnBand_AfterPrint);
+            this.BodyColumnBand.BeforePrint += new System.EventHandler(this.BodyColumnBand_BeforePrint);
             #endregion
             #endregion
         }

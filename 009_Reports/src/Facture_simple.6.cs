@@ -209,13 +209,16 @@ namespace Reports
         public Text UnitIdColumn_HidableField_MovableField;
         public Text UnitCaptionColumn_HidableField_MovableField;
         public Text ItemReferenceColumn_MovableField_HidableField;
+        public Text ItemIdColumn_MovableField_HidableField;
+        public RichText DescriptionColumn_MovableField;
         public Facture_simple.SaleDocumentDataSource SaleDocument;
         public Facture_simple.SaleDocumentLineDataSource SaleDocumentLine;
         public Facture_simple.InvoicingOptionsEntityDataSource InvoicingOptionsEntity;
 
         /// <summary>
-        /// Running subtotals that the amount columns add to a subtotal line (LineType 5). Nothing
-        /// in this report adds to them, so they stay at zero.
+        /// Running subtotals that the amount columns add to a subtotal line (LineType 5): the
+        /// lines band adds each level-0 line's furniture eco-contribution and clears them after a
+        /// subtotal line.
         /// </summary>
         public decimal Sous_total_HT;
         public decimal Sous_total_TTC;

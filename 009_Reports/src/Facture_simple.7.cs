@@ -20,6 +20,7 @@ namespace Reports
             this.Sous_total_TTC = 0m;
             this.NeedsCompiling = false;
             this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV2;
+            this.IsTemplateReport = true;
             this.ReportAlias = "Devis";
             this.ReportName = "Devis";
             this.ReportUnit = Stimulsoft.Report.StiReportUnitType.Centimeters;
@@ -437,6 +438,10 @@ namespace Reports
             this.UnitCaptionColumn_HidableField_MovableField.Parent = this.BodyColumnBand;
             this.ItemReferenceColumn_MovableField_HidableField.Page = this.Page1;
             this.ItemReferenceColumn_MovableField_HidableField.Parent = this.BodyColumnBand;
+            this.ItemIdColumn_MovableField_HidableField.Page = this.Page1;
+            this.ItemIdColumn_MovableField_HidableField.Parent = this.BodyColumnBand;
+            this.DescriptionColumn_MovableField.Page = this.Page1;
+            this.DescriptionColumn_MovableField.Parent = this.BodyColumnBand;
 
             #region Objects initialization cycle #2
             this.ebpTemplateHeader2.Components.Clear();
@@ -681,7 +686,9 @@ namespace Reports
                         this.QuantityColumn_HidableField_MovableField,
                         this.UnitIdColumn_HidableField_MovableField,
                         this.UnitCaptionColumn_HidableField_MovableField,
-                        this.ItemReferenceColumn_MovableField_HidableField});
+                        this.ItemReferenceColumn_MovableField_HidableField,
+                        this.ItemIdColumn_MovableField_HidableField,
+                        this.DescriptionColumn_MovableField});
             this.Page1.Components.Clear();
             this.Page1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
                         this.ebpTemplateHeader2,

@@ -59,6 +59,14 @@ namespace Reports
                 }
             }
 
+            public virtual decimal CurrencyTotalDueAmount
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyTotalDueAmount"], typeof(decimal), true)));
+                }
+            }
+
             public virtual string CustomerCivility
             {
                 get
@@ -227,11 +235,27 @@ namespace Reports
                 }
             }
 
+            public virtual bool IsEcotaxAmountIncludedToDueAmount
+            {
+                get
+                {
+                    return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["IsEcotaxAmountIncludedToDueAmount"], typeof(bool), true)));
+                }
+            }
+
             public virtual string Reference
             {
                 get
                 {
                     return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Reference"], typeof(string), true)));
+                }
+            }
+
+            public virtual string Symbol
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Symbol"], typeof(string), true)));
                 }
             }
 
@@ -258,6 +282,22 @@ namespace Reports
                 get
                 {
                     return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Caption"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal CurrencyEcotaxAmountVatExcluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyEcotaxAmountVatExcluded"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal CurrencyEcotaxAmountVatIncluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyEcotaxAmountVatIncluded"], typeof(decimal), true)));
                 }
             }
 
@@ -309,6 +349,22 @@ namespace Reports
                 }
             }
 
+            public virtual decimal CurrencyUnitEcotaxAmountVatExcluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyUnitEcotaxAmountVatExcluded"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal CurrencyUnitEcotaxAmountVatIncluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyUnitEcotaxAmountVatIncluded"], typeof(decimal), true)));
+                }
+            }
+
             public virtual decimal CurrencyUnitEcotaxFurnitureAmountVatExcluded
             {
                 get
@@ -325,6 +381,30 @@ namespace Reports
                 }
             }
 
+            public virtual string Description
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Description"], typeof(string), true)));
+                }
+            }
+
+            public virtual decimal EcotaxAmountVatExcluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxAmountVatExcluded"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal EcotaxAmountVatIncluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxAmountVatIncluded"], typeof(decimal), true)));
+                }
+            }
+
             public virtual decimal EcotaxFurnitureAmountVatExcluded
             {
                 get
@@ -338,6 +418,22 @@ namespace Reports
                 get
                 {
                     return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxFurnitureAmountVatIncluded"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual string EcotaxFurnitureId
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxFurnitureId"], typeof(string), true)));
+                }
+            }
+
+            public virtual string EcotaxId
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxId"], typeof(string), true)));
                 }
             }
 
@@ -394,6 +490,14 @@ namespace Reports
                 get
                 {
                     return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["NetAmountVatIncluded"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual int NomenclatureLevel
+            {
+                get
+                {
+                    return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["NomenclatureLevel"], typeof(int), true)));
                 }
             }
 
@@ -458,6 +562,22 @@ namespace Reports
                 get
                 {
                     return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["UnitDiscountRate"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal UnitEcotaxAmountVatExcluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["UnitEcotaxAmountVatExcluded"], typeof(decimal), true)));
+                }
+            }
+
+            public virtual decimal UnitEcotaxAmountVatIncluded
+            {
+                get
+                {
+                    return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["UnitEcotaxAmountVatIncluded"], typeof(decimal), true)));
                 }
             }
 
@@ -621,6 +741,14 @@ namespace Reports
                 get
                 {
                     return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["SettingsOptions.AmountDecimalNumber"], typeof(byte), true)));
+                }
+            }
+
+            public virtual string SettingsOptions_FolderCurrencyAbbreviation
+            {
+                get
+                {
+                    return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["SettingsOptions.FolderCurrencyAbbreviation"], typeof(string), true)));
                 }
             }
         }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace Reports.Tests
@@ -10,7 +11,7 @@ namespace Reports.Tests
             var data = new DataSet();
             data.Table("SaleDocument", new[] { "Id", "DocumentNumber", "DocumentDate", "ValidityDate", "CustomerId", "CustomerCivility", "CustomerName", "InvoicingAddress_Address1", "InvoicingAddress_ZipCode", "InvoicingAddress_City", "InvoicingAddress_CountryIsoCode", "InvoicingContact_Civility", "InvoicingContact_FirstName", "InvoicingContact_Name", "CurrencyApplicationType", "DecimalCount" },
                 new object[] { "1", "DE00042", "2024-03-05T00:00:00", "2024-04-04T00:00:00", "CLI001", "SARL", "Durand", "12 rue des Lilas", "69003", "Lyon", "FR", "M.", "Paul", "Martin", "1", "2" });
-            data.Table("SaleDocumentLine", new[] { "DocumentId", "LineType", "IsPrintable", "Quantity", "QuantityDecimalNumber", "SalePriceVatExcluded", "PricesDecimalNumber", "UnitDiscountRate", "NetAmountVatExcluded", "Rate" }, lines);
+            data.Table("SaleDocumentLine", new[] { "DocumentId", "LineType", "IsPrintable", "Quantity", "QuantityDecimalNumber", "SalePriceVatExcluded", "PricesDecimalNumber", "UnitDiscountRate", "NetAmountVatExcluded", "Rate", "ItemId", "ItemReference", "Description", "EcotaxFurnitureAmountVatExcluded" }, lines);
             data.Table("InvoicingOptionsEntity", new[] { "CompanyInformationsOptions.Coordinates.LegalForm", "CompanyInformationsOptions.Coordinates.Name", "CompanyInformationsOptions.Coordinates.Address.ZipCode", "CompanyInformationsOptions.Coordinates.Address.City", "SettingsOptions.AmountDecimalNumber" },
                 new object[] { "SAS", "Peintures Rhône", "69002", "Lyon", "2" });
             return data;
@@ -24,13 +25,13 @@ namespace Reports.Tests
                 new object[] { "1", "1", "1", "2.5", "2", "12", "2", "10", "27", "20" },
                 new object[] { "1", "1", "1", "4", "1", "45", "2", "0", "180", "10" }));
 
-            Assert.Contains("ebpTemplateHeader3_DocumentNumber: Devis N° DE00042", lines);
-            Assert.Contains("Texte33: Date : 05/03/2024", lines);
-            Assert.Contains("Texte7: SAS Peintures Rhône", lines);
-            Assert.Contains("Texte12: 69002  Lyon", lines);
-            Assert.Contains("ebpTemplateHeader3_CustomerMainContact: M. Paul Martin", lines);
-            Assert.Contains("Text18: SARL Durand", lines);
-            Assert.Contains("Text19: 12 rue des Lilas", lines);
+            Assert.Contains("Texte58: DE00042", lines);
+            Assert.Contains("Texte61: Date : 05/03/2024", lines);
+            Assert.Contains("Texte77: SAS Peintures Rhône", lines);
+            Assert.Contains("Texte82: 69002  Lyon", lines);
+            Assert.Contains("ebpTemplateHeader6_CustomerMainContact: M. Paul Martin", lines);
+            Assert.Contains("Texte70: SARL Durand", lines);
+            Assert.Contains("Texte71: 12 rue des Lilas", lines);
             Assert.Contains("QuantityColumnHeader: Qté", lines);
             Assert.Contains("NetAmountVatExcludedColumnHeader: Montant HT", lines);
             int first = lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 76.50");
@@ -44,12 +45,39 @@ namespace Reports.Tests
         }
 
         [Fact]
+        public void EachLinePrintsItsCodeAndDescriptionATextLineItsDescription()
+        {
+            var lines = ReportRun.Render("009_Reports", Quote(
+                new object[] { "1", "1", "1", "3", "0", "25.5", "2", "0", "76.5", "20", "ART-100", "", "Bureau chêne" },
+                new object[] { "1", "1", "1", "1", "0", "12", "2", "0", "12", "20", "ART-200", "REF-CLI", "Lampe laiton" },
+                new object[] { "1", "0", "1", "0", "0", "0", "2", "0", "0", "0", "", "", "Livraison le matin" }));
+
+            int first = lines.IndexOf("ItemIdColumn_MovableField_HidableField: ART-100");
+            Assert.True(first > 0 && lines.IndexOf("ItemIdColumn_MovableField_HidableField: REF-CLI") > first);
+            Assert.StartsWith("DescriptionColumn_MovableField: ", lines[first + 1]);
+            Assert.Contains("Bureau chêne", lines[first + 1]);
+            Assert.Contains(lines, line => line.StartsWith("DescriptionColumn_MovableField: ") && line.Contains("Livraison le matin"));
+        }
+
+        [Fact]
+        public void ASubtotalLineAddsTheEcoContributionOfTheLinesAboveIt()
+        {
+            var lines = ReportRun.Render("009_Reports", Quote(
+                new object[] { "1", "1", "1", "2", "0", "100", "2", "0", "200", "20", "ART-100", "", "Fauteuil", "3" },
+                new object[] { "1", "5", "1", "0", "0", "0", "2", "0", "200", "0", "", "", "Sous-total" },
+                new object[] { "1", "1", "1", "1", "0", "40", "2", "0", "40", "20", "ART-200", "", "Tabouret" },
+                new object[] { "1", "5", "1", "0", "0", "0", "2", "0", "40", "0", "", "", "Sous-total" }));
+
+            Assert.Contains("NetAmountVatExcludedColumn_HidableField_MovableField: 203.00", lines);
+            Assert.Equal(2, lines.Count(line => line == "NetAmountVatExcludedColumn_HidableField_MovableField: 40.00"));
+        }
+
+        [Fact]
         public void AQuoteWithoutLinesStillPrintsItsHeader()
         {
             var lines = ReportRun.Render("009_Reports", Quote());
 
-            Assert.Contains("ebpTemplateHeader3_DocumentNumber: Devis N° DE00042", lines);
-            Assert.Contains("Text9: Devis N° DE00042", lines);
+            Assert.Contains("Texte58: DE00042", lines);
             Assert.Contains("QuantityColumnHeader: Qté", lines);
             Assert.DoesNotContain(lines, line => line.StartsWith("QuantityColumn_HidableField_MovableField:"));
         }
