@@ -24,27 +24,25 @@ namespace EBP.Framework.Windows.Report
         }
 
         /// <summary>
-        /// Builds one RTF text from RTF headers and the texts that follow them: each text, escaped,
-        /// takes the place of the "{}" at the end of the header before it. A bare "{}" is the
-        /// placeholder itself and adds nothing.
+        /// Builds one RTF text from its pieces, in order. Each RTF piece ("{\rtf1…") sets the format of a text
+        /// and marks its place with "\{}": the text is inside the mark ("\{text}", up to the piece's last "}"),
+        /// or follows it, in the same string or in the pieces passed after it, up to the next RTF piece.
+        /// A bare "{}" adds nothing; an RTF piece without the mark (an empty paragraph) is kept whole.
+        /// The result is one RTF group holding each piece, its text escaped in place of the mark, as a group.
         /// </summary>
         public string ConvertRtf(params object[] parts)
         {
-            var rtf = new System.Text.StringBuilder();
-            string header = null;
-            foreach (object part in parts)
+            var rtf = new System.Text.StringBuilder("{\\rtf1");
+            string all = string.Concat(System.Array.ConvertAll(parts, part => ToString(part) == "{}" ? "" : ToString(part)));
+            foreach (string piece in System.Text.RegularExpressions.Regex.Split(all, @"(?=\{\\rtf1)"))
             {
-                string text = ToString(part);
-                if (text.StartsWith("{\\rtf")) { header = text; continue; }
-                if (text == "{}") continue;
+                if (piece == "") continue;
+                int mark = piece.IndexOf("\\{"), close = mark >= 0 && mark == piece.IndexOf("\\{}") ? mark + 2 : piece.LastIndexOf('}');
+                string text = mark < 0 ? "" : piece.Substring(mark + 2, close - mark - 2) + piece.Substring(close + 1).TrimStart('\r', '\n');
                 string escaped = text.Replace("\\", "\\\\").Replace("{", "\\{").Replace("}", "\\}").Replace("\r\n", "\n").Replace("\n", "\\par ");
-                if (header == null) { rtf.Append(escaped); continue; }
-                int at = header.LastIndexOf("{}");
-                string filled = at < 0 ? header + escaped : header.Substring(0, at > 0 && header[at - 1] == '\\' ? at - 1 : at) + " " + escaped + header.Substring(at + 2);
-                rtf.Append(filled.TrimEnd()).Append('}');
-                header = null;
+                rtf.Append('{').Append(piece.Substring(6, (mark < 0 ? close : mark) - 6).TrimEnd()).Append(' ').Append(escaped).Append('}');
             }
-            return rtf.ToString();
+            return rtf.Append('}').ToString();
         }
     }
 }

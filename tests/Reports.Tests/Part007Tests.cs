@@ -58,5 +58,24 @@ namespace Reports.Tests
             Assert.Contains("Texte25: 540.00 EUR", lines);
             Assert.Contains("Text3: 1 sur 1", lines);
         }
+
+        [Fact]
+        public void PrintsTheReverseChargeMentionAfterTheSelfBillingMentionOnlyWhenSelfBilling()
+        {
+            var data = Invoice();
+            var documents = data.Tables["PurchaseDocument"];
+            foreach (string column in new[] { "IsSelfBilling", "SelfBillingInvoiceObligatoryMentions", "ReverseChargeMention" })
+                documents.Columns.Add(column);
+            documents.Rows[0].ItemArray = new object[] { Id, "FF00017", "2024-04-12T00:00:00", "Fournitures Durand", "Virement", "450", "90", "540", "true", "Autofacturation", "Autoliquidation A" };
+            documents.Rows.Add("other", "FF00018", "2024-04-13T00:00:00", "Fournitures Durand", "Virement", "0", "0", "0", "false", "Autofacturation", "Autoliquidation B");
+            data.Tables["PurchaseDocumentLine"].Rows.Add("other", "REF-D4", "U", "1", "0", "5", "2", "5", "20", "1", "1");
+
+            var mentions = ReportRun.Render("007_Reports", data).FindAll(line => line.StartsWith("RichText2: {\\rtf1"));
+
+            Assert.Equal(2, mentions.Count);
+            Assert.True(mentions[0].IndexOf("Autofacturation") > 0 && mentions[0].IndexOf("Autoliquidation A") > mentions[0].IndexOf("Autofacturation"));
+            Assert.DoesNotContain("Autofacturation", mentions[1]);
+            Assert.Contains("Autoliquidation B", mentions[1]);
+        }
     }
 }
