@@ -3,11 +3,13 @@ namespace Reports
 	public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
 	{
 		/// <summary>
-		/// Places each component on Page1 and in its band or container, in the order that
-		/// InitializeComponent creates them.
+		/// Gives Page1 to the report, then places each component on Page1 and in its band or
+		/// container, in the order that InitializeComponent creates them; each detail band names
+		/// the band it walks the rows of.
 		/// </summary>
 		private void InitializeComponent3()
 		{
+			this.Page1.Report = this;
 			this.PageFooterBand1.Page = this.Page1;
 			this.PageFooterBand1.Parent = this.Page1;
 			this.CompanyInformation.Page = this.Page1;
@@ -112,6 +114,89 @@ namespace Reports
 			this.QuantityColumnHeader.Parent = this.BodyColumnHeaderBand;
 			this.DescriptionColumnHeader.Page = this.Page1;
 			this.DescriptionColumnHeader.Parent = this.BodyColumnHeaderBand;
+			this.BodyColumnBand.MasterComponent = this.ebpTemplateHeader5;
+			this.BodyColumnBand.Page = this.Page1;
+			this.BodyColumnBand.Parent = this.Page1;
+			this.ItemIdColumn_MovableField_HidableField.Page = this.Page1;
+			this.ItemIdColumn_MovableField_HidableField.Parent = this.BodyColumnBand;
+			this.RateColumn_HidableField_MovableField.Page = this.Page1;
+			this.RateColumn_HidableField_MovableField.Parent = this.BodyColumnBand;
+			this.NetAmountVatExcludedColumn_HidableField_MovableField.Page = this.Page1;
+			this.NetAmountVatExcludedColumn_HidableField_MovableField.Parent = this.BodyColumnBand;
+			this.SalePriceVatExcludedColumn_HidableField_MovableField.Page = this.Page1;
+			this.SalePriceVatExcludedColumn_HidableField_MovableField.Parent = this.BodyColumnBand;
+			this.QuantityColumn_HidableField_MovableField.Page = this.Page1;
+			this.QuantityColumn_HidableField_MovableField.Parent = this.BodyColumnBand;
+			this.DescriptionColumn_MovableField.Page = this.Page1;
+			this.DescriptionColumn_MovableField.Parent = this.BodyColumnBand;
+			this.Pied1.Page = this.Page1;
+			this.Pied1.Parent = this.Page1;
+			this.Enfant2.Page = this.Page1;
+			this.Enfant2.Parent = this.Page1;
+			this.Container1.Page = this.Page1;
+			this.Container1.Parent = this.Enfant2;
+			this.Header1.Page = this.Page1;
+			this.Header1.Parent = this.Container1;
+			this.Text25.Page = this.Page1;
+			this.Text25.Parent = this.Header1;
+			this.Text26.Page = this.Page1;
+			this.Text26.Parent = this.Header1;
+			this.Text37.Page = this.Page1;
+			this.Text37.Parent = this.Header1;
+			this.Text38.Page = this.Page1;
+			this.Text38.Parent = this.Header1;
+			this.Text41.Page = this.Page1;
+			this.Text41.Parent = this.Header1;
+			this.Text66.Page = this.Page1;
+			this.Text66.Parent = this.Header1;
+			this.DepositsBand.MasterComponent = this.ebpTemplateHeader5;
+			this.DepositsBand.Page = this.Page1;
+			this.DepositsBand.Parent = this.Container1;
+			this.Text42.Page = this.Page1;
+			this.Text42.Parent = this.DepositsBand;
+			this.Text45.Page = this.Page1;
+			this.Text45.Parent = this.DepositsBand;
+			this.Text54.Page = this.Page1;
+			this.Text54.Parent = this.DepositsBand;
+			this.Text55.Page = this.Page1;
+			this.Text55.Parent = this.DepositsBand;
+			this.Text61.Page = this.Page1;
+			this.Text61.Parent = this.DepositsBand;
+			this.Footer2.Page = this.Page1;
+			this.Footer2.Parent = this.Container1;
+			this.Text62.Page = this.Page1;
+			this.Text62.Parent = this.Footer2;
+			this.Text63.Page = this.Page1;
+			this.Text63.Parent = this.Footer2;
+			this.Text64.Page = this.Page1;
+			this.Text64.Parent = this.Footer2;
+			this.Text65.Page = this.Page1;
+			this.Text65.Parent = this.Footer2;
+			this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Page = this.Page1;
+			this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Parent = this.Page1;
+			this.ItemId_TrackingNumbersHeader.Page = this.Page1;
+			this.ItemId_TrackingNumbersHeader.Parent = this.SaleDocumentLineTrackingDispatchColumnHeaderBand;
+			this.Rate_TrackingNumbersHeader.Page = this.Page1;
+			this.Rate_TrackingNumbersHeader.Parent = this.SaleDocumentLineTrackingDispatchColumnHeaderBand;
+			this.NetAmountVatExcluded_TrackingNumersHeader.Page = this.Page1;
+			this.NetAmountVatExcluded_TrackingNumersHeader.Parent = this.SaleDocumentLineTrackingDispatchColumnHeaderBand;
+			this.SalePriceVatExcluded_TrackingNumbersHeader.Page = this.Page1;
+			this.SalePriceVatExcluded_TrackingNumbersHeader.Parent = this.SaleDocumentLineTrackingDispatchColumnHeaderBand;
+			this.Quantity_TrackingNumbersHeader.Page = this.Page1;
+			this.Quantity_TrackingNumbersHeader.Parent = this.SaleDocumentLineTrackingDispatchColumnHeaderBand;
+			this.Description_TrackingNumbersHeader.Page = this.Page1;
+			this.Description_TrackingNumbersHeader.Parent = this.SaleDocumentLineTrackingDispatchColumnHeaderBand;
+			this.SaleDocumentLineTrackingDispatchColumnBand.MasterComponent = this.BodyColumnBand;
+			this.SaleDocumentLineTrackingDispatchColumnBand.Page = this.Page1;
+			this.SaleDocumentLineTrackingDispatchColumnBand.Parent = this.Page1;
+			this.ItemId_TrackingNumbers_MovableField_HidableField.Page = this.Page1;
+			this.ItemId_TrackingNumbers_MovableField_HidableField.Parent = this.SaleDocumentLineTrackingDispatchColumnBand;
+			this.Rate_TrackingNumbers_MovableField_HidableField.Page = this.Page1;
+			this.Rate_TrackingNumbers_MovableField_HidableField.Parent = this.SaleDocumentLineTrackingDispatchColumnBand;
+			this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.Page = this.Page1;
+			this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField.Parent = this.SaleDocumentLineTrackingDispatchColumnBand;
+			this.Quantity_TrackingNumbers_MovableField_HidableField.Page = this.Page1;
+			this.Quantity_TrackingNumbers_MovableField_HidableField.Parent = this.SaleDocumentLineTrackingDispatchColumnBand;
 		}
 	}
 }

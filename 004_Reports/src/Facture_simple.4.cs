@@ -70,13 +70,69 @@ namespace Reports
 						this.SalePriceVatExcludedColumnHeader,
 						this.QuantityColumnHeader,
 						this.DescriptionColumnHeader});
+			this.BodyColumnBand.Components.Clear();
+			this.BodyColumnBand.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.ItemIdColumn_MovableField_HidableField,
+						this.RateColumn_HidableField_MovableField,
+						this.NetAmountVatExcludedColumn_HidableField_MovableField,
+						this.SalePriceVatExcludedColumn_HidableField_MovableField,
+						this.QuantityColumn_HidableField_MovableField,
+						this.DescriptionColumn_MovableField});
+			this.Header1.Components.Clear();
+			this.Header1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.Text25,
+						this.Text26,
+						this.Text37,
+						this.Text38,
+						this.Text41,
+						this.Text66});
+			this.DepositsBand.Components.Clear();
+			this.DepositsBand.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.Text42,
+						this.Text45,
+						this.Text54,
+						this.Text55,
+						this.Text61});
+			this.Footer2.Components.Clear();
+			this.Footer2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.Text62,
+						this.Text63,
+						this.Text64,
+						this.Text65});
+			this.Container1.Components.Clear();
+			this.Container1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.Header1,
+						this.DepositsBand,
+						this.Footer2});
+			this.Enfant2.Components.Clear();
+			this.Enfant2.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.Container1});
+			this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Components.Clear();
+			this.SaleDocumentLineTrackingDispatchColumnHeaderBand.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.ItemId_TrackingNumbersHeader,
+						this.Rate_TrackingNumbersHeader,
+						this.NetAmountVatExcluded_TrackingNumersHeader,
+						this.SalePriceVatExcluded_TrackingNumbersHeader,
+						this.Quantity_TrackingNumbersHeader,
+						this.Description_TrackingNumbersHeader});
+			this.SaleDocumentLineTrackingDispatchColumnBand.Components.Clear();
+			this.SaleDocumentLineTrackingDispatchColumnBand.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
+						this.ItemId_TrackingNumbers_MovableField_HidableField,
+						this.Rate_TrackingNumbers_MovableField_HidableField,
+						this.NetAmountVatExcluded_TrackingNumers_MovableField_HidableField,
+						this.Quantity_TrackingNumbers_MovableField_HidableField});
 			this.Page1.Components.Clear();
 			this.Page1.Components.AddRange(new Stimulsoft.Report.Components.StiComponent[] {
 						this.PageFooterBand1,
 						this.Text1,
 						this.ebpTemplateHeader5,
 						this.ChildBand1,
-						this.BodyColumnHeaderBand});
+						this.BodyColumnHeaderBand,
+						this.BodyColumnBand,
+						this.Pied1,
+						this.Enfant2,
+						this.SaleDocumentLineTrackingDispatchColumnHeaderBand,
+						this.SaleDocumentLineTrackingDispatchColumnBand});
 			this.Pages.Clear();
 			this.Pages.AddRange(new Stimulsoft.Report.Components.StiPage[] {
 						this.Page1});

@@ -153,6 +153,31 @@ namespace Reports
 			{
 				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Contact_FirstName"], typeof(string), true))); }
 			}
+
+			public virtual byte CurrencyApplicationType
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyApplicationType"], typeof(byte), true))); }
+			}
+
+			public virtual byte DecimalCount
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["DecimalCount"], typeof(byte), true))); }
+			}
+
+			public virtual decimal CurrencyTotalDueAmount
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyTotalDueAmount"], typeof(decimal), true))); }
+			}
+
+			public virtual bool IsEcotaxAmountIncludedToDueAmount
+			{
+				get { return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["IsEcotaxAmountIncludedToDueAmount"], typeof(bool), true))); }
+			}
+
+			public virtual string Symbol
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Symbol"], typeof(string), true))); }
+			}
 		}
 
 		/// <summary>
@@ -162,6 +187,46 @@ namespace Reports
 		{
 			public SaleDocument2DataSource() : base("SaleDocument2", "SaleDocument2", "Document de vente 2", null, null)
 			{
+			}
+
+			public virtual string DocumentNumber
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["DocumentNumber"], typeof(string), true))); }
+			}
+
+			public virtual System.DateTime DocumentDate
+			{
+				get { return ((System.DateTime)(Stimulsoft.Report.StiReport.ChangeType(this["DocumentDate"], typeof(System.DateTime), true))); }
+			}
+
+			public virtual decimal AmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["AmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal VatAmount
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["VatAmount"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyVatAmount
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyVatAmount"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal AmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["AmountVatIncluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyAmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyAmountVatIncluded"], typeof(decimal), true))); }
 			}
 		}
 
@@ -173,6 +238,166 @@ namespace Reports
 			public SaleDocumentLineDataSource() : base("SaleDocumentLine", "SaleDocumentLine", "Ligne de document de vente", null, null)
 			{
 			}
+
+			public virtual string ItemId
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["ItemId"], typeof(string), true))); }
+			}
+
+			public virtual string ItemReference
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["ItemReference"], typeof(string), true))); }
+			}
+
+			public virtual string Description
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["Description"], typeof(string), true))); }
+			}
+
+			public virtual byte LineType
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["LineType"], typeof(byte), true))); }
+			}
+
+			public virtual byte IsPrintable
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["IsPrintable"], typeof(byte), true))); }
+			}
+
+			public virtual int NomenclatureLevel
+			{
+				get { return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["NomenclatureLevel"], typeof(int), true))); }
+			}
+
+			public virtual bool NotIncluded
+			{
+				get { return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["NotIncluded"], typeof(bool), true))); }
+			}
+
+			public virtual decimal Quantity
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Quantity"], typeof(decimal), true))); }
+			}
+
+			public virtual short QuantityDecimalNumber
+			{
+				get { return ((short)(Stimulsoft.Report.StiReport.ChangeType(this["QuantityDecimalNumber"], typeof(short), true))); }
+			}
+
+			public virtual decimal SalePriceVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["SalePriceVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencySalePriceVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencySalePriceVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual byte PricesDecimalNumber
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["PricesDecimalNumber"], typeof(byte), true))); }
+			}
+
+			public virtual decimal NetAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["NetAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyNetAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyNetAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal Rate
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Rate"], typeof(decimal), true))); }
+			}
+
+			public virtual bool IncludeEcotaxFurnitureInDueAmount
+			{
+				get { return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["IncludeEcotaxFurnitureInDueAmount"], typeof(bool), true))); }
+			}
+
+			public virtual string EcotaxFurnitureId
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxFurnitureId"], typeof(string), true))); }
+			}
+
+			public virtual decimal EcotaxFurnitureAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxFurnitureAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal EcotaxFurnitureAmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxFurnitureAmountVatIncluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyEcotaxFurnitureAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyEcotaxFurnitureAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal UnitEcotaxFurnitureAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["UnitEcotaxFurnitureAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyUnitEcotaxFurnitureAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyUnitEcotaxFurnitureAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual string EcotaxId
+			{
+				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxId"], typeof(string), true))); }
+			}
+
+			public virtual decimal EcotaxAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal UnitEcotaxAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["UnitEcotaxAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal EcotaxAmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["EcotaxAmountVatIncluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal UnitEcotaxAmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["UnitEcotaxAmountVatIncluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyEcotaxAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyEcotaxAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyUnitEcotaxAmountVatExcluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyUnitEcotaxAmountVatExcluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyEcotaxAmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyEcotaxAmountVatIncluded"], typeof(decimal), true))); }
+			}
+
+			public virtual decimal CurrencyUnitEcotaxAmountVatIncluded
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["CurrencyUnitEcotaxAmountVatIncluded"], typeof(decimal), true))); }
+			}
+
+			public virtual byte TrackingMode
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["TrackingMode"], typeof(byte), true))); }
+			}
 		}
 
 		/// <summary>
@@ -183,6 +408,11 @@ namespace Reports
 		{
 			public SaleDocumentLineTrackingDispatchDataSource() : base("SaleDocumentLineTrackingDispatch", "SaleDocumentLineTrackingDispatch", "Répartition par n° de série/lot des lignes de document de vente (Depuis Code ligne de document)", null, null)
 			{
+			}
+
+			public virtual decimal Quantity
+			{
+				get { return ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this["Quantity"], typeof(decimal), true))); }
 			}
 		}
 
@@ -233,6 +463,16 @@ namespace Reports
 			public virtual string SettingsOptions_FolderCurrencyAbbreviation
 			{
 				get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["SettingsOptions.FolderCurrencyAbbreviation"], typeof(string), true))); }
+			}
+
+			public virtual byte SettingsOptions_AmountDecimalNumber
+			{
+				get { return ((byte)(Stimulsoft.Report.StiReport.ChangeType(this["SettingsOptions.AmountDecimalNumber"], typeof(byte), true))); }
+			}
+
+			public virtual bool SaleDocumentOptions_CalculateSubTotalQuantity
+			{
+				get { return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["SaleDocumentOptions.CalculateSubTotalQuantity"], typeof(bool), true))); }
 			}
 		}
 

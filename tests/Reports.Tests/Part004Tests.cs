@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace Reports.Tests
@@ -22,6 +23,60 @@ namespace Reports.Tests
             data.Table("InvoicingOptionsEntity", new[] { "CompanyInformationsOptions.AdministrativesInformations.Siret", "CompanyInformationsOptions.AdministrativesInformations.NafApeCode" },
                 new object[] { "12345678900011", "1071C" });
             return data;
+        }
+
+        private static DataSet Notes(string[] documents, object[][] lines, params object[][] deposits)
+        {
+            var data = new DataSet();
+            var notes = data.Table("SaleDocument", new[] { "Id", "DocumentNumber", "CurrencyApplicationType" });
+            foreach (string id in documents) notes.Rows.Add(id, "BL-" + id.Substring(0, 4), "1");
+            data.Table("SaleDocumentLine", new[] { "DocumentId", "LineType", "IsPrintable", "ItemId", "Description", "Quantity", "QuantityDecimalNumber",
+                "SalePriceVatExcluded", "PricesDecimalNumber", "NetAmountVatExcluded", "Rate", "EcotaxFurnitureAmountVatExcluded" }, lines);
+            data.Table("SaleDocument2", new[] { "AssociatedDeliveryOrderId", "DocumentNumber", "AmountVatExcluded", "VatAmount", "AmountVatIncluded" }, deposits);
+            data.Table("InvoicingOptionsEntity", new[] { "SettingsOptions.AmountDecimalNumber" }, new object[] { "2" });
+            return data;
+        }
+
+        [Fact]
+        public void PrintsTheLinesUnderTheColumnHeadersWithTheTextAndSubtotalLines()
+        {
+            const string note = "5e1f0000-0000-0000-0000-000000000001";
+            var lines = ReportRun.Render("004_Reports", Notes(new[] { note }, new[] {
+                new object[] { note, "1", "1", "FAR-T65", "Farine T65", "10", "0", "18.50", "2", "185.00", "5.5", "0" },
+                new object[] { note, "0", "1", "", "Livrer par la cour", "0", "0", "0", "2", "0", "0", "0" },
+                new object[] { note, "1", "1", "SEL-10", "Sel fin", "2.5", "1", "7.00", "2", "17.50", "5.5", "1.20" },
+                new object[] { note, "5", "1", "", "Sous-total", "0", "0", "0", "2", "202.50", "0", "0" },
+                new object[] { note, "1", "0", "CACHE", "Ligne non imprimable", "1", "0", "9.00", "2", "9.00", "20", "0" },
+                new object[] { note, "6", "1", "", "", "0", "0", "0", "2", "0", "0", "0" },
+                new object[] { note, "1", "1", "PORT", "Frais de port", "1", "0", "25.00", "2", "25.00", "20", "0" } }));
+
+            int first = lines.IndexOf("ItemIdColumn_MovableField_HidableField: FAR-T65");
+            Assert.True(first > lines.IndexOf("DescriptionColumnHeader: Description"));
+            Assert.Equal(new[] { "RateColumn_HidableField_MovableField: 5.50", "NetAmountVatExcludedColumn_HidableField_MovableField: 185.00",
+                "SalePriceVatExcludedColumn_HidableField_MovableField: 18.50", "QuantityColumn_HidableField_MovableField: 10" }, lines.GetRange(first + 1, 4));
+            Assert.Contains("Farine T65", lines[first + 5]);
+            Assert.Equal(new[] { "FAR-T65", "", "SEL-10", "", "PORT" }, lines.Where(l => l.StartsWith("ItemIdColumn_MovableField_HidableField: "))
+                .Select(l => l.Substring("ItemIdColumn_MovableField_HidableField: ".Length)));
+            Assert.Contains(lines, l => l.StartsWith("DescriptionColumn_MovableField: ") && l.Contains("Livrer par la cour"));
+            Assert.Contains("QuantityColumn_HidableField_MovableField: 2.5", lines);
+            Assert.Contains("NetAmountVatExcludedColumn_HidableField_MovableField: 203.70", lines);
+            Assert.True(lines.IndexOf("Page 2") > lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 203.70"));
+            Assert.True(lines.IndexOf("ItemIdColumn_MovableField_HidableField: PORT") > lines.IndexOf("Page 2"));
+        }
+
+        [Fact]
+        public void PrintsEachNoteWithItsOwnDepositTotals()
+        {
+            const string first = "5e1f0000-0000-0000-0000-000000000001", second = "6a2e0000-0000-0000-0000-000000000002";
+            var lines = ReportRun.Render("004_Reports", Notes(new[] { first, second }, new object[0][],
+                new object[] { first, "FA-AC-01", "100.00", "20.00", "120.00" },
+                new object[] { first, "FA-AC-02", "50.50", "10.10", "60.60" },
+                new object[] { second, "FA-AC-09", "40.00", "8.00", "48.00" }));
+
+            Assert.Equal(new[] { "Text61: FA-AC-01", "Text61: FA-AC-02", "Text61: FA-AC-09" }, lines.Where(l => l.StartsWith("Text61: ")));
+            Assert.Contains("Text55: 60.60", lines);
+            Assert.Equal(new[] { "Text63: 150.50", "Text64: 30.10", "Text65: 180.60", "Text63: 40.00", "Text64: 8.00", "Text65: 48.00" },
+                lines.Where(l => l.StartsWith("Text63: ") || l.StartsWith("Text64: ") || l.StartsWith("Text65: ")));
         }
 
         [Fact]
