@@ -35,6 +35,7 @@ namespace Host
             Assembly assembly = Assembly.LoadFrom(Path.Combine(folder, part + ".dll"));
             Type type = assembly.GetTypes().Single(t => typeof(BandReport).IsAssignableFrom(t) && !t.IsAbstract);
             var report = (BandReport)Activator.CreateInstance(type);
+            if (report.IsTemplateReport) LeaveOutUnusedHeaderDesigns(report);
             report.RegData(data);
             report.IsExporting = excel;
             report.Render();
@@ -47,6 +48,28 @@ namespace Host
             }
             lines.AddRange(report.ReportRenderingMessages);
             return lines;
+        }
+
+        /// <summary>
+        /// A template report holds alternative header designs: top-level data bands over one source.
+        /// The one in use holds the body (other bands name it as their master); the others are left out.
+        /// </summary>
+        private static void LeaveOutUnusedHeaderDesigns(BandReport report)
+        {
+            foreach (StiPage page in report.Pages)
+            {
+                var masters = new List<StiComponent>();
+                var containers = new Stack<StiContainer>(new StiContainer[] { page });
+                while (containers.Count > 0)
+                    foreach (StiComponent component in containers.Pop().Components)
+                    {
+                        if (component is StiDataBand band) masters.Add(band.MasterComponent);
+                        if (component is StiContainer container) containers.Push(container);
+                    }
+                List<StiDataBand> top = page.Components.OfType<StiDataBand>().Where(b => b.MasterComponent == null).ToList();
+                foreach (StiDataBand band in top.Where(b => !masters.Contains(b) && top.Any(t => masters.Contains(t) && t.DataSourceName == b.DataSourceName)))
+                    band.Enabled = false;
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -81,6 +82,21 @@ namespace Reports.Tests
             {
                 Thread.CurrentThread.CurrentCulture = before;
             }
+        }
+
+        [Fact]
+        public void StartsEachAccountClassOnANewPageWithPageJump()
+        {
+            DataSet data = FiveAccounts();
+            data.Tables["BalanceSettingsEntity"].Columns.Add("PageJump");
+            data.Tables["BalanceSettingsEntity"].Rows[0]["PageJump"] = "true";
+
+            var lines = ReportRun.Render("001_Reports", data);
+
+            int page2 = lines.IndexOf("Page 2");
+            Assert.True(lines.IndexOf("Text21: Total Classe 4") < page2);
+            Assert.InRange(lines.IndexOf("Text2: Compte", page2), page2, lines.IndexOf("Text6: 606100"));
+            Assert.Equal(new[] { "Text14: 1/2", "Text14: 2/2" }, lines.Where(l => l.StartsWith("Text14:")));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace Reports.Tests
@@ -42,6 +43,19 @@ namespace Reports.Tests
             Assert.Contains("Text13: 1.900", lines);
             Assert.Contains("Text14: 13.78", lines);
             Assert.Contains("Text15: 1 sur 1", lines);
+        }
+
+        [Fact]
+        public void PrintsTheLinesInLineOrderAndTheColumnHeadersAgainAfterAPageBreakLine()
+        {
+            var lines = ReportRun.Render("002_Reports", Note(new[] { 10, 3, 7, 1, 9, 2, 5, 8, 4, 6 }.Select(order => new object[] {
+                Document, "ART-" + order, "U", "Ligne", "1", "0", "1", "2", "1", order == 7 ? "6" : "1", order.ToString(), "0", "1" }).ToArray()));
+
+            Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "8", "9", "10" }, lines.Where(l => l.StartsWith("Text10: ART-")).Select(l => l.Substring(12)));
+            int page2 = lines.IndexOf("Page 2");
+            Assert.True(page2 > lines.IndexOf("Text10: ART-6"));
+            Assert.InRange(lines.IndexOf("Text4: Code article", page2), page2, lines.IndexOf("Text10: ART-8"));
+            Assert.Contains("Text15: 2 sur 2", lines);
         }
 
         [Fact]

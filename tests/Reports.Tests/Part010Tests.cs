@@ -19,13 +19,13 @@ namespace Reports.Tests
 
             var lines = ReportRun.Render("010_Reports", data);
 
-            Assert.Contains("Text4: Facture d'acompte", lines);
-            Assert.Contains("Texte26: FA00077", lines);
-            Assert.Contains("Texte25: 12/06/2024", lines);
-            Assert.Contains("Texte1: Atelier Martin", lines);
-            Assert.Contains("ebpTemplateHeader1_CustomerMainContact:  Marie Durand", lines);
-            Assert.Contains("ebpTemplateHeader1_CustomerSettlementMode: Virement 30 jours", lines);
-            Assert.Contains("ebpTemplateHeader1_CustomerIntracommunityVatNumber: ", lines);
+            Assert.Contains("Texte59: Facture d'acompte", lines);
+            Assert.Contains("Texte58: FA00077", lines);
+            Assert.Contains("Texte61: Date : 12/06/2024", lines);
+            Assert.Contains("Texte77: Atelier Martin", lines);
+            Assert.Contains("ebpTemplateHeader6_CustomerMainContact:  Marie Durand", lines);
+            Assert.Contains("ebpTemplateHeader6_CustomerSettlementMode: Virement 30 jours", lines);
+            Assert.Contains("ebpTemplateHeader6_CustomerIntracommunityVatNumber: ", lines);
             int first = lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 600.00");
             Assert.True(first > 0 && lines.IndexOf("NetAmountVatExcludedColumn_HidableField_MovableField: 400.00") > first);
             Assert.Contains("AmountVatIncluded_HidableField: 1,200.00", lines);

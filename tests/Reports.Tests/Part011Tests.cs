@@ -21,6 +21,7 @@ namespace Reports.Tests
                 new object[] { "a1000000-0000-0000-0000-000000000002", Invoice, "0", "", "Livraison le matin", "0", "0", "0", "1", "0", "false", "" },
                 new object[] { "a1000000-0000-0000-0000-000000000003", Invoice, "1", "ART-002", "Pétrin spirale", "1", "50.00", "0", "1", "1", "false", "SN-4471" },
                 new object[] { "a1000000-0000-0000-0000-000000000004", Invoice, "1", "ART-003", "Cuve inox", "1", "0.00", "1", "1", "0", "false", "" });
+            data.Table("SaleDocumentLineTrackingDispatch", new[] { "DocumentLineId", "TrackingNumber" }, new object[] { "a1000000-0000-0000-0000-000000000003", "SN-4471" });
             data.Table("SaleDocument2", new[] { "AssociatedInvoiceId", "DocumentNumber", "DocumentDate", "AmountVatExcluded", "VatAmount", "AmountVatIncluded" },
                 new object[] { Invoice, "FA00100", "2024-02-20T00:00:00", "83.33", "16.67", "100.00" });
             data.Table("SaleCommitment", new[] { "DocumentId", "DueDate", "Amount", "BalanceDue", "Caption" }, dueDates);
@@ -56,6 +57,8 @@ namespace Reports.Tests
             Assert.True(due > 0 && lines.IndexOf("Texte84: 04/05/2024") > due);
             Assert.Single(lines, l => l.StartsWith("Texte109:"));
             Assert.Contains("PageInformation: 1 sur 1", lines);
+            Assert.DoesNotContain("Page 2", lines);
+            Assert.DoesNotContain(lines, l => l.Contains("_TrackingNumbersHeader:"));
         }
 
         [Fact]

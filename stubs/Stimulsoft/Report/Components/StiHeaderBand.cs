@@ -4,7 +4,7 @@ namespace Stimulsoft.Report.Components
     public class StiHeaderBand : StiDynamicBand
     {
         public bool PrintIfEmpty { get; set; }
-        public bool PrintOnAllPages { get; set; }
+        public bool PrintOnAllPages { get; set; } = true;
         public bool KeepHeaderTogether { get; set; }
     }
 }

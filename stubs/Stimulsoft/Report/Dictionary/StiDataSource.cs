@@ -49,7 +49,8 @@ namespace Stimulsoft.Report.Dictionary
             Position = 0;
         }
 
-        private static IEnumerable<DataRow> Sort(IEnumerable<DataRow> rows, string[] sort)
+        /// <summary>Orders the rows by each sort column's value taken as the type that the source declares for it.</summary>
+        private IEnumerable<DataRow> Sort(IEnumerable<DataRow> rows, string[] sort)
         {
             if (sort == null) return rows;
             IOrderedEnumerable<DataRow> ordered = null;
@@ -57,7 +58,8 @@ namespace Stimulsoft.Report.Dictionary
             {
                 string column = sort[i + 1];
                 bool descending = sort[i] == "DESC";
-                System.Func<DataRow, object> key = row => StiDataRow.Read(row, column);
+                System.Type type = Columns.FirstOrDefault(c => c.Name == column)?.Type ?? GetType().GetProperty(column)?.PropertyType;
+                System.Func<DataRow, object> key = row => type == null ? StiDataRow.Read(row, column) : StiReport.ChangeType(StiDataRow.Read(row, column), type, true);
                 if (ordered == null)
                     ordered = descending ? rows.OrderByDescending(key, StiDataRow.Comparer) : rows.OrderBy(key, StiDataRow.Comparer);
                 else

@@ -15,6 +15,8 @@ namespace Stimulsoft.Report.Engine
         private readonly StiReport report;
         private readonly List<KeyValuePair<StiText, StiSimpleText>> stored = new List<KeyValuePair<StiText, StiSimpleText>>();
         private readonly List<int> segmentStarts = new List<int>();
+        /// <summary>For each data band being rendered, outermost first: prints its headers set to print on all pages.</summary>
+        private readonly List<Action> repeatedHeaders = new List<Action>();
         private StiPage template;
         private StiPage current;
         private bool pageHasRows;
@@ -30,6 +32,7 @@ namespace Stimulsoft.Report.Engine
         {
             ClosePage();
             OpenPage();
+            foreach (Action headers in repeatedHeaders.ToList()) headers();
         }
 
         internal void Run()
@@ -166,6 +169,7 @@ namespace Stimulsoft.Report.Engine
 
         private void RenderDataBand(StiDataBand band, List<StiComponent> bands)
         {
+            if (!band.Enabled) return;
             StiDataSource source = band.DataSourceName == null ? null : report.DataSources[band.DataSourceName];
             StiDataRelation relation = band.MasterComponent == null || string.IsNullOrEmpty(band.DataRelationName) ? null : report.Dictionary.Relations[band.DataRelationName];
             source?.Connect(relation, band.Sort);
@@ -180,6 +184,8 @@ namespace Stimulsoft.Report.Engine
             band.InvokeBeginRender(band, EventArgs.Empty);
             foreach (StiHeaderBand header in headers)
                 if (rows.Count > 0 || header.PrintIfEmpty) PrintBand(header, bands);
+            Action repeat = () => { foreach (StiHeaderBand header in headers.Where(h => h.PrintOnAllPages)) PrintBand(header, bands); };
+            repeatedHeaders.Add(repeat);
             object[] values = null;
             for (int index = 0; index < rows.Count; index++)
             {
@@ -188,7 +194,6 @@ namespace Stimulsoft.Report.Engine
                 if (source != null) source.Position = row;
                 if ((band.NewPageBefore || band.StartNewPage) && pageHasRows) { if (band.ResetPageNumber) pendingReset = true; NewPage(); }
                 else if (band.ResetPageNumber && pageHasRows) pendingReset = true;
-                pageHasRows = true;
                 object[] next = groups.Select(g => g.InvokeGetValue(g)).ToArray();
                 int changed = values == null ? 0 : FirstChange(values, next);
                 values = next;
@@ -197,6 +202,7 @@ namespace Stimulsoft.Report.Engine
                     groups[level].InvokeBeginRender(groups[level], EventArgs.Empty);
                     PrintBand(groups[level], bands);
                 }
+                pageHasRows = true;
                 report.InvokeRendering();
                 foreach (StiGroupHeaderBand group in groups) group.InvokeRendering(group, EventArgs.Empty);
                 band.InvokeRendering(band, EventArgs.Empty);
@@ -223,6 +229,7 @@ namespace Stimulsoft.Report.Engine
                     groups[level].InvokeEndRender(groups[level], EventArgs.Empty);
                 }
             }
+            repeatedHeaders.Remove(repeat);
             foreach (StiFooterBand footer in footers)
                 if (rows.Count > 0 || footer.PrintIfEmpty) PrintBand(footer, bands);
             band.InvokeEndRender(band, EventArgs.Empty);
@@ -270,6 +277,7 @@ namespace Stimulsoft.Report.Engine
         {
             band.SaveState();
             band.InvokeBeforePrint(band, EventArgs.Empty);
+            if (band is StiGroupHeaderBand group && group.NewPageBefore && pageHasRows) NewPage();
             if (band.Enabled)
             {
                 foreach (StiComponent component in band.Components.ToList()) PrintComponent(component);
