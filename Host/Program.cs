@@ -44,10 +44,16 @@ namespace Host
             {
                 lines.Add("Page " + (page + 1));
                 foreach (StiText text in report.RenderedPages[page].Components.OfType<StiText>())
-                    lines.Add(text.Name + ": " + (excel ? text.ExcelValue : text.TextValue));
+                    lines.Add(text.Name + ": " + (excel ? text.ExcelValue : Visible(text) ? text.TextValue : ""));
             }
             lines.AddRange(report.ReportRenderingMessages);
             return lines;
+        }
+
+        /// <summary>A text drawn with a transparent brush, as conditions hide a value, shows nothing on the page.</summary>
+        private static bool Visible(StiText text)
+        {
+            return !(text.TextBrush is Stimulsoft.Base.Drawing.StiSolidBrush brush && brush.Color.A == 0);
         }
 
         /// <summary>

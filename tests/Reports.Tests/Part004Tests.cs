@@ -57,6 +57,8 @@ namespace Reports.Tests
             Assert.Contains("Farine T65", lines[first + 5]);
             Assert.Equal(new[] { "FAR-T65", "", "SEL-10", "", "PORT" }, lines.Where(l => l.StartsWith("ItemIdColumn_MovableField_HidableField: "))
                 .Select(l => l.Substring("ItemIdColumn_MovableField_HidableField: ".Length)));
+            Assert.Equal(new[] { "10", "", "2.5", "", "1" }, lines.Where(l => l.StartsWith("QuantityColumn_HidableField_MovableField: "))
+                .Select(l => l.Substring("QuantityColumn_HidableField_MovableField: ".Length)));
             Assert.Contains(lines, l => l.StartsWith("DescriptionColumn_MovableField: ") && l.Contains("Livrer par la cour"));
             Assert.Contains("QuantityColumn_HidableField_MovableField: 2.5", lines);
             Assert.Contains("NetAmountVatExcludedColumn_HidableField_MovableField: 203.70", lines);

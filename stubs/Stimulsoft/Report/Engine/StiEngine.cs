@@ -314,7 +314,7 @@ namespace Stimulsoft.Report.Engine
             if (styled != null) styled.ExcelDataValue = null;
             if (text.HasGetValue) text.InvokeGetValue(text, e); else e.Value = text.Text;
             if (text.HideZeros && IsZero(e.Value)) e.Value = string.Empty;
-            var printed = new StiText { Name = text.Name, TextValue = e.Value, Page = current, Enabled = text.Enabled };
+            var printed = new StiText { Name = text.Name, TextValue = e.Value, Page = current, Enabled = text.Enabled, TextBrush = styled?.TextBrush };
             if (report.IsExporting && styled != null && !e.StoreToPrinted) Export(printed, styled);
             current.Components.Add(printed);
             if (e.StoreToPrinted) stored.Add(new KeyValuePair<StiText, StiSimpleText>(printed, text));
