@@ -42,6 +42,7 @@ namespace Reports.Tests
             Assert.Contains("SalePriceVatExcludedColumn_HidableField_MovableField: 45.00", lines);
             Assert.Contains("UnitDiscountRateColumn_HidableField_MovableField: 10.00", lines);
             Assert.Contains("RateColumn_HidableField_MovableField: 10.00", lines);
+            Assert.DoesNotContain("Page 2", lines);
         }
 
         [Fact]
