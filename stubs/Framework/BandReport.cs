@@ -33,7 +33,7 @@ namespace EBP.Framework.Windows.Report
         public string ConvertRtf(params object[] parts)
         {
             var rtf = new System.Text.StringBuilder("{\\rtf1");
-            string all = string.Concat(System.Array.ConvertAll(parts, part => ToString(part) == "{}" ? "" : ToString(part)));
+            string all = string.Concat(System.Linq.Enumerable.Where(System.Array.ConvertAll(parts, part => ToString(part)), text => text != "{}"));
             foreach (string piece in System.Text.RegularExpressions.Regex.Split(all, @"(?=\{\\rtf1)"))
             {
                 if (piece == "") continue;
