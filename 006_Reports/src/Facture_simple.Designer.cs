@@ -25,7 +25,7 @@ namespace Reports
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (IStiBorder)sender ).Border = (StiBorder)( (IStiBorder)sender ).Border.Clone();
                 ( (IStiBorder)sender ).Border.Side = StiBorderSides.None;
                 ( (StiComponent)sender ).Enabled = (false);
@@ -70,11 +70,11 @@ namespace Reports
 
         private void Text103_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailVatAmount2_TaxFurnitAmountVatExcludedIncludedToDueAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailVatAmount2_TaxFurnitAmountVatExcludedIncludedToDueAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (IStiBorder)sender ).Border = (StiBorder)( (IStiBorder)sender ).Border.Clone();
                 ( (IStiBorder)sender ).Border.Side = StiBorderSides.None;
                 ( (StiComponent)sender ).Enabled = (false);
@@ -88,11 +88,11 @@ namespace Reports
 
         private void Text104_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailVatAmount1_TaxFurnitAmountVatExcludedIncludedToDueAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailVatAmount1_TaxFurnitAmountVatExcludedIncludedToDueAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (IStiBorder)sender ).Border = (StiBorder)( (IStiBorder)sender ).Border.Clone();
                 ( (IStiBorder)sender ).Border.Side = StiBorderSides.None;
                 ( (StiComponent)sender ).Enabled = (false);
@@ -106,11 +106,11 @@ namespace Reports
 
         private void Text105_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailVatAmount0_TaxFurnitAmountVatExcludedIncludedToDueAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailVatAmount0_TaxFurnitAmountVatExcludedIncludedToDueAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (IStiBorder)sender ).Border = (StiBorder)( (IStiBorder)sender ).Border.Clone();
                 ( (IStiBorder)sender ).Border.Side = StiBorderSides.None;
                 ( (StiComponent)sender ).Enabled = (false);
@@ -174,7 +174,7 @@ namespace Reports
 
         private void Taxes_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.OtherTaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.OtherTaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
                 ( (IStiBorder)sender ).Border = (StiBorder)( (IStiBorder)sender ).Border.Clone();
@@ -195,11 +195,11 @@ namespace Reports
 
         private void Texte128_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount0_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount0_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -211,11 +211,11 @@ namespace Reports
 
         private void Texte129_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount1_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount1_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -227,11 +227,11 @@ namespace Reports
 
         private void Texte130_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount2_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount2_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -243,11 +243,11 @@ namespace Reports
 
         private void Texte131_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount3_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount3_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -259,11 +259,11 @@ namespace Reports
 
         private void Texte132_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount4_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount4_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -275,11 +275,11 @@ namespace Reports
 
         private void Texte133_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount5_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount5_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -296,11 +296,11 @@ namespace Reports
 
         private void Text38_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount0_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount0_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -312,11 +312,11 @@ namespace Reports
 
         private void Text17_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount1_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount1_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -328,11 +328,11 @@ namespace Reports
 
         private void Text40_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount2_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount2_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -344,11 +344,11 @@ namespace Reports
 
         private void Text41_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount3_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount3_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
@@ -360,11 +360,11 @@ namespace Reports
 
         private void Text51_Conditions(object sender, System.EventArgs e)
         {
-            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((object)(SaleDocument.DetailTaxAmount4_TaxAmount)), typeof(decimal), true)) == 0))
+            if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailTaxAmount4_TaxAmount, typeof(decimal), true)) == 0))
             {
                 ( (IStiTextBrush)sender ).TextBrush = new StiSolidBrush(Color.Red);
                 ( (IStiBrush)sender ).Brush = new StiSolidBrush(Color.Transparent);
-                StiConditionHelper.ApplyFont(((object)(sender)), new Font("Arial", 8f), StiConditionPermissions.All);
+                StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), StiConditionPermissions.All);
                 ( (StiComponent)sender ).Enabled = (false);
             }
         }
