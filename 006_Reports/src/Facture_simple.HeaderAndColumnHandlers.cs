@@ -12,6 +12,7 @@ using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;
 using EBP.Invoicing.Module.Windows;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 #endregion Imports
 
@@ -309,7 +310,7 @@ namespace Reports
         {
             // A non-printable line is hidden first, and the return skips the line type test
             // because the row is already disabled.
-            if ((this.SaleDocumentLine.IsPrintable == 0))
+            if ((this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));

@@ -54,10 +54,10 @@ namespace Reports {
         /// Moving the reset before printing would lose that sum on the type 5 line.
         /// </summary>
         public void BodyColumnBand_AfterPrint(object sender, System.EventArgs e) {
-            if ((SaleDocumentLine.LineType == 5)) {
+            if ((SaleDocumentLine.LineType == ((int)(EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)))) {
                 Sous_total_HT = 0;
             }
-            if ((SaleDocumentLine.LineType == 5)) {
+            if ((SaleDocumentLine.LineType == ((int)(EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)))) {
                 Sous_total_TTC = 0;
             }
         }

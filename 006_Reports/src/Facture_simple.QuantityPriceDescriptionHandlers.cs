@@ -3,6 +3,7 @@ using System.Drawing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using EBP.Invoicing.Module.Windows.Reports;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 namespace Reports
 {
@@ -17,7 +18,7 @@ namespace Reports
 		/// </summary>
 		private void QuantityColumn_HidableField_MovableField_Conditions(object sender, EventArgs e)
 		{
-			if (QuantityColumn_HidableField_MovableField.Enabled && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && SaleDocumentLine.LineType == 5)
+			if (QuantityColumn_HidableField_MovableField.Enabled && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
 			{((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Black);((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0))), StiConditionPermissions.All);((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();((IStiBorder)sender).Border.Side = StiBorderSides.Left | StiBorderSides.Right;((StiComponent)sender).Enabled = true;}
 			else if (QuantityColumn_HidableField_MovableField.Enabled && !Convert.ToBoolean(InvoicingReportFunctions.IsItemLine(SaleDocumentLine.LineType)))
 			{((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Transparent);((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))), StiConditionPermissions.All);((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();((IStiBorder)sender).Border.Side = StiBorderSides.Left | StiBorderSides.Right;((StiComponent)sender).Enabled = true;}

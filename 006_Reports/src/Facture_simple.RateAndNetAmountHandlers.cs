@@ -8,6 +8,7 @@ using Stimulsoft.Report.Components;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Framework.Windows.Report;
 using EBP.Invoicing.Module.Windows.Reports;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 namespace Reports
 {
@@ -71,7 +72,7 @@ namespace Reports
 			// This test sits before the non-item test, so a type 5 line gets bold black whatever
 			// IsItemLine returns for it. Moving it lower would let a non-item type 5 line be
 			// hidden.
-			if (NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && SaleDocumentLine.LineType==5)
+			if (NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && SaleDocumentLine.LineType==(int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
 			{
 				((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Black);
 				((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -221,7 +222,7 @@ namespace Reports
 				CheckExcelValue(
 					sender,
 					IIF(
-						SaleDocumentLine.LineType == 5,
+						SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL,
 						Format("{0:N2}", SaleDocumentLine.NetAmountVatExcluded + Sous_total_HT),
 						IIF(
 							SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount,
