@@ -28,7 +28,7 @@ namespace Reports
             if (SaleDocument.CurrencyApplicationType == 0 && SaleDocument.CurrencyVatAmount == 0)
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-                ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 ((IStiBorder)sender).Border.Side = StiBorderSides.None;                
                 ((StiComponent)sender).Enabled = false;
             }
@@ -45,7 +45,7 @@ namespace Reports
             if(VatAmounts.Alias != "VatAmounts_ConditionDisabled" && (decimal)StiReport.ChangeType(SaleDocument.Rate1, typeof(decimal), true) == 0)
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-                ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 ((IStiBorder)sender).Border.Side = StiBorderSides.None;                
                 ((StiComponent)sender).Enabled = false;
             }
@@ -264,7 +264,7 @@ namespace Reports
                 // The border is cloned before its sides are cleared. The change then applies to a
                 // copy, not to the instance the component held before.
                 StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f), StiConditionPermissions.All);
-                ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+                ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 ((IStiBorder)sender).Border.Side = StiBorderSides.None;                
                 ((StiComponent)sender).Enabled = false;
             }
@@ -484,7 +484,7 @@ namespace Reports
             ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
             ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
             StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f), StiConditionPermissions.All);
-            ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+            ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
             ((IStiBorder)sender).Border.Side = StiBorderSides.None;
             ((StiComponent)sender).Enabled = false;
         }
@@ -503,7 +503,7 @@ namespace Reports
         if (SaleDocument.EcotaxFurnitureAmountVatExcludedIncludedToDueAmount == 0)
         {
             ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+            ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
             ((IStiBorder)sender).Border.Side = StiBorderSides.None;
             ((StiComponent)sender).Enabled = false;
         }
@@ -555,7 +555,7 @@ namespace Reports
             ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
             ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
             StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f), StiConditionPermissions.All);
-            ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+            ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
             ((IStiBorder)sender).Border.Side = StiBorderSides.None;
             ((StiComponent)sender).Enabled = false;
         }
@@ -584,7 +584,7 @@ namespace Reports
             ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
             ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
             StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f), StiConditionPermissions.All);
-            ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+            ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
             ((IStiBorder)sender).Border.Side = StiBorderSides.None;
             ((StiComponent)sender).Enabled = false;
         }
@@ -613,7 +613,7 @@ namespace Reports
             ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
             ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
             StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f), StiConditionPermissions.All);
-            ((IStiBorder)sender).Border = (StiBorder)((StiBorder)((IStiBorder)sender).Border).Clone();
+            ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
             ((IStiBorder)sender).Border.Side = StiBorderSides.None;
             ((StiComponent)sender).Enabled = false;
         }
