@@ -6,6 +6,7 @@ namespace Reports
     using System.Drawing.Printing;
     using EBP.Framework.Windows.Report;
     using EBP.Invoicing.Module.Windows.Reports;
+    using EBP.Invoicing.Module.Windows.Reports.DataSources;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
@@ -23,7 +24,7 @@ namespace Reports
             // quantities enabled is styled before any nomenclature rule. Moving a branch changes
             // which style a line gets. When no branch matches, or the column is disabled, the cell
             // keeps its designed style.
-            if (QuantityColumn_HidableField_MovableField.Enabled && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && SaleDocumentLine.LineType == 5)
+            if (QuantityColumn_HidableField_MovableField.Enabled && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
             {
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Black);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
@@ -185,9 +186,9 @@ namespace Reports
         /// </summary>
         public void BodyColumnBand_AfterPrint(object sender, EventArgs e)
         {
-            if (this.SaleDocumentLine.LineType == 5)
+            if (this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
                 this.Sous_total_HT = 0;
-            if (this.SaleDocumentLine.LineType == 5)
+            if (this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
                 this.Sous_total_TTC = 0;
         }
 

@@ -5,6 +5,7 @@ namespace Reports
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using EBP.Invoicing.Module.Windows.Reports;
+    using EBP.Invoicing.Module.Windows.Reports.DataSources;
     
     
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
@@ -145,7 +146,7 @@ namespace Reports
             // even if IsItemLine is false for it. Moving this branch lower would hide its value
             // behind the transparent style.
             if (((StiComponent)(NetAmountVatExcludedColumn_HidableField_MovableField)).Enabled
-                        && (SaleDocumentLine.LineType == 5))
+                        && (SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL))
             {
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -268,7 +269,7 @@ namespace Reports
             // "{0:N3}" and print 10.500 in the current culture's grouping. All branches of IIF are
             // evaluated before the choice is made, so every amount, Sous_total_HT and both decimal
             // settings are read even for the branch that is not printed.
-            e.Value = ((StiText)(NetAmountVatExcludedColumn_HidableField_MovableField)).TextFormat.Format(CheckExcelValue(sender, IIF((SaleDocumentLine.LineType == 5), Format("{0:N2}", (SaleDocumentLine.NetAmountVatExcluded + Sous_total_HT)), IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, IIF((SaleDocument.CurrencyApplicationType == 0), Format(("{0:N" 
+            e.Value = ((StiText)(NetAmountVatExcludedColumn_HidableField_MovableField)).TextFormat.Format(CheckExcelValue(sender, IIF((SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL), Format("{0:N2}", (SaleDocumentLine.NetAmountVatExcluded + Sous_total_HT)), IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, IIF((SaleDocument.CurrencyApplicationType == 0), Format(("{0:N" 
                                     + (SaleDocument.DecimalCount + "}")), (SaleDocumentLine.CurrencyNetAmountVatExcluded + SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatExcluded)), Format(("{0:N" 
                                     + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), (SaleDocumentLine.NetAmountVatExcluded + SaleDocumentLine.EcotaxFurnitureAmountVatExcluded))), IIF((SaleDocument.CurrencyApplicationType == 0), Format(("{0:N" 
                                     + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyNetAmountVatExcluded), Format(("{0:N" 

@@ -2,6 +2,7 @@ namespace Reports
 {
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
+    using EBP.Invoicing.Module.Windows.Reports.DataSources;
     using Stimulsoft.Base;
     using System;
     using System.Drawing;
@@ -333,7 +334,7 @@ namespace Reports
         /// </summary>
         private void SaleDocumentLineTrackingDispatchColumnHeaderBand_Conditions(object sender, System.EventArgs e)
         {
-            if ((this.SaleDocumentLine.IsPrintable == 0))
+            if ((this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE))
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Base.Drawing.StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone()));
@@ -348,7 +349,7 @@ namespace Reports
         /// </summary>
         private void SaleDocumentLineTrackingDispatchColumnBand_Conditions(object sender, System.EventArgs e)
         {
-            if ((this.SaleDocumentLine.IsPrintable == 0))
+            if ((this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE))
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Base.Drawing.StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone()));

@@ -12,6 +12,7 @@ namespace Reports
     using Stimulsoft.Report.Dictionary;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
+    using EBP.Invoicing.Module.Windows.Reports.DataSources;
     using Stimulsoft.Base.Localization;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Base;
@@ -315,7 +316,7 @@ namespace Reports
         /// </summary>
         private void BodyColumnBand_Conditions(object sender, System.EventArgs e)
         {
-            if ((this.SaleDocumentLine.IsPrintable == 0))
+            if ((this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 ((StiComponent)(sender)).Enabled = false;
