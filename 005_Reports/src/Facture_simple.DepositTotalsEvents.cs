@@ -252,7 +252,7 @@ namespace Reports
         
         /// <summary>
         /// The page information text is given a delegate here so its value is computed only once
-        /// this band has finished rendering.
+        /// the report has finished rendering.
         /// </summary>
         public void Commande_avec_remiseWordsToEnd__EndRender(object sender, EventArgs e)
         {

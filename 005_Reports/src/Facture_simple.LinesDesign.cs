@@ -440,8 +440,8 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiComponent)(this.ItemIdColumn_MovableField_HidableField)).DockStyle = Stimulsoft.Report.Components.StiDockStyle.Left;
             // Default width, 2.2, the same as the Code header.
             this.ItemIdColumn_MovableField_HidableField.EBPDefaultWidth = 2.2D;
-            // Shows the item reference when it is null or empty. Otherwise it falls back to the
-            // item id. For example, with ItemReference "" and ItemId "A1", the cell shows "A1".
+            // Shows the item id when the item reference is null or empty. Otherwise it shows the
+            // reference. For example, with ItemReference "" and ItemId "A1", the cell shows "A1".
             this.ItemIdColumn_MovableField_HidableField.Expression = @"{IIF(IsNull(SaleDocumentLine,""ItemReference"")==true||SaleDocumentLine.ItemReference=="""",
 SaleDocumentLine.ItemId,SaleDocumentLine.ItemReference)}";
             ((Stimulsoft.Report.Components.StiComponent)(this.ItemIdColumn_MovableField_HidableField)).GrowToHeight = true;
