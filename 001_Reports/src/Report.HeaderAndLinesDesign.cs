@@ -299,7 +299,7 @@ namespace Reports
 			this.Shape1.Brush = new StiSolidBrush(Color.Silver);
 			this.Shape1.Guid = null;
 			this.Shape1.Interaction = null;
-			this.Shape1.ShapeType = new Stimulsoft.Report.Components.ShapeTypes.StiRoundedRectangleShapeType((float)(0.2f));
+			this.Shape1.ShapeType = new Stimulsoft.Report.Components.ShapeTypes.StiRoundedRectangleShapeType(0.2f);
 			// 
 			// Text28
 			// 

@@ -13,7 +13,7 @@ namespace Reports
 			// of 2 gives "{0:N2}", so 1234.5 prints as 1 234,50 under a French culture. The
 			// aggregate is converted to decimal before formatting, and the result goes through
 			// CheckExcelValue and then the component's own TextFormat.
-			return ((Stimulsoft.Report.Components.StiText)Text45).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text45_Sum).GetValue(), typeof(decimal), true))))));
+			return Text45.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text45_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace Reports
 		{
 			// Same balance as the expression above, computed from two separate aggregates: Sum1 is
 			// subtracted by Sum2, and the order matters for the sign.
-			return ((Stimulsoft.Report.Components.StiText)Text48).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text48_Sum1).GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text48_Sum2).GetValue(), typeof(decimal), true)))))));
+			return Text48.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text48_Sum1.GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text48_Sum2.GetValue(), typeof(decimal), true)))))));
 		}
 
 		public void Text48_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -73,7 +73,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace Reports
 
 		public string Text42_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text42).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text42_Sum).GetValue(), typeof(decimal), true))))));
+			return Text42.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text42_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text42_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -135,7 +135,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Reports
 
 		public string Text46_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text46).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text46_Sum).GetValue(), typeof(decimal), true))))));
+			return Text46.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text46_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text46_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -166,7 +166,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace Reports
 
 		public string Text49_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text49).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text49_Sum1).GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text49_Sum2).GetValue(), typeof(decimal), true)))))));
+			return Text49.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text49_Sum1.GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text49_Sum2.GetValue(), typeof(decimal), true)))))));
 		}
 
 		public void Text49_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -193,7 +193,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace Reports
 
 		public string Text43_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text43).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text43_Sum).GetValue(), typeof(decimal), true))))));
+			return Text43.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text43_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text43_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -247,7 +247,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace Reports
 
 		public string Text47_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text47).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text47_Sum).GetValue(), typeof(decimal), true))))));
+			return Text47.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text47_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text47_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -274,7 +274,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace Reports
 
 		public string Text50_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text50).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text50_Sum1).GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text50_Sum2).GetValue(), typeof(decimal), true)))))));
+			return Text50.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text50_Sum1.GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text50_Sum2.GetValue(), typeof(decimal), true)))))));
 		}
 
 		public void Text50_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -301,7 +301,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace Reports
 
 		public string Text23_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text23).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text23_Sum).GetValue(), typeof(decimal), true))))));
+			return Text23.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text23_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text23_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -354,7 +354,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace Reports
 
 		public string Text24_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text24).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text24_Sum).GetValue(), typeof(decimal), true))))));
+			return Text24.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text24_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text24_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -381,7 +381,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -393,7 +393,7 @@ namespace Reports
 
 		public string Text51_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Text51).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text51_Sum1).GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text51_Sum2).GetValue(), typeof(decimal), true)))))));
+			return Text51.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), (((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text51_Sum1.GetValue(), typeof(decimal), true))) - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text51_Sum2.GetValue(), typeof(decimal), true)))))));
 		}
 
 		public void Text51_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -408,7 +408,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -442,7 +442,7 @@ namespace Reports
 		{
 			// Debit total for the class, formatted with the same decimal count and export
 			// conversion as the deeper levels.
-			return ((Stimulsoft.Report.Components.StiText)Text26).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text26_Sum).GetValue(), typeof(decimal), true))))));
+			return Text26.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text26_Sum.GetValue(), typeof(decimal), true))))));
 		}
 
 		public void Text26_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -457,7 +457,7 @@ namespace Reports
 				{
 					charCount = text.Text.Value.Substring((index + 1)).Length;
 				}
-				((Stimulsoft.Report.Components.StiText)(text)).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", charCount, " ", 3, true, false, " ");
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace Reports
 		{
 			// Credit total for the class. It goes through CheckExcelValue before the TextFormat is
 			// applied, as the other amounts do.
-			return ((Stimulsoft.Report.Components.StiText)Text27).TextFormat.Format(CheckExcelValue(sender, this.Format(((string)("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text27_Sum).GetValue(), typeof(decimal), true))))));
+			return Text27.TextFormat.Format(CheckExcelValue(sender, this.Format("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}"), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(Text27_Sum.GetValue(), typeof(decimal), true))))));
 		}
 	}
 }

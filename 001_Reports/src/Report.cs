@@ -409,7 +409,7 @@ namespace Reports
 			// FolderCurrencyOptions_DecimalNumber = 2 it becomes "{0:N2}", so a credit sum of
 			// 1234.5 prints with two decimals and group separators. The sum is converted to
 			// decimal before formatting.
-			return Text59.TextFormat.Format(CheckExcelValue((object)sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)ChangeType(Text59_Sum.GetValue(), typeof(decimal), true))));
+			return Text59.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)ChangeType(Text59_Sum.GetValue(), typeof(decimal), true))));
 		} //Page1_Text59_GetValue_End
 		#endregion "OnGetValuesText59End"
 
