@@ -112,8 +112,8 @@ namespace Reports
             {
                 get
                 {
-                    // Casting object to int is an unboxing. It works only if ChangeType returns a
-                    // boxed int; a boxed long or a null would throw here instead of converting.
+                    // Casting object to int is an unboxing. ChangeType has already converted the
+                    // column to a boxed int, and an empty cell to 0.
                     return ((int)(StiReport.ChangeType(this["ContactDetailsOptions.Address.Address.Number"], typeof(int), true)));
                 }
             }

@@ -229,9 +229,8 @@ namespace Reports
 			
 			/// <summary>
 			/// This is the first value-type property. The cast to int unboxes whatever ChangeType
-			/// returns. A null result would throw a NullReferenceException here rather than yield
-			/// zero, so the column must hold a value convertible to int on every row this source
-			/// reads.
+			/// returns. ChangeType turns an empty cell into 0, so only a value that does not
+			/// convert to int makes the read fail.
 			/// </summary>
 			public virtual int TreasuryOptions_CenterAddress_Address_Number
 			{
@@ -487,7 +486,7 @@ namespace Reports
 			}
 			
 			/// <summary>
-			/// Same unboxing rule as the Center address number: a null or non-convertible value in
+			/// Same unboxing rule as the Center address number: a non-convertible value in
 			/// this column throws when the property is read.
 			/// </summary>
 			public virtual int TreasuryOptions_ReceiptsAddress_Address_Number
@@ -716,8 +715,8 @@ namespace Reports
 			{
 				get
 				{
-					// Unboxing to bool throws if ChangeType yields null, so every row must carry a
-					// value in this column.
+					// ChangeType turns an empty cell into false, so the unboxing to bool never
+					// meets a null.
 					return ((bool)(Stimulsoft.Report.StiReport.ChangeType(this["FormatOptions.GeneralAccountZero"], typeof(bool), true)));
 				}
 			}
@@ -945,8 +944,8 @@ namespace Reports
 			}
 			
 			/// <summary>
-			/// The maximum lot count is an int. The same unboxing rule applies, so a null value
-			/// throws instead of reading as zero.
+			/// The maximum lot count is an int. The same unboxing rule applies, so an empty cell
+			/// reads as zero.
 			/// </summary>
 			public virtual int FormatOptions_ExchangeLotMaximumCount
 			{
@@ -1104,8 +1103,8 @@ namespace Reports
 			{
 			    get
 			    {
-	    			// Unboxing to short requires ChangeType to return exactly a boxed short. A
-	    			// null value throws.
+	    			// Unboxing to short requires ChangeType to return exactly a boxed short. An
+	    			// empty cell comes back as 0.
 	    			return ((short)(Stimulsoft.Report.StiReport.ChangeType(this["FormatOptions.XmlImportChoice"], typeof(short), true)));
 		    	}
     		}

@@ -157,9 +157,9 @@ namespace Reports
                 get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["ContactDetailsOptions.Address.Address.Department"], typeof(string), true))); }
             }
             /// <summary>
-            /// This is the only integer field in the address. The cast to int unboxes the result,
-            /// so a null or non-int object from ChangeType throws here instead of giving an empty
-            /// value. Guard in the report if the street number can be absent.
+            /// This is the only integer field in the address. The cast to int unboxes the result
+            /// of ChangeType, which gives 0 for an absent street number rather than an empty
+            /// value.
             /// </summary>
             public virtual int ContactDetailsOptions_Address_Address_Number
             {
@@ -379,8 +379,8 @@ namespace Reports
                 get { return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["GeneralOptions.ZipCodeTypeImport_displayValue"], typeof(string), true))); }
             }
             /// <summary>
-            /// CompanyId is a Guid. Its unboxing cast throws on a null result instead of yielding
-            /// Guid.Empty.
+            /// CompanyId is a Guid. An empty cell comes back from ChangeType as Guid.Empty, which
+            /// the unboxing cast takes.
             /// </summary>
             public virtual System.Guid GeneralOptions_CompanyId
             {

@@ -1396,8 +1396,8 @@ namespace Reports
             {
                 get
                 {
-                    // GeneralType is read as a short. The cast needs a boxed short exactly, so a
-                    // column supplied as an int would throw here.
+                    // GeneralType is read as a short. ChangeType converts the column to a boxed
+                    // short first, so a column supplied as an int is read as well.
                     return ((short)(global::Stimulsoft.Report.StiReport.ChangeType(this["GeneralType"], typeof(short), true)));
                 }
             }
