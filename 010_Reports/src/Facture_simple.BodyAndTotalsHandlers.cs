@@ -30,7 +30,7 @@ namespace Reports
             // LineType is compared as lower-cased text against "6", so any type whose text form is
             // "6" matches. Such lines hide the whole body row, and BodyColumnBand_BeforePrint
             // starts a new page for them.
-            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString((object)"6").ToLower()))
+            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString("6").ToLower()))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));

@@ -106,7 +106,7 @@ namespace Reports
         
         private void TextHeader2HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e)
         {
-            if (InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == (object)System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == ToString("").ToLower())
+            if (InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == ToString("").ToLower())
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -124,7 +124,7 @@ namespace Reports
         
         private void TextHeader2HumanServicesqualityAgreement_HidableField_Conditions(object sender, System.EventArgs e)
         {
-            if (InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == (object)System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == ToString("").ToLower())
+            if (InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == ToString("").ToLower())
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -312,7 +312,7 @@ namespace Reports
         
         private void TextHeader3HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e)
         {
-            if (InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == (object)System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == ToString("").ToLower())
+            if (InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == ToString("").ToLower())
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -330,7 +330,7 @@ namespace Reports
         
         private void TextHeader3HumanServicesqualityAgreement_HidableField_Conditions(object sender, System.EventArgs e)
         {
-            if (InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == (object)System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == ToString("").ToLower())
+            if (InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == System.DBNull.Value && InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == ToString("").ToLower())
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);

@@ -17,7 +17,7 @@ namespace Reports {
 		{
 			// The date text goes through CheckExcelValue and then the component's TextFormat,
 			// whereas Texte40 and Texte61 use plain ToString.
-			e.Value =((Stimulsoft.Report.Components.StiText)ebpTemplateHeader4_DocumentDate).TextFormat.Format(this.CheckExcelValue(sender, (("Date : " + this.Format("{0:dd/MM/yyyy}", SaleDocument.DocumentDate)))));
+			e.Value =ebpTemplateHeader4_DocumentDate.TextFormat.Format(this.CheckExcelValue(sender, (("Date : " + this.Format("{0:dd/MM/yyyy}", SaleDocument.DocumentDate)))));
 		}
 		
 
@@ -38,7 +38,7 @@ namespace Reports {
 				((Stimulsoft.Report.Components.IStiBrush) (sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border = (StiBorder) ((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Clone();
-				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides) (StiBorderSides.None));
+				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent) (sender)).Enabled = false;
 			}
 		}
@@ -212,7 +212,7 @@ namespace Reports {
 				((Stimulsoft.Report.Components.IStiBrush) (sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border = (StiBorder) ((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Clone();
-				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides) (StiBorderSides.None));
+				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent) (sender)).Enabled = false;
 			}
 		}
@@ -342,7 +342,7 @@ namespace Reports {
 				((Stimulsoft.Report.Components.IStiBrush) (sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border = (StiBorder) ((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Clone();
-				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides) (StiBorderSides.None));
+				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent) (sender)).Enabled = false;
 			}
 		}
@@ -410,7 +410,7 @@ namespace Reports {
 				((Stimulsoft.Report.Components.IStiBrush) (sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border = (StiBorder) ((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Clone();
-				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides) (StiBorderSides.None));
+				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent) (sender)).Enabled = false;
 			}
 		}
@@ -431,7 +431,7 @@ namespace Reports {
 				((Stimulsoft.Report.Components.IStiBrush) (sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Transparent);
 				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8f), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border = (StiBorder) ((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Clone();
-				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides) (StiBorderSides.None));
+				((Stimulsoft.Report.Components.IStiBorder) (sender)).Border.Side = StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent) (sender)).Enabled = false;
 			}
 		}
