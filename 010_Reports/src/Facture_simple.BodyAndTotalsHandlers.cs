@@ -44,7 +44,7 @@ namespace Reports
             // Type 5 lines show their excluded-VAT amount in bold black. Other non-item lines keep
             // the cell enabled but draw it with a transparent text brush. The column layout stays
             // in place and the value is simply not visible.
-            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == 5)))
+            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)))
             {
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);

@@ -152,7 +152,7 @@ namespace Reports
         
         public void ebpTemplateHeader2_BeforePrint(object sender, System.EventArgs e)
         {
-            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == 0)
+            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == BusinessDomain.ValidationState.Provisional)
             {
                 Page1.Watermark.Text = "Provisoire";
                 return;
@@ -353,7 +353,7 @@ namespace Reports
         
         public void ebpTemplateHeader3_BeforePrint(object sender, System.EventArgs e)
         {
-            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == 0)
+            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == BusinessDomain.ValidationState.Provisional)
             {
                 Page1.Watermark.Text = "Provisoire";
                 return;

@@ -86,7 +86,7 @@ namespace Reports {
 			// "Provisoire" appears only when accounting validation is in use and ValidationState
 			// equals 0. In every other case the text is reset to empty, so a watermark set for one
 			// document does not carry over to the next one printed.
-			if (this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && this.SaleDocument.ValidationState == 0)
+			if (this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && this.SaleDocument.ValidationState == BusinessDomain.ValidationState.Provisional)
 			{
 				(Page1).Watermark.Text = "Provisoire";
 			}
@@ -227,7 +227,7 @@ namespace Reports {
 		
 		public void ebpTemplateHeader5_BeforePrint(object sender, EventArgs e)
 		{
-			if (this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && this.SaleDocument.ValidationState == 0)
+			if (this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && this.SaleDocument.ValidationState == BusinessDomain.ValidationState.Provisional)
 			{
 				(Page1).Watermark.Text = "Provisoire";
 			}
@@ -446,7 +446,7 @@ namespace Reports {
 		
 		public void ebpTemplateHeader6_BeforePrint(object sender, EventArgs e)
 		{
-			if (this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && this.SaleDocument.ValidationState == 0)
+			if (this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && this.SaleDocument.ValidationState == BusinessDomain.ValidationState.Provisional)
 			{
 				(Page1).Watermark.Text = "Provisoire";
 			}
