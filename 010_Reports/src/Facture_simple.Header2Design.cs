@@ -13,7 +13,7 @@ namespace Reports {
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport {
         	    
     /// <summary>
-    /// Second half of the layout setup. Each component is created and then given its properties in
+    /// Second part of the layout setup. Each component is created and then given its properties in
     /// turn, so any property line must come after the `new` for the same field. The fields
     /// themselves are declared in another part of this partial class.
     /// </summary>
@@ -21,7 +21,7 @@ namespace Reports {
 		{
 
 			// Finishes the setup of Texte48, which was created earlier. The properties from here
-			// to line 26 must stay after its creation.
+			// to its TextOptions must stay after its creation.
 			this.Texte48.Indicator = null;
 			this.Texte48.Interaction = null;
 			this.Texte48.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);

@@ -11,7 +11,7 @@ namespace Reports
     {
         /// <summary>
         /// One slice of the component set-up. It creates the totals block, two vertical lines, the
-        /// watermark and the styles, then wires the Page and Parent of every component. Fields that
+        /// watermark and the styles, then wires the Page and Parent of the footer and header parts. Fields that
         /// it only configures or wires without creating here (BankAccount, Container2, Child1,
         /// Page1, the bands and the header blocks) must already be assigned when it runs. Otherwise
         /// the first access to one of them throws NullReferenceException.
