@@ -30,7 +30,7 @@ namespace Reports
             // LineType is compared as lower-cased text against "6", so any type whose text form is
             // "6" matches. Such lines hide the whole body row, and BodyColumnBand_BeforePrint
             // starts a new page for them.
-            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString((object)"6").ToLower()))
+            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString("6").ToLower()))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
                 ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
@@ -44,7 +44,7 @@ namespace Reports
             // Type 5 lines show their excluded-VAT amount in bold black. Other non-item lines keep
             // the cell enabled but draw it with a transparent text brush. The column layout stays
             // in place and the value is simply not visible.
-            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == 5)))
+            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)))
             {
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
