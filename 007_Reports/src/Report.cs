@@ -621,7 +621,7 @@ namespace Reports
             // Both conditions must hold. If validation is not in use, no document is ever marked
             // as provisional, whatever its ValidationState.
             if ((InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed 
-                        && (PurchaseDocument.ValidationState == 0))) {
+                        && (PurchaseDocument.ValidationState == EBP.Framework.Shared.Sales.Enums.PurchaseDocumentValidationState.Provisional))) {
                 ((StiPage)(Page1)).Watermark.Text = "Provisoire";
                 return;
             }
