@@ -10,12 +10,12 @@ namespace Reports
         /// </summary>
         public void Texte10__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte10)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocumentLine.NetAmountVatExcluded)));
+            e.Value = Texte10.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocumentLine.NetAmountVatExcluded)));
         }
         
         public void Texte11__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte11)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocumentLine.Rate));
+            e.Value = Texte11.TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocumentLine.Rate));
         }
         
         public void Texte29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -64,7 +64,7 @@ namespace Reports
         
         public void Texte36__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte36)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocument2.DocumentDate));
+            e.Value = Texte36.TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocument2.DocumentDate));
         }
         
         public void Texte37__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -74,17 +74,17 @@ namespace Reports
         
         public void Texte38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte38)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocument2.AmountVatExcluded)));
+            e.Value = Texte38.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocument2.AmountVatExcluded)));
         }
         
         public void Texte39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte39)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocument2.VatAmount)));
+            e.Value = Texte39.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocument2.VatAmount)));
         }
         
         public void Texte40__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte40)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocument2.AmountVatIncluded)));
+            e.Value = Texte40.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseDocument2.AmountVatIncluded)));
         }
         
         /// <summary>
@@ -124,17 +124,17 @@ namespace Reports
         
         public void Texte50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte50)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseCommitment.DueDate));
+            e.Value = Texte50.TextFormat.Format(this.CheckExcelValue(sender, PurchaseCommitment.DueDate));
         }
         
         public void Texte51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte51)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseCommitment.Amount)));
+            e.Value = Texte51.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseCommitment.Amount)));
         }
         
         public void Texte52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte52)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseCommitment.BalanceDue)));
+            e.Value = Texte52.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), PurchaseCommitment.BalanceDue)));
         }
         
         public void Texte53__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -26,7 +26,7 @@ namespace Reports
 		{
 			// The pattern is built from the settings, so AmountDecimalNumber 2 gives "{0:N2}", and
 			// 1234.5 prints as 1,234.50 with the current culture's separators.
-			return ((Stimulsoft.Report.Components.StiText)Texte41).TextFormat.Format(
+			return Texte41.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",(decimal)Stimulsoft.Report.StiReport.ChangeType((object)(Texte41_Sum.GetValue()), typeof(decimal),true))
@@ -47,7 +47,7 @@ namespace Reports
 		
 		public string Texte42_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Texte42).TextFormat.Format(
+			return Texte42.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",(decimal)Stimulsoft.Report.StiReport.ChangeType((object)(Texte42_Sum.GetValue()), typeof(decimal),true))
@@ -67,7 +67,7 @@ namespace Reports
 		
 		public string Texte43_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return ((Stimulsoft.Report.Components.StiText)Texte43).TextFormat.Format(
+			return Texte43.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",(decimal)Stimulsoft.Report.StiReport.ChangeType((object)(Texte43_Sum.GetValue()), typeof(decimal),true))
@@ -107,7 +107,7 @@ namespace Reports
 		/// </summary>
 		public void Texte23__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte23).TextFormat.Format(
+			e.Value = Texte23.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.AmountVatExcludedWithDiscountAndShipping)
@@ -118,7 +118,7 @@ namespace Reports
 		
 		public void Texte22__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte22).TextFormat.Format(
+			e.Value = Texte22.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.ShippingAmountVatExcluded)
@@ -129,7 +129,7 @@ namespace Reports
 		
 		public void Texte21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte21).TextFormat.Format(
+			e.Value = Texte21.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.AmountVatExcludedWithDiscount)
@@ -140,21 +140,21 @@ namespace Reports
 		
 		public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Text45).TextFormat.Format(
+			e.Value = Text45.TextFormat.Format(
 			base.CheckExcelValue(sender, "Total HT")
 			);
 		}
 		
 		public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Text44).TextFormat.Format(
+			e.Value = Text44.TextFormat.Format(
 			base.CheckExcelValue(sender, "Total HT Net")
 			);
 		}
 		
 		public void Text38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Text38).TextFormat.Format(
+			e.Value = Text38.TextFormat.Format(
 			base.CheckExcelValue(sender, "Port HT")
 			);
 		}
@@ -163,7 +163,7 @@ namespace Reports
 		{
 			// The amount due is followed by the folder's currency abbreviation, separated by a
 			// space.
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte25).TextFormat.Format(
+			e.Value = Texte25.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.TotalDueAmount)+" "+InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)
@@ -173,7 +173,7 @@ namespace Reports
 		
 		public void Texte24__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte24).TextFormat.Format(
+			e.Value = Texte24.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.VatAmount)
@@ -184,14 +184,14 @@ namespace Reports
 		
 		public void Text43__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Text43).TextFormat.Format(
+			e.Value = Text43.TextFormat.Format(
 			base.CheckExcelValue(sender, "Total TVA")
 			);
 		}
 		
 		public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Text39).TextFormat.Format(
+			e.Value = Text39.TextFormat.Format(
 			base.CheckExcelValue(sender, "Net à payer")
 			);
 		}
@@ -220,7 +220,7 @@ namespace Reports
 		/// </summary>
 		public void Texte12__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte12).TextFormat.Format(
+			e.Value = Texte12.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.DetailVatAmount0_DetailAmountVatExcluded)
@@ -231,7 +231,7 @@ namespace Reports
 		
 		public void Texte13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte13).TextFormat.Format(
+			e.Value = Texte13.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.DetailVatAmount0_DetailVatAmount)
@@ -242,7 +242,7 @@ namespace Reports
 		
 		public void Texte14__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte14).TextFormat.Format(
+			e.Value = Texte14.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.DetailVatAmount1_DetailVatAmount)
@@ -253,7 +253,7 @@ namespace Reports
 		
 		public void Texte15__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte15).TextFormat.Format(
+			e.Value = Texte15.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.DetailVatAmount2_DetailVatAmount)
@@ -264,7 +264,7 @@ namespace Reports
 		
 		public void Texte16__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte16).TextFormat.Format(
+			e.Value = Texte16.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.DetailVatAmount1_DetailAmountVatExcluded)
@@ -275,7 +275,7 @@ namespace Reports
 		
 		public void Texte17__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte17).TextFormat.Format(
+			e.Value = Texte17.TextFormat.Format(
 			this.CheckExcelValue(
 			sender, 
 			 base.Format("{0:N"+InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber+"}",PurchaseDocument.DetailVatAmount2_DetailAmountVatExcluded)
@@ -302,7 +302,7 @@ namespace Reports
 		
 		public void Texte18__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte18).TextFormat.Format(
+			e.Value = Texte18.TextFormat.Format(
 			this.CheckExcelValue(sender, PurchaseDocument.Rate)
 			);
 		}
@@ -323,7 +323,7 @@ namespace Reports
 		
 		public void Texte19__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte19).TextFormat.Format(
+			e.Value = Texte19.TextFormat.Format(
 			this.CheckExcelValue(sender, PurchaseDocument.Rate1)
 			);
 		}
@@ -344,7 +344,7 @@ namespace Reports
 		
 		public void Texte20__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)Texte20).TextFormat.Format(
+			e.Value = Texte20.TextFormat.Format(
 			this.CheckExcelValue(sender, PurchaseDocument.Rate2)
 			);
 		}

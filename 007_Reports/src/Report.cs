@@ -578,7 +578,7 @@ namespace Reports
         /// </summary>
         public void Texte6__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte6)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocument.DocumentDate));
+            e.Value = Texte6.TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocument.DocumentDate));
         }
         
         public void Texte1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -598,7 +598,7 @@ namespace Reports
             // ParentPurchaseCommitment relation. This is not a PurchaseDocument field. If a
             // document has several commitments, the value shown depends on which row is current
             // when this band renders.
-            e.Value = ((StiText)(Texte26)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseCommitment.DueDate));
+            e.Value = Texte26.TextFormat.Format(this.CheckExcelValue(sender, PurchaseCommitment.DueDate));
         }
         
         public void Texte3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -622,10 +622,10 @@ namespace Reports
             // as provisional, whatever its ValidationState.
             if ((InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed 
                         && (PurchaseDocument.ValidationState == EBP.Framework.Shared.Sales.Enums.PurchaseDocumentValidationState.Provisional))) {
-                ((StiPage)(Page1)).Watermark.Text = "Provisoire";
+                Page1.Watermark.Text = "Provisoire";
                 return;
             }
-            ((StiPage)(Page1)).Watermark.Text = "";
+            Page1.Watermark.Text = "";
         }
         
         public void Text13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
