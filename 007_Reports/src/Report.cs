@@ -463,7 +463,6 @@ namespace Reports
         /// </summary>
         public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs atextValue_ = e;
             string[] atextValue_strings = new string[7];
             // An empty identifier drops both its label and its value. Only the first piece has no
             // leading " - " separator, so if Siret is empty the line starts with " - APE : ...".
@@ -480,7 +479,7 @@ namespace Reports
             atextValue_strings[6] = this.ToString(sender, this.IIF((InvoicingOptionsEntity.CompanyInformationsOptions_AdministrativesInformations_Capital == new decimal(0)), "", (" - Capital : " 
                             + (this.Format("{0:N2}", InvoicingOptionsEntity.CompanyInformationsOptions_AdministrativesInformations_Capital) 
                             + (" " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))), true);
-            atextValue_.Value = string.Concat(atextValue_strings);
+            e.Value = string.Concat(atextValue_strings);
         }
         
         /// <summary>
@@ -499,7 +498,6 @@ namespace Reports
         /// </summary>
         public void Text2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs atextValue_ = e;
             string[] atextValue_strings = new string[10];
             atextValue_strings[0] = this.ToString(sender, this.IIF(string.IsNullOrEmpty(PurchaseDocument.InvoicingAddress_Address1), "", ("\n" + PurchaseDocument.InvoicingAddress_Address1)), true);
             atextValue_strings[1] = this.ToString(sender, this.IIF(string.IsNullOrEmpty(PurchaseDocument.InvoicingAddress_Address2), "", ("\n" + PurchaseDocument.InvoicingAddress_Address2)), true);
@@ -516,7 +514,7 @@ namespace Reports
             // (case-sensitive). For any other code, Caption1 is printed instead, even when that
             // code is empty.
             atextValue_strings[9] = this.ToString(sender, this.IIF((PurchaseDocument.InvoicingAddress_CountryIsoCode == "FR"), "", PurchaseDocument.Caption1), true);
-            atextValue_.Value = string.Concat(atextValue_strings);
+            e.Value = string.Concat(atextValue_strings);
         }
         
         public void Text4__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -693,7 +691,6 @@ namespace Reports
         /// </summary>
         public void TexteEnrichi1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs atextValue_ = e;
             object[] atextValue_strings = new object[2];
             // If the header's font or size is changed here, every description line changes with
             // it. The trailing "\\{}" sequence is part of the header passed to ConvertRtf and must
@@ -701,7 +698,7 @@ namespace Reports
             atextValue_strings[0] = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1036{\\fonttbl{\\f0\\fnil\\fcharset0 Microsoft Sans" +
                 " Serif;}}\r\n\\uc1\\pard\\f0\\fs17\\{}\r\n";
             atextValue_strings[1] = this.ToString(PurchaseDocumentLine.Description);
-            atextValue_.Value = this.ConvertRtf(atextValue_strings);
+            e.Value = this.ConvertRtf(atextValue_strings);
         }
     }
 }
