@@ -15,8 +15,8 @@ namespace Reports {
     public partial class Report : EBP.Framework.Windows.Report.BandReport {
         
         /// <summary>
-        /// Second half of the generated layout setup. It creates the schedule and deposit-invoice
-        /// blocks and must run after the first half, because it finishes configuring objects
+        /// Second of the four parts of the layout setup. It creates the schedule and deposit-invoice
+        /// blocks and must run after the first part, because it finishes configuring objects
         /// created there (EndPointPrimitive3, Pied5).
         /// </summary>
         public void InitializeComponent2() {
