@@ -463,7 +463,6 @@ namespace Reports
         /// </summary>
         public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs atextValue_ = e;
             string[] atextValue_strings = new string[7];
             // An empty identifier drops both its label and its value. Only the first piece has no
             // leading " - " separator, so if Siret is empty the line starts with " - APE : ...".
@@ -480,7 +479,7 @@ namespace Reports
             atextValue_strings[6] = this.ToString(sender, this.IIF((InvoicingOptionsEntity.CompanyInformationsOptions_AdministrativesInformations_Capital == new decimal(0)), "", (" - Capital : " 
                             + (this.Format("{0:N2}", InvoicingOptionsEntity.CompanyInformationsOptions_AdministrativesInformations_Capital) 
                             + (" " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))), true);
-            atextValue_.Value = string.Concat(atextValue_strings);
+            e.Value = string.Concat(atextValue_strings);
         }
         
         /// <summary>
@@ -499,7 +498,6 @@ namespace Reports
         /// </summary>
         public void Text2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs atextValue_ = e;
             string[] atextValue_strings = new string[10];
             atextValue_strings[0] = this.ToString(sender, this.IIF(string.IsNullOrEmpty(PurchaseDocument.InvoicingAddress_Address1), "", ("\n" + PurchaseDocument.InvoicingAddress_Address1)), true);
             atextValue_strings[1] = this.ToString(sender, this.IIF(string.IsNullOrEmpty(PurchaseDocument.InvoicingAddress_Address2), "", ("\n" + PurchaseDocument.InvoicingAddress_Address2)), true);
@@ -516,7 +514,7 @@ namespace Reports
             // (case-sensitive). For any other code, Caption1 is printed instead, even when that
             // code is empty.
             atextValue_strings[9] = this.ToString(sender, this.IIF((PurchaseDocument.InvoicingAddress_CountryIsoCode == "FR"), "", PurchaseDocument.Caption1), true);
-            atextValue_.Value = string.Concat(atextValue_strings);
+            e.Value = string.Concat(atextValue_strings);
         }
         
         public void Text4__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -578,7 +576,7 @@ namespace Reports
         /// </summary>
         public void Texte6__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((StiText)(Texte6)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocument.DocumentDate));
+            e.Value = Texte6.TextFormat.Format(this.CheckExcelValue(sender, PurchaseDocument.DocumentDate));
         }
         
         public void Texte1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -598,7 +596,7 @@ namespace Reports
             // ParentPurchaseCommitment relation. This is not a PurchaseDocument field. If a
             // document has several commitments, the value shown depends on which row is current
             // when this band renders.
-            e.Value = ((StiText)(Texte26)).TextFormat.Format(this.CheckExcelValue(sender, PurchaseCommitment.DueDate));
+            e.Value = Texte26.TextFormat.Format(this.CheckExcelValue(sender, PurchaseCommitment.DueDate));
         }
         
         public void Texte3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -621,11 +619,11 @@ namespace Reports
             // Both conditions must hold. If validation is not in use, no document is ever marked
             // as provisional, whatever its ValidationState.
             if ((InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed 
-                        && (PurchaseDocument.ValidationState == 0))) {
-                ((StiPage)(Page1)).Watermark.Text = "Provisoire";
+                        && (PurchaseDocument.ValidationState == EBP.Framework.Shared.Sales.Enums.PurchaseDocumentValidationState.Provisional))) {
+                Page1.Watermark.Text = "Provisoire";
                 return;
             }
-            ((StiPage)(Page1)).Watermark.Text = "";
+            Page1.Watermark.Text = "";
         }
         
         public void Text13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -693,7 +691,6 @@ namespace Reports
         /// </summary>
         public void TexteEnrichi1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            Stimulsoft.Report.Events.StiGetValueEventArgs atextValue_ = e;
             object[] atextValue_strings = new object[2];
             // If the header's font or size is changed here, every description line changes with
             // it. The trailing "\\{}" sequence is part of the header passed to ConvertRtf and must
@@ -701,7 +698,7 @@ namespace Reports
             atextValue_strings[0] = "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1036{\\fonttbl{\\f0\\fnil\\fcharset0 Microsoft Sans" +
                 " Serif;}}\r\n\\uc1\\pard\\f0\\fs17\\{}\r\n";
             atextValue_strings[1] = this.ToString(PurchaseDocumentLine.Description);
-            atextValue_.Value = this.ConvertRtf(atextValue_strings);
+            e.Value = this.ConvertRtf(atextValue_strings);
         }
     }
 }
