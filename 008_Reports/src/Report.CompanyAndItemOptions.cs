@@ -35,7 +35,7 @@ namespace Reports
 					// CompanyInformationsOptions_Coordinates_Address_Address2. The key must match
 					// the column name exactly, and the compiler does not check it, so change the
 					// key and the property name together.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Address2"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Address2"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -47,7 +47,7 @@ namespace Reports
 					// String is also a reference type, so a null result comes back as a null
 					// string instead of throwing. Report expressions that concatenate address
 					// lines must tolerate that null.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Address3"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Address3"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -56,7 +56,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Address4"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Address4"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -65,7 +65,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.ZipCode"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.ZipCode"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -74,7 +74,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.City"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.City"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -83,7 +83,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.State"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.State"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -94,7 +94,7 @@ namespace Reports
 				{
 					// The country code is read as a plain string. Nothing here checks its length
 					// or its format.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.CountryIsoCode"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.CountryIsoCode"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -108,7 +108,7 @@ namespace Reports
 					// InvalidCastException, and a null reference throws NullReferenceException.
 					// ChangeType therefore has to return exactly this type for the getter to
 					// complete.
-					return (decimal)(decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Longitude"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Longitude"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -117,7 +117,7 @@ namespace Reports
 			{
 				get
 				{
-					return (decimal)(decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Latitude"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Address.Latitude"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -128,7 +128,7 @@ namespace Reports
 				{
 					// Quality is read as a string, not as a byte code, and it has no display-text
 					// companion.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Quality"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Quality"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -139,7 +139,7 @@ namespace Reports
 				{
 					// Phone numbers are kept as strings, so leading zeros and separators reach the
 					// report unchanged.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Phone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Phone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -148,7 +148,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.CellPhone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.CellPhone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -157,7 +157,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Fax"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Fax"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -166,7 +166,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Email"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Email"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -176,7 +176,7 @@ namespace Reports
 				get
 				{
 					// The company and firm web sites use separate keys under different prefixes.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.WebSite"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.WebSite"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -185,7 +185,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Siren"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Coordinates.Siren"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -194,7 +194,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.Siret"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.Siret"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -203,7 +203,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.NafApeCode"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.NafApeCode"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -212,7 +212,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.Msa"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.Msa"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -221,7 +221,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.RcsNumberId"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.RcsNumberId"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -230,7 +230,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.RmNumberId"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.RmNumberId"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -241,7 +241,7 @@ namespace Reports
 				{
 					// Capital is decimal and follows the same unboxing rule as every decimal
 					// field. Only a boxed decimal from ChangeType avoids an exception.
-					return (decimal)(decimal)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.Capital"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["CompanyInformationsOptions.AdministrativesInformations.Capital"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -250,7 +250,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.LegalForm"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.LegalForm"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -259,7 +259,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Name"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Name"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -269,7 +269,7 @@ namespace Reports
 				get
 				{
 					// The contact civility is a string column, not a code with display text.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.ContactCivility"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.ContactCivility"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -278,7 +278,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.ContactName"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.ContactName"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -291,7 +291,7 @@ namespace Reports
 					// prefix. If you copy a property from the company block into this one, change
 					// the key prefix too, or the property will silently read the company's
 					// address.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address1"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address1"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -300,7 +300,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address2"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address2"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -309,7 +309,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address3"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address3"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -318,7 +318,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address4"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Address4"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -327,7 +327,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.ZipCode"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.ZipCode"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -336,7 +336,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.City"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.City"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -345,7 +345,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.State"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.State"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -355,7 +355,7 @@ namespace Reports
 				get
 				{
 					// The firm's country code mirrors the company's, under the Expert.Firm prefix.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.CountryIsoCode"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.CountryIsoCode"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -366,7 +366,7 @@ namespace Reports
 				{
 					// Longitude and latitude are separate lookups, each unboxed to decimal. A
 					// failure in one does not affect the other.
-					return (decimal)(decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Longitude"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Longitude"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -375,7 +375,7 @@ namespace Reports
 			{
 				get
 				{
-					return (decimal)(decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Latitude"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Address.Latitude"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -387,7 +387,7 @@ namespace Reports
 					// The firm Siret is read from Expert.Firm, not from
 					// AdministrativesInformations, so it is a different value from the company
 					// Siret.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Siret"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.Siret"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -396,7 +396,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.WebSite"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Firm.WebSite"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -408,7 +408,7 @@ namespace Reports
 					// Accountant and Collaborator share the same set of fields, and their keys
 					// differ only in the middle segment. Check that segment whenever you edit one
 					// of them.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Civility"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Civility"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -417,7 +417,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.LastName"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.LastName"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -426,7 +426,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.FirstName"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.FirstName"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -435,7 +435,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Phone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Phone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -444,7 +444,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.CellPhone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.CellPhone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -453,7 +453,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Fax"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Fax"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -462,7 +462,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Email"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Accountant.Email"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -473,7 +473,7 @@ namespace Reports
 				{
 					// Collaborator keys mirror the Accountant keys above. Keep the segment
 					// "Collaborator" in each key in this run.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Civility"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Civility"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -482,7 +482,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.LastName"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.LastName"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -491,7 +491,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.FirstName"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.FirstName"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -500,7 +500,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Phone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Phone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -509,7 +509,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.CellPhone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.CellPhone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -518,7 +518,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Fax"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Fax"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -527,7 +527,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Email"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.Expert.Collaborator.Email"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -539,7 +539,7 @@ namespace Reports
 					// Image is a reference type, so this cast is a reference conversion, not an
 					// unboxing. A null result passes through as a null Image and throws nothing.
 					// Any object that is not an Image throws InvalidCastException here.
-					return (System.Drawing.Image)(System.Drawing.Image)StiReport.ChangeType(this["CompanyInformationsOptions.Logo"], typeof(System.Drawing.Image), true);
+					return (System.Drawing.Image)StiReport.ChangeType(this["CompanyInformationsOptions.Logo"], typeof(System.Drawing.Image), true);
 				}
 			}
 			#endregion
@@ -551,7 +551,7 @@ namespace Reports
 					// The key is spelled "HabilityNumber" exactly as the column is named.
 					// Correcting the spelling in the key alone would stop the lookup from
 					// matching.
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.HabilityNumber"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.HabilityNumber"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -560,7 +560,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Name"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Name"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -569,7 +569,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Phone"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Phone"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -578,7 +578,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Fax"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Fax"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -587,7 +587,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Email"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["CompanyInformationsOptions.IntrastatContact.Email"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -599,7 +599,7 @@ namespace Reports
 					// System.Byte holds only 0 to 255, so the stored count must fit that range.
 					// The numeric value and the text a user sees come from two separate columns.
 					// The text is read by the _displayValue property below.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["SettingsOptions.QuantityDecimalNumber"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["SettingsOptions.QuantityDecimalNumber"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -611,7 +611,7 @@ namespace Reports
 					// This is an independent column. Nothing here derives it from
 					// QuantityDecimalNumber, so the two agree only if the data source fills both
 					// from the same setting.
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.QuantityDecimalNumber_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.QuantityDecimalNumber_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -620,7 +620,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["SettingsOptions.PriceDecimalNumber"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["SettingsOptions.PriceDecimalNumber"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -631,7 +631,7 @@ namespace Reports
 				{
 					// This is read on its own, like the quantity text above. It matches
 					// PriceDecimalNumber only when the source provides matching columns.
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.PriceDecimalNumber_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.PriceDecimalNumber_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -640,7 +640,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["SettingsOptions.AmountDecimalNumber"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["SettingsOptions.AmountDecimalNumber"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -651,7 +651,7 @@ namespace Reports
 				{
 					// This is the display text for AmountDecimalNumber. It is not computed from
 					// the byte.
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.AmountDecimalNumber_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.AmountDecimalNumber_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -662,7 +662,7 @@ namespace Reports
 				{
 					// The currency name and its abbreviation are two columns. Nothing here derives
 					// one from the other.
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.FolderCurrency"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.FolderCurrency"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -671,7 +671,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.FolderCurrencyAbbreviation"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.FolderCurrencyAbbreviation"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -682,7 +682,7 @@ namespace Reports
 				{
 					// The exchange-value currency mirrors the folder currency pair above but has
 					// its own keys.
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.ExchangeValueCurrency"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.ExchangeValueCurrency"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -691,7 +691,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.ExchangeValueCurrencyAbbreviation"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.ExchangeValueCurrencyAbbreviation"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -704,7 +704,7 @@ namespace Reports
 					// report multiplies 100.00 by a rate of 1.0850, the result is exactly
 					// 108.5000, where a double could drift in the last digits. The same unboxing
 					// rule applies: only a boxed decimal gets through.
-					return (decimal)(decimal)StiReport.ChangeType(this["SettingsOptions.ConversionRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["SettingsOptions.ConversionRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -715,7 +715,7 @@ namespace Reports
 				{
 					// The ISO code is a separate string column. It is not taken from
 					// FolderCurrency or FolderCurrencyAbbreviation.
-					return (System.String)(System.String)StiReport.ChangeType(this["SettingsOptions.FolderCurrencyIsoCode"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["SettingsOptions.FolderCurrencyIsoCode"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -730,7 +730,7 @@ namespace Reports
 				{
 					// Unboxing to Boolean needs a boxed bool. If ChangeType returns null, this
 					// cast throws NullReferenceException instead of reading as false.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.ExtendedStringCode"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.ExtendedStringCode"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -739,7 +739,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.OpenTransferedDocument"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.OpenTransferedDocument"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -751,7 +751,7 @@ namespace Reports
 					// Unlike the byte settings, this delay is an int, so ChangeType must return a
 					// boxed Int32. A boxed Int64 or Int16 fails the unboxing with
 					// InvalidCastException.
-					return (int)(int)StiReport.ChangeType(this["SettingsOptions.CurrencyConversionRateUpdateDelay"], typeof(int), true);
+					return (int)StiReport.ChangeType(this["SettingsOptions.CurrencyConversionRateUpdateDelay"], typeof(int), true);
 				}
 			}
 			#endregion
@@ -762,7 +762,7 @@ namespace Reports
 				{
 					// The enable flag and the delay above are read separately. A report that shows
 					// the delay only when the flag is set must test both itself.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.CurrencyConversionRateUpdateEnable"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.CurrencyConversionRateUpdateEnable"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -771,7 +771,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.CopyTextLineInDocumentAssort"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.CopyTextLineInDocumentAssort"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -780,7 +780,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.PartialProcessCopyNotDeliveredLines"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.PartialProcessCopyNotDeliveredLines"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -791,7 +791,7 @@ namespace Reports
 				{
 					// The key keeps the spelling "Transfert". It must stay identical to the column
 					// name.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.ForceTrackingNumberInputDuringTransfert"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.ForceTrackingNumberInputDuringTransfert"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -800,7 +800,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["SettingsOptions.SearchableOnContains"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["SettingsOptions.SearchableOnContains"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -816,7 +816,7 @@ namespace Reports
 					// The raw code and its text are two separate columns. Comparisons against a
 					// code should use this byte, and printed output should use
 					// ItemOptions_DefaultItemType_displayValue.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.DefaultItemType"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.DefaultItemType"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -828,7 +828,7 @@ namespace Reports
 					// This is filled independently of the byte above. A report that prints this
 					// text and tests the byte can show values that disagree if the columns
 					// diverge.
-					return (System.String)(System.String)StiReport.ChangeType(this["ItemOptions.DefaultItemType_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["ItemOptions.DefaultItemType_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -839,7 +839,7 @@ namespace Reports
 				{
 					// The default rates are decimals and share the unboxing rule. A boxed double
 					// in the column would throw instead of converting here.
-					return (decimal)(decimal)StiReport.ChangeType(this["ItemOptions.DefaultInterestRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["ItemOptions.DefaultInterestRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -848,7 +848,7 @@ namespace Reports
 			{
 				get
 				{
-					return (decimal)(decimal)StiReport.ChangeType(this["ItemOptions.DefaultBrandRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["ItemOptions.DefaultBrandRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -857,7 +857,7 @@ namespace Reports
 			{
 				get
 				{
-					return (decimal)(decimal)StiReport.ChangeType(this["ItemOptions.DefaultItemChargeRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["ItemOptions.DefaultItemChargeRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -866,7 +866,7 @@ namespace Reports
 			{
 				get
 				{
-					return (decimal)(decimal)StiReport.ChangeType(this["ItemOptions.DefaultServiceChargeRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["ItemOptions.DefaultServiceChargeRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -877,7 +877,7 @@ namespace Reports
 				{
 					// Fabrication and commercial nomenclature charge rates are separate columns.
 					// Their keys differ only in the first word after Default.
-					return (decimal)(decimal)StiReport.ChangeType(this["ItemOptions.DefaultFabricationNomenclatureChargeRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["ItemOptions.DefaultFabricationNomenclatureChargeRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -886,7 +886,7 @@ namespace Reports
 			{
 				get
 				{
-					return (decimal)(decimal)StiReport.ChangeType(this["ItemOptions.DefaultCommercialNomenclatureChargeRate"], typeof(decimal), true);
+					return (decimal)StiReport.ChangeType(this["ItemOptions.DefaultCommercialNomenclatureChargeRate"], typeof(decimal), true);
 				}
 			}
 			#endregion
@@ -899,7 +899,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.AllowNegativeStock"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.AllowNegativeStock"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -911,7 +911,7 @@ namespace Reports
 					// Despite the Is prefix, this field is a byte, not a Boolean, and it has its
 					// own display-text column. Test it against its stored byte codes, not against
 					// true or false.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.IsFixedPrice"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.IsFixedPrice"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -920,7 +920,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["ItemOptions.IsFixedPrice_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["ItemOptions.IsFixedPrice_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -931,7 +931,7 @@ namespace Reports
 				{
 					// The countermark flags are independent Boolean columns. Nothing here enforces
 					// any relation between IsManagedByCountermark and IsCountermarkForced.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.IsManagedByCountermark"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.IsManagedByCountermark"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -940,7 +940,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.IsCountermarkForced"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.IsCountermarkForced"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -949,7 +949,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.IsAutomaticCountermark"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.IsAutomaticCountermark"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -958,7 +958,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.ShowMessageForCountermarkDocumentCreation"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.ShowMessageForCountermarkDocumentCreation"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -969,7 +969,7 @@ namespace Reports
 				{
 					// The key keeps the spelling "Differents". Changing it without changing the
 					// column breaks the lookup.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.SplitReplenishmentLineForDifferentsItemCaption"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.SplitReplenishmentLineForDifferentsItemCaption"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -978,7 +978,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.AutoAdjustComponentQuantity"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.AutoAdjustComponentQuantity"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -991,7 +991,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.GrossInterestCalculationType"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.GrossInterestCalculationType"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -1000,7 +1000,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["ItemOptions.GrossInterestCalculationType_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["ItemOptions.GrossInterestCalculationType_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -1013,7 +1013,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.StockControlType"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.StockControlType"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -1022,7 +1022,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["ItemOptions.StockControlType_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["ItemOptions.StockControlType_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -1031,7 +1031,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.AllowPartiallyDeliver"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.AllowPartiallyDeliver"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1042,7 +1042,7 @@ namespace Reports
 				{
 					// This mode is a byte code paired with a display-text column. The two are read
 					// independently.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.LoadFabricationComponentsOnTradeDocumentsMode"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.LoadFabricationComponentsOnTradeDocumentsMode"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -1051,7 +1051,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["ItemOptions.LoadFabricationComponentsOnTradeDocumentsMode_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["ItemOptions.LoadFabricationComponentsOnTradeDocumentsMode_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -1062,7 +1062,7 @@ namespace Reports
 				{
 					// Stock booking allowed and automatic stock booking are read separately.
 					// Nothing here makes the second depend on the first.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.StockBookingAllowed"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.StockBookingAllowed"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1071,7 +1071,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.AutomaticStockBooking"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.AutomaticStockBooking"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1082,7 +1082,7 @@ namespace Reports
 				{
 					// The display flag and the auto-refresh flag below are separate columns, each
 					// unboxed to bool.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.DisplayVirtualStockEvolution"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.DisplayVirtualStockEvolution"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1091,7 +1091,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.IsVirtualStockEvolutionAutoRefreshed"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.IsVirtualStockEvolutionAutoRefreshed"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1102,7 +1102,7 @@ namespace Reports
 				{
 					// The period is a byte code with a companion text column read below, so print
 					// the text and compare the code.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.VirtualStockEvolutionPeriod"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.VirtualStockEvolutionPeriod"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -1111,7 +1111,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.String)(System.String)StiReport.ChangeType(this["ItemOptions.VirtualStockEvolutionPeriod_displayValue"], typeof(System.String), true);
+					return (System.String)StiReport.ChangeType(this["ItemOptions.VirtualStockEvolutionPeriod_displayValue"], typeof(System.String), true);
 				}
 			}
 			#endregion
@@ -1122,7 +1122,7 @@ namespace Reports
 				{
 					// Unlike VirtualStockEvolutionPeriod, this count has no _displayValue
 					// companion, so it prints as a plain number from 0 to 255.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["ItemOptions.VirtualStockDisplayedPeriodNumber"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["ItemOptions.VirtualStockDisplayedPeriodNumber"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
@@ -1134,7 +1134,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemOptions.ExtendedItemIdLength"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemOptions.ExtendedItemIdLength"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1145,7 +1145,7 @@ namespace Reports
 				{
 					// The limit-date checks come in pairs, put-away and pick-up, for both use-by
 					// and best-before. Each is an independent Boolean column.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPutAwayUseBy"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPutAwayUseBy"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1154,7 +1154,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPickUpUseBy"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPickUpUseBy"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1163,7 +1163,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.AllowAutoOutDatedUseBy"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.AllowAutoOutDatedUseBy"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1172,7 +1172,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPutAwayBestBefore"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPutAwayBestBefore"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1181,7 +1181,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPickUpBestBefore"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckPickUpBestBefore"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1190,7 +1190,7 @@ namespace Reports
 			{
 				get
 				{
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.AllowAutoOutDatedBestBefore"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.AllowAutoOutDatedBestBefore"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1201,7 +1201,7 @@ namespace Reports
 				{
 					// This flag is read like the other limit-date flags. Nothing here links it to
 					// the four check flags above.
-					return (System.Boolean)(System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckOnAdjustedLimitDate"], typeof(System.Boolean), true);
+					return (System.Boolean)StiReport.ChangeType(this["ItemLimitDateOptions.CheckOnAdjustedLimitDate"], typeof(System.Boolean), true);
 				}
 			}
 			#endregion
@@ -1211,7 +1211,7 @@ namespace Reports
 				get
 				{
 					// This length is a byte, so it can express at most 255.
-					return (System.Byte)(System.Byte)StiReport.ChangeType(this["AccountOptions.GeneralAccountsMaxLength"], typeof(System.Byte), true);
+					return (System.Byte)StiReport.ChangeType(this["AccountOptions.GeneralAccountsMaxLength"], typeof(System.Byte), true);
 				}
 			}
 			#endregion
