@@ -69,7 +69,7 @@ namespace Reports
 		{
 			// The format string is built at run time, e.g. 2 configured decimals gives "{0:N2}",
 			// so 1234.5 prints with group separators as 1,234.50 under the current culture.
-			e.Value = ((StiText)Text14).TextFormat.Format(CheckExcelValue(sender, Format(string.Concat("{0:N", InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber, "}"), StockDocumentLine.TotalValue)));
+			e.Value = Text14.TextFormat.Format(CheckExcelValue(sender, Format(string.Concat("{0:N", InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber, "}"), StockDocumentLine.TotalValue)));
 		}
 		
 		public void RichText1__GetValue(object sender, StiGetValueEventArgs e)
@@ -91,7 +91,7 @@ namespace Reports
 		
 		public void Bon_d_entrée_valoriséWordsToEnd__EndRender(object sender, EventArgs e)
 		{
-			((StiSimpleText)Text15).SetText(new StiGetValue(Text15_GetValue_End));
+			Text15.SetText(new StiGetValue(Text15_GetValue_End));
 		}
 	}
 }

@@ -179,7 +179,7 @@ namespace Reports
         {
             // CheckExcelValue runs before the component's own TextFormat, so export-specific
             // handling applies to the raw date value first.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text1)).TextFormat.Format(this.CheckExcelValue(sender, base.Today));
+            e.Value = this.Text1.TextFormat.Format(this.CheckExcelValue(sender, base.Today));
         }
         
         public void Text59__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -318,45 +318,45 @@ namespace Reports
             // Format string is built at run time from the item's own decimal count:
             // PriceDecimalNumber 3 gives "{0:N3}", so 12.5 prints as "12.500" with group
             // separators of the current culture.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text34)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.CostPrice)));
+            e.Value = this.Text34.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.CostPrice)));
         }
         
         public void Text35__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Rates always show two decimals and a literal percent sign: 20 prints as "20.00%";
             // the value is taken as already expressed in percent, not multiplied by 100.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text35)).TextFormat.Format(this.CheckExcelValue(sender, (this.Format("{0:N2}", Item.InterestRate) + "%")));
+            e.Value = this.Text35.TextFormat.Format(this.CheckExcelValue(sender, (this.Format("{0:N2}", Item.InterestRate) + "%")));
         }
         
         public void Text36__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same per-item decimal rule as the cost price, so margin amount and prices always
             // show the same precision.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text36)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.InterestAmount)));
+            e.Value = this.Text36.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.InterestAmount)));
         }
         
         public void Text37__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same two-decimal percent rendering as the margin rate.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text37)).TextFormat.Format(this.CheckExcelValue(sender, (this.Format("{0:N2}", Item.BrandRate) + "%")));
+            e.Value = this.Text37.TextFormat.Format(this.CheckExcelValue(sender, (this.Format("{0:N2}", Item.BrandRate) + "%")));
         }
         
         public void Text38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Uses PriceDecimalNumber like the other unit prices, not the company amount setting
             // used for the eco-contribution amount.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text38)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.SalePriceVatExcluded)));
+            e.Value = this.Text38.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.SalePriceVatExcluded)));
         }
         
         public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // VAT rate shown with the same two-decimal percent rendering.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text39)).TextFormat.Format(this.CheckExcelValue(sender, (this.Format("{0:N2}", Item.Rate) + "%")));
+            e.Value = this.Text39.TextFormat.Format(this.CheckExcelValue(sender, (this.Format("{0:N2}", Item.Rate) + "%")));
         }
         
         public void Text40__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text40)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.SalePriceVatIncluded)));
+            e.Value = this.Text40.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (Item.PriceDecimalNumber + "}")), Item.SalePriceVatIncluded)));
         }
         
         public void RichText1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -435,7 +435,7 @@ namespace Reports
         {
             // Unlike the unit prices, this amount takes its decimals from the company settings:
             // AmountDecimalNumber 2 gives "{0:N2}", so 1.5 prints as "1.50".
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text58)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), Item.AmountVatInclued)));
+            e.Value = this.Text58.TextFormat.Format(this.CheckExcelValue(sender, this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), Item.AmountVatInclued)));
         }
         
         public void Texte1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -465,7 +465,7 @@ namespace Reports
         {
             // Passed unformatted to the component's TextFormat, so the displayed precision comes
             // from the designer settings, not from PriceDecimalNumber.
-            e.Value = ((Stimulsoft.Report.Components.StiText)(this.Texte5)).TextFormat.Format(this.CheckExcelValue(sender, Item.SalePurchaseConversionRate));
+            e.Value = this.Texte5.TextFormat.Format(this.CheckExcelValue(sender, Item.SalePurchaseConversionRate));
         }
         
         public void Texte6__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -485,7 +485,7 @@ namespace Reports
         /// </summary>
         public void Fiche__articleWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)(this.Text3)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text3_GetValue_End));
+            this.Text3.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text3_GetValue_End));
         }
     }
 }
