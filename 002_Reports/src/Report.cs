@@ -48,7 +48,7 @@ namespace Reports
 			}
 			 // Reached only for lines with nomenclature level 0 or below; a line type converting
 			 // to zero hides the amount by disabling the component.
-			 if ((Decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(System.Decimal), true) == (Decimal)(0)) {
+			 if ((Decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(System.Decimal), true) == 0) {
 				((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.FromArgb(255, 0, 0));
 				((IStiBrush)sender).Brush = new StiSolidBrush(Color.FromArgb(Color.Transparent.A, 255, 255, 255));
 				StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
@@ -84,7 +84,7 @@ namespace Reports
 		public void Data2_BeforePrint(object sender, EventArgs e)
 		{
 			// Line type 6 starts a new page before the line prints, so it heads the next page.
-			if ((Boolean)(StockDocumentLine.LineType == 6)) {
+			if (StockDocumentLine.LineType == 6) {
 				Engine.NewPage();
 			}
 		}

@@ -246,7 +246,7 @@ namespace Reports
                                                     // boolean, a number or a text value all compare
                                                     // against zero; the return skips the line-type test
                                                     // once the row is already hidden.
-                                                    if ((double)(object)StiReport.ChangeType(StockDocumentLine.IsPrintable, typeof(double), true) == 0) {
+                                                    if ((double)StiReport.ChangeType(StockDocumentLine.IsPrintable, typeof(double), true) == 0) {
                 (sender as IStiBrush).Brush = new StiSolidBrush(Color.Transparent);
                 (sender as StiComponent).Enabled = false;
                 return;
@@ -335,10 +335,10 @@ namespace Reports
                                     // LineType is converted to a decimal to test for zero
                                     // numerically. Setting red text and a font on a component that
                                     // is then disabled has no visible effect on the printed cell.
-                                    if ((decimal)(object)StiReport.ChangeType(StockDocumentLine.LineType, typeof(decimal), true) == 0) {
+                                    if ((decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(decimal), true) == 0) {
                 (sender as IStiTextBrush).TextBrush = new StiSolidBrush(Color.Red);
                 (sender as IStiBrush).Brush = new StiSolidBrush(Color.Transparent);
-                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), (StiConditionPermissions)511);
+                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
                  (sender as StiComponent).Enabled = false;
             }
 	    }
@@ -379,10 +379,10 @@ namespace Reports
                 return;
             }
 
-                                    if ((decimal)(object)StiReport.ChangeType(StockDocumentLine.LineType, typeof(decimal), true) == 0) {
+                                    if ((decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(decimal), true) == 0) {
                 (sender as IStiTextBrush).TextBrush = new StiSolidBrush(Color.Red);
                 (sender as IStiBrush).Brush = new StiSolidBrush(Color.Transparent);
-                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), (StiConditionPermissions)511);
+                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
                  (sender as StiComponent).Enabled = false;
                  return;
             }
@@ -392,7 +392,7 @@ namespace Reports
                                     if (StockDocumentLine.LineType.ToString().ToLower() == ToString("4").ToLower()) {
                 (sender as IStiTextBrush).TextBrush = new StiSolidBrush(Color.Red);
                 (sender as IStiBrush).Brush = new StiSolidBrush(Color.Transparent);
-                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), (StiConditionPermissions)511);
+                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
                  (sender as StiComponent).Enabled = false;
             }
 }
@@ -436,10 +436,10 @@ namespace Reports
                 return;
             }
 
-                                    if ((decimal)(object)StiReport.ChangeType(StockDocumentLine.LineType, typeof(decimal), true) == 0) {
+                                    if ((decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(decimal), true) == 0) {
                 (sender as IStiTextBrush).TextBrush = new StiSolidBrush(Color.Red);
                 (sender as IStiBrush).Brush = new StiSolidBrush(Color.Transparent);
-                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), (StiConditionPermissions)511);
+                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
                  (sender as StiComponent).Enabled = false;
                  return;
             }
@@ -447,7 +447,7 @@ namespace Reports
                                     if (StockDocumentLine.LineType.ToString().ToLower() == ToString("4").ToLower()) {
                 (sender as IStiTextBrush).TextBrush = new StiSolidBrush(Color.Red);
                 (sender as IStiBrush).Brush = new StiSolidBrush(Color.Transparent);
-                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), (StiConditionPermissions)511);
+                       StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
                  (sender as StiComponent).Enabled = false;
             }
 }
