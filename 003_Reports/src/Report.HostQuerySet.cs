@@ -8,7 +8,7 @@ namespace Reports {
         /// Lines join documents through column GUIDs; documents sort by number, lines by LineOrder.
         /// </summary>
         private void InitializeComponentPart5() {
-            Dictionary.Databases.Add((global::Stimulsoft.Report.Dictionary.StiDatabase)new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("0895452f-b7c1-4c00-a316-c6a6d0ea4bf4", @"<?xml version=""1.0""?>
+            Dictionary.Databases.Add(new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("0895452f-b7c1-4c00-a316-c6a6d0ea4bf4", @"<?xml version=""1.0""?>
 <SelectQuerySetBase xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xsi:type=""BandReportQuerySet"">
   <Options>
     <IsSystem>false</IsSystem>
