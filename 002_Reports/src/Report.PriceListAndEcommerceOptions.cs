@@ -822,7 +822,7 @@ namespace Reports
             }
             
             /// <summary>
-            /// This flag belongs only to the second block. The third block has no counterpart.
+            /// This flag belongs to the second block. The third block reads its own, Ebp_IsCustomVat.
             /// </summary>
             public virtual bool EcommerceOptions_EPages_IsCustomVat {
                 get {

@@ -83,7 +83,7 @@ namespace Reports
 		
 		public void Data2_BeforePrint(object sender, EventArgs e)
 		{
-			// Line type 6 starts a new page before the line prints, so it heads the next page.
+			// Line type 6 starts a new page; Data2_Conditions keeps the line itself hidden.
 			if (StockDocumentLine.LineType == 6) {
 				Engine.NewPage();
 			}

@@ -713,7 +713,7 @@ namespace Reports {
             }
             
             /// <summary>
-            /// The day schedule is four numbered slots, 0 to 3. Each slot has StartTime, EndTime,
+            /// The day schedule is seven numbered slots, 0 to 6. Each slot has StartTime, EndTime,
             /// Duration and Active columns, and the slot number is part of every column name.
             /// </summary>
             public virtual global::System.DateTime DaySchedule_StartTime0 {
