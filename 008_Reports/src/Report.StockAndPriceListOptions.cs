@@ -1520,7 +1520,7 @@ namespace Reports
             {
                 get
                 {
-                    // This is the last accessor of the class. A new column is added in the same
+                    // This is the last accessor in this file. A new column is added in the same
                     // way: a dotted key, a matching underscore name, and a cast to the declared
                     // type.
                     return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["EcommerceOptions.Oxatis.MaxSmallImageWidth"], typeof(int), true)));

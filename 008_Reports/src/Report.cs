@@ -390,7 +390,7 @@ namespace Reports
         public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Reads the stock row current in the StockItem source, reached through the
-            // ParentStockItem relation; with no matching row the location prints empty.
+            // ParentStockItem relation; an item without stock row prints no location.
             e.Value = this.ToString(sender, StockItem.Caption, true);
         }
         
