@@ -48,7 +48,7 @@ namespace Reports
 			}
 			 // Reached only for lines with nomenclature level 0 or below; a line type converting
 			 // to zero hides the amount by disabling the component.
-			 if ((Decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(System.Decimal), true) == (Decimal)(0)) {
+			 if ((Decimal)StiReport.ChangeType(StockDocumentLine.LineType, typeof(System.Decimal), true) == 0) {
 				((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.FromArgb(255, 0, 0));
 				((IStiBrush)sender).Brush = new StiSolidBrush(Color.FromArgb(Color.Transparent.A, 255, 255, 255));
 				StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), StiConditionPermissions.All);
@@ -69,7 +69,7 @@ namespace Reports
 		{
 			// The format string is built at run time, e.g. 2 configured decimals gives "{0:N2}",
 			// so 1234.5 prints with group separators as 1,234.50 under the current culture.
-			e.Value = ((StiText)Text14).TextFormat.Format(CheckExcelValue(sender, Format(string.Concat("{0:N", InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber, "}"), StockDocumentLine.TotalValue)));
+			e.Value = Text14.TextFormat.Format(CheckExcelValue(sender, Format(string.Concat("{0:N", InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber, "}"), StockDocumentLine.TotalValue)));
 		}
 		
 		public void RichText1__GetValue(object sender, StiGetValueEventArgs e)
@@ -83,15 +83,15 @@ namespace Reports
 		
 		public void Data2_BeforePrint(object sender, EventArgs e)
 		{
-			// Line type 6 starts a new page before the line prints, so it heads the next page.
-			if ((Boolean)(StockDocumentLine.LineType == 6)) {
+			// Line type 6 starts a new page; Data2_Conditions keeps the line itself hidden.
+			if (StockDocumentLine.LineType == 6) {
 				Engine.NewPage();
 			}
 		}
 		
 		public void Bon_d_entrée_valoriséWordsToEnd__EndRender(object sender, EventArgs e)
 		{
-			((StiSimpleText)Text15).SetText(new StiGetValue(Text15_GetValue_End));
+			Text15.SetText(new StiGetValue(Text15_GetValue_End));
 		}
 	}
 }
