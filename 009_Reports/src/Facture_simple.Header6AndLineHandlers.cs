@@ -26,8 +26,8 @@ namespace Reports {
         /// The header-2 copy of the simple-agreement rule of header 3.
         /// </summary>
         private void TextHeader2HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -67,7 +67,7 @@ namespace Reports {
         }
 
         public void Texte77__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm == ((string)(""))), this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name
+            e.Value = this.ToString(sender, this.IIF((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm == ""), this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name
                             , ((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm 
                             + (" " + this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name)))), true);
         }
@@ -123,8 +123,8 @@ namespace Reports {
         /// The header-6 copy of the simple-agreement rule of header 3.
         /// </summary>
         private void TextHeader6HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -149,8 +149,8 @@ namespace Reports {
         /// The header-6 copy of the quality-agreement rule of headers 2 and 3.
         /// </summary>
         private void TextHeader6HumanServicesqualityAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -225,7 +225,7 @@ namespace Reports {
         /// when ColleagueId is empty.
         /// </summary>
         private void Texte68_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString(((object)(""))).ToLower())) {
+            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString("").ToLower())) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -245,7 +245,7 @@ namespace Reports {
         }
 
         public void DocumentReference__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = (this.ToString(sender, this.IIF((this.SaleDocument.Reference == ((string)(""))), ((string)(""))
+            e.Value = (this.ToString(sender, this.IIF((this.SaleDocument.Reference == ""), ""
                             , ("Référence : " + this.SaleDocument.Reference)), true) 
                         + " ");
         }
@@ -326,7 +326,7 @@ namespace Reports {
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
                 return;
             }
-            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString(((object)("6"))).ToLower())) {
+            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString("6").ToLower())) {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
             }

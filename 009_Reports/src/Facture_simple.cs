@@ -17,8 +17,8 @@ namespace Reports {
             // The date goes through the entity indexer and is compared with DBNull.Value. The
             // number is compared after ToString and ToLower. A date column holding null instead of
             // DBNull would not count as missing here.
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -105,7 +105,7 @@ namespace Reports {
         /// space.
         /// </summary>
         public void ebpTemplateHeader3_CustomerMainContact__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ((string)(""))
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ""
                             , ((((this.SaleDocument.InvoicingContact_Civility 
                             + (" " 
                             + this.SaleDocument.InvoicingContact_FirstName)) 
@@ -119,7 +119,7 @@ namespace Reports {
         /// takes the concatenation branch.
         /// </summary>
         public void Text18__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ((string)(""))), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ""), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
         }
 
         public void Text19__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
@@ -148,7 +148,7 @@ namespace Reports {
                         + (" " 
                         + (this.ToString(sender, this.SaleDocument.InvoicingAddress_City, true) 
                         + ("\r\n" 
-                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == ((string)("FR"))), ((string)(""))
+                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == "FR"), ""
                                 , this.SaleDocument.Caption1), true)))));
         }
 
@@ -180,7 +180,7 @@ namespace Reports {
         /// For example, "SARL" and "Dupont" give "SARL Dupont".
         /// </summary>
         public void Texte7__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm == ((string)(""))), this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name
+            e.Value = this.ToString(sender, this.IIF((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm == ""), this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name
                             , ((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm 
                             + (" " + this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name)))), true);
         }
@@ -241,8 +241,8 @@ namespace Reports {
         /// number is empty. This follows the same rule as the quality-agreement handlers.
         /// </summary>
         private void TextHeader3HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -274,8 +274,8 @@ namespace Reports {
         /// same field names to hide consistently.
         /// </summary>
         private void TextHeader3HumanServicesqualityAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -308,7 +308,7 @@ namespace Reports {
         /// applies here too.
         /// </summary>
         public void ebpTemplateHeader4_CustomerMainContact__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ((string)(""))
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ""
                             , ((((this.SaleDocument.InvoicingContact_Civility 
                             + (" " 
                             + this.SaleDocument.InvoicingContact_FirstName)) 
@@ -317,7 +317,7 @@ namespace Reports {
         }
 
         public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ((string)(""))), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ""), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
         }
 
         public void Text30__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
@@ -345,7 +345,7 @@ namespace Reports {
                         + (" " 
                         + (this.ToString(sender, this.SaleDocument.InvoicingAddress_City, true) 
                         + ("\r\n" 
-                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == ((string)("FR"))), ((string)(""))
+                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == "FR"), ""
                                 , this.SaleDocument.Caption1), true)))));
         }
 
@@ -400,7 +400,7 @@ namespace Reports {
         /// is tested with ToString, so a null ColleagueId would throw here.
         /// </summary>
         private void Texte36_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString(((object)(""))).ToLower())) {
+            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString("").ToLower())) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -429,7 +429,7 @@ namespace Reports {
         }
 
         public void ebpTemplateHeader5_CustomerMainContact__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ((string)(""))
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ""
                             , ((((this.SaleDocument.InvoicingContact_Civility 
                             + (" " 
                             + this.SaleDocument.InvoicingContact_FirstName)) 
@@ -438,7 +438,7 @@ namespace Reports {
         }
 
         public void Texte49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ((string)(""))), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ""), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
         }
 
         public void Texte50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
@@ -462,7 +462,7 @@ namespace Reports {
                         + (" " 
                         + (this.ToString(sender, this.SaleDocument.InvoicingAddress_City, true) 
                         + ("\r\n" 
-                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == ((string)("FR"))), ((string)(""))
+                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == "FR"), ""
                                 , this.SaleDocument.Caption1), true)))));
         }
 
@@ -546,7 +546,7 @@ namespace Reports {
         /// ColleagueId is empty.
         /// </summary>
         private void Texte47_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString(((object)(""))).ToLower())) {
+            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString("").ToLower())) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -569,7 +569,7 @@ namespace Reports {
         /// Header 6 repeats the same contact-name rule as headers 3 to 5.
         /// </summary>
         public void ebpTemplateHeader6_CustomerMainContact__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ((string)(""))
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerName == this.SaleDocument.InvoicingContact_Name), ""
                             , ((((this.SaleDocument.InvoicingContact_Civility 
                             + (" " 
                             + this.SaleDocument.InvoicingContact_FirstName)) 
@@ -578,7 +578,7 @@ namespace Reports {
         }
 
         public void Texte70__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ((string)(""))), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
+            e.Value = this.ToString(sender, this.IIF((this.SaleDocument.CustomerCivility == ""), this.SaleDocument.CustomerName, ((this.SaleDocument.CustomerCivility + (" " + this.SaleDocument.CustomerName)))), true);
         }
 
         public void Texte71__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
@@ -606,7 +606,7 @@ namespace Reports {
                         + (" " 
                         + (this.ToString(sender, this.SaleDocument.InvoicingAddress_City, true) 
                         + ("\r\n" 
-                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == ((string)("FR"))), ((string)(""))
+                        + this.ToString(sender, this.IIF((this.SaleDocument.InvoicingAddress_CountryIsoCode == "FR"), ""
                                 , this.SaleDocument.Caption1), true)))));
         }
 
