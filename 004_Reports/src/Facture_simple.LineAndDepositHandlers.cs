@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using EBP.Invoicing.Module.Windows.Reports;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
@@ -177,7 +178,7 @@ namespace Reports
 		/// </summary>
 		private void NetAmountVatExcludedColumn_HidableField_MovableField_Conditions(object sender, EventArgs e)
 		{
-			if (this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && this.SaleDocumentLine.LineType == 5)
+			if (this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
 			{
 				((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Black);
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
@@ -363,7 +364,7 @@ namespace Reports
 		/// </summary>
 		private void QuantityColumn_HidableField_MovableField_Conditions(object sender, EventArgs e)
 		{
-			if (this.QuantityColumn_HidableField_MovableField.Enabled && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && this.SaleDocumentLine.LineType == 5)
+			if (this.QuantityColumn_HidableField_MovableField.Enabled && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
 			{
 				((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Black);
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
@@ -528,7 +529,7 @@ namespace Reports
 		/// </summary>
 		public void NetAmountVatExcludedColumn_HidableField_MovableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = this.NetAmountVatExcludedColumn_HidableField_MovableField.TextFormat.Format(CheckExcelValue(sender, IIF(SaleDocumentLine.LineType == 5, Format("{0:N2}", SaleDocumentLine.NetAmountVatExcluded + Sous_total_HT),
+			e.Value = this.NetAmountVatExcludedColumn_HidableField_MovableField.TextFormat.Format(CheckExcelValue(sender, IIF(SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL, Format("{0:N2}", SaleDocumentLine.NetAmountVatExcluded + Sous_total_HT),
 				IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount,
 					IIF(SaleDocument.CurrencyApplicationType == 0,
 						Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocumentLine.CurrencyNetAmountVatExcluded + SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatExcluded),
@@ -621,7 +622,7 @@ namespace Reports
 		/// </summary>
 		private void BodyColumnBand_Conditions(object sender, EventArgs e)
 		{
-			if (this.SaleDocumentLine.IsPrintable == 0)
+			if (this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE)
 			{
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 				((StiComponent)(sender)).Enabled = false;
@@ -653,9 +654,9 @@ namespace Reports
 		/// </summary>
 		public void BodyColumnBand_AfterPrint(object sender, EventArgs e)
 		{
-			if (this.SaleDocumentLine.LineType == 5)
+			if (this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
 				this.Sous_total_HT = 0;
-			if (this.SaleDocumentLine.LineType == 5)
+			if (this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
 				this.Sous_total_TTC = 0;
 		}
 
@@ -875,7 +876,7 @@ namespace Reports
 		/// </summary>
 		private void SaleDocumentLineTrackingDispatchColumnHeaderBand_Conditions(object sender, EventArgs e)
 		{
-			if (this.SaleDocumentLine.IsPrintable == 0)
+			if (this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE)
 			{
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 				((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
@@ -886,7 +887,7 @@ namespace Reports
 
 		private void SaleDocumentLineTrackingDispatchColumnBand_Conditions(object sender, EventArgs e)
 		{
-			if (this.SaleDocumentLine.IsPrintable == 0)
+			if (this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE)
 			{
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 				((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));

@@ -321,7 +321,7 @@ namespace Reports {
         /// Hides a line that is not printable (IsPrintable 0) or whose type is 6.
         /// </summary>
         private void BodyColumnBand_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocumentLine.IsPrintable == 0)) {
+            if ((this.SaleDocumentLine.IsPrintable == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineVisibilityOnPrint.NOWHERE)) {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
                 return;
@@ -350,7 +350,7 @@ namespace Reports {
         /// The subtotals start again from zero once a subtotal line (type 5) has printed.
         /// </summary>
         public void BodyColumnBand_AfterPrint(object sender, System.EventArgs e) {
-            if ((this.SaleDocumentLine.LineType == 5)) {
+            if ((this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)) {
                 this.Sous_total_HT = 0;
                 this.Sous_total_TTC = 0;
             }
@@ -391,7 +391,7 @@ namespace Reports {
         /// only as the rate column does.
         /// </summary>
         private void NetAmountVatIncludedColumn_HidableField_MovableField_Conditions(object sender, System.EventArgs e) {
-            if ((this.NetAmountVatIncludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == 5))) {
+            if ((this.NetAmountVatIncludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL))) {
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
             }
             else if ((this.NetAmountVatIncludedColumn_HidableField_MovableField.Enabled 
@@ -402,7 +402,7 @@ namespace Reports {
         }
 
         public void NetAmountVatIncludedColumn_HidableField_MovableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = NetAmountVatIncludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == 5), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatIncluded + this.Sous_total_TTC))
+            e.Value = NetAmountVatIncludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatIncluded + this.Sous_total_TTC))
                             , this.IIF((this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount == true), this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), (this.SaleDocumentLine.CurrencyNetAmountVatIncluded + this.SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatIncluded))
                                 , this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), (this.SaleDocumentLine.NetAmountVatIncluded + this.SaleDocumentLine.EcotaxFurnitureAmountVatIncluded)))
                             , this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyNetAmountVatIncluded)
@@ -410,7 +410,7 @@ namespace Reports {
         }
 
         private void NetAmountVatExcludedColumn_HidableField_MovableField_Conditions(object sender, System.EventArgs e) {
-            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == 5))) {
+            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL))) {
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
             }
             else if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled 
@@ -421,7 +421,7 @@ namespace Reports {
         }
 
         public void NetAmountVatExcludedColumn_HidableField_MovableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = NetAmountVatExcludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == 5), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatExcluded + this.Sous_total_HT))
+            e.Value = NetAmountVatExcludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatExcluded + this.Sous_total_HT))
                             , this.IIF((this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount == true), this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), (this.SaleDocumentLine.CurrencyNetAmountVatExcluded + this.SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatExcluded))
                                 , this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), (this.SaleDocumentLine.NetAmountVatExcluded + this.SaleDocumentLine.EcotaxFurnitureAmountVatExcluded)))
                             , this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyNetAmountVatExcluded)
