@@ -372,8 +372,8 @@ namespace Reports
             this.DocumentReference.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 0.6);
             // Disabled by default, so the reference line prints only when something turns it on.
             this.DocumentReference.Enabled = false;
-            // When Reference is empty, the expression yields an empty string, not the "Référence :
-            // " label alone. The band can then shrink away.
+            // When Reference is empty, the expression yields only its trailing space, not the
+            // "Référence : " label. The band can then shrink away.
             this.DocumentReference.Expression = "{IIF(SaleDocument.Reference==\"\",\"\",\"Référence : \"+ SaleDocument.Reference) } ";
             this.DocumentReference.Guid = "3780a124cff64e6bb7ce9eaeb08d1c89";
             this.DocumentReference.Name = "DocumentReference";

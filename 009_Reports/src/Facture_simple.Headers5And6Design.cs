@@ -342,8 +342,8 @@ namespace Reports
 			this.ebpTemplateHeader6_CustomerMainContact.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Top;
 			// The contact line is blanked when the customer name equals the invoicing contact's
 			// name, so the same person is not printed twice. For example, a customer "Martin"
-			// whose contact is also named "Martin" gets an empty first line. With CanGrow and the
-			// ShiftMode flags, the lines below can then move up into that space.
+			// whose contact is also named "Martin" gets an empty first line. The line has CanGrow
+			// but no CanShrink, so it keeps its height when it is empty.
 			this.ebpTemplateHeader6_CustomerMainContact.Expression = "{IIF\r\n(SaleDocument.CustomerName==SaleDocument.InvoicingContact_Name,\"\",\r\nSaleDocument.Invoicin" +
     "gContact_Civility +\" \"+ SaleDocument.InvoicingContact_FirstName + \" \"+SaleDocument.Invoici" +
     "ngContact_Name)}";
@@ -1103,7 +1103,7 @@ namespace Reports
 			// 
 			this.Texte58 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			// The document number is placed under "Numéro" in the column starting at x 5.6, with
-			// the value row starting at 0.4, inside the 1.2-high top row.
+			// the value row starting at 0.4, inside the 1-high top row.
 			this.Texte58.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.6, 0.4, 4.4, 0.6);
 			this.Texte58.ComponentStyle = "FixedFont_Field";
 			this.Texte58.Expression = "{SaleDocument.DocumentNumber}";

@@ -40,8 +40,8 @@ namespace Reports
             // The band starts at y 34 and is 8.4 tall, so it ends at 42.4. ebpTemplateHeader5
             // starts at 43.2, which keeps the two bands from overlapping on the design surface.
             this.ebpTemplateHeader4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 34D, 19D, 8.4D);
-            // The GetValue handlers cast this.DataSource to SaleDocument, so this band must stay
-            // bound to "SaleDocument". Any other source makes every cast throw.
+            // The GetValue handlers read the current row of this.SaleDocument, so this band must
+            // stay bound to "SaleDocument" for them to read the document it prints.
             this.ebpTemplateHeader4.DataSourceName = "SaleDocument";
             this.ebpTemplateHeader4.Guid = "6abddd53a5d74513a95e18f652799101";
             this.ebpTemplateHeader4.Name = "ebpTemplateHeader4";
@@ -116,8 +116,7 @@ namespace Reports
             this.Text29.ComponentStyle = "FixedFont_Field";
             this.Text29.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Top;
             // If there is no civility, only the name is printed, which avoids a leading space. The
-            // handler uses string.IsNullOrEmpty while this expression tests only for "", so a null
-            // civility is treated as empty by the handler.
+            // handler tests for "" just as this expression does.
             this.Text29.Expression = "{IIF\r\n(SaleDocument.CustomerCivility==\"\",\r\nSaleDocument.CustomerName,\r\nSaleDocument.CustomerCivility +\" \" +SaleDocument.CustomerName)}";
             this.Text29.Guid = "02d0902869df42e7ad187cd03939cfc8";
             this.Text29.Name = "Text29";
@@ -250,8 +249,8 @@ namespace Reports
             this.Text34.Guid = "31ebd45a7446480ab82647345b87702c";
             this.Text34.Name = "Text34";
             this.Text34.ShiftMode = Stimulsoft.Report.Components.StiShiftMode.IncreasingSize | Stimulsoft.Report.Components.StiShiftMode.DecreasingSize;
-            // The handler adds the "\r\n" only when a caption follows. The expression, by
-            // contrast, always puts the second line in and leaves it blank for "FR".
+            // The handler, like the expression, always puts the "\r\n" in and leaves the second
+            // line blank for "FR".
             this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
             this.Text34.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text34.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
@@ -521,8 +520,8 @@ namespace Reports
             // This line is at y 7.4 and is 0.6 tall, so it ends at 8.0, where Texte88 begins.
             this.Texte36.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 7.4D, 10.8D, 0.6D);
             this.Texte36.ComponentStyle = "FixedFont_Field";
-            // Before printing, Texte36_Conditions disables this line when the document has no
-            // Contact, so no "Commercial :" label appears without a name.
+            // Before printing, Texte36_Conditions disables this line when the document's
+            // ColleagueId is empty, so no "Commercial :" label appears without a salesperson.
             this.Texte36.BeforePrint += new System.EventHandler(this.Texte36_Conditions);
             this.Texte36.Expression = "Commercial : {SaleDocument.Contact_Name} {SaleDocument.Contact_FirstName}";
             this.Texte36.Guid = "191d0da37d8a49aeb4f53e89b4101f27";

@@ -74,8 +74,8 @@ namespace Reports {
         }
 
         /// <summary>
-        /// This label has no space before the colon, and the value comes from a separate component.
-        /// Header 5 uses a similar label with a capital I.
+        /// This label writes "intracom" in lower case, and the value comes from a separate component.
+        /// Header 5 uses the same label with a capital I.
         /// </summary>
         public void ebpTemplateHeader3_CustomerIntracommunityVatNumberHeader__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
             e.Value = "N° de TVA intracom :";
