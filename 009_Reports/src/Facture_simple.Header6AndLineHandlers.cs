@@ -26,8 +26,8 @@ namespace Reports {
         /// The header-2 copy of the simple-agreement rule of header 3.
         /// </summary>
         private void TextHeader2HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -67,7 +67,7 @@ namespace Reports {
         }
 
         public void Texte77__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = this.ToString(sender, this.IIF((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm == ((string)(""))), this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name
+            e.Value = this.ToString(sender, this.IIF((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm == ""), this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name
                             , ((this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_LegalForm 
                             + (" " + this.InvoicingOptionsEntity.CompanyInformationsOptions_Coordinates_Name)))), true);
         }
@@ -123,8 +123,8 @@ namespace Reports {
         /// The header-6 copy of the simple-agreement rule of header 3.
         /// </summary>
         private void TextHeader6HumanServicesSimpleAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesSimpleAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesSimpleAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -149,8 +149,8 @@ namespace Reports {
         /// The header-6 copy of the quality-agreement rule of headers 2 and 3.
         /// </summary>
         private void TextHeader6HumanServicesqualityAgreement_HidableField_Conditions(object sender, System.EventArgs e) {
-            if (((((object)(this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"])) == global::System.DBNull.Value)
-                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString(((object)(""))).ToLower()))) {
+            if (((this.InvoicingOptionsEntity["HumanServices_HumanServicesQualityAgreementDate"] == global::System.DBNull.Value)
+                        && (this.InvoicingOptionsEntity.HumanServices_HumanServicesQualityAgreement.ToString().ToLower() == this.ToString("").ToLower()))) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -225,7 +225,7 @@ namespace Reports {
         /// when ColleagueId is empty.
         /// </summary>
         private void Texte68_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString(((object)(""))).ToLower())) {
+            if ((this.SaleDocument.ColleagueId.ToString().ToLower() == this.ToString("").ToLower())) {
 
                 #region ApplyStyle
                 ((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Red);
@@ -245,7 +245,7 @@ namespace Reports {
         }
 
         public void DocumentReference__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = (this.ToString(sender, this.IIF((this.SaleDocument.Reference == ((string)(""))), ((string)(""))
+            e.Value = (this.ToString(sender, this.IIF((this.SaleDocument.Reference == ""), ""
                             , ("Référence : " + this.SaleDocument.Reference)), true) 
                         + " ");
         }
@@ -321,12 +321,12 @@ namespace Reports {
         /// Hides a line that is not printable (IsPrintable 0) or whose type is 6.
         /// </summary>
         private void BodyColumnBand_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocumentLine.IsPrintable == 0)) {
+            if ((this.SaleDocumentLine.IsPrintable == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineVisibilityOnPrint.NOWHERE)) {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
                 return;
             }
-            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString(((object)("6"))).ToLower())) {
+            if ((this.SaleDocumentLine.LineType.ToString().ToLower() == this.ToString("6").ToLower())) {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(global::System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
             }
@@ -350,7 +350,7 @@ namespace Reports {
         /// The subtotals start again from zero once a subtotal line (type 5) has printed.
         /// </summary>
         public void BodyColumnBand_AfterPrint(object sender, System.EventArgs e) {
-            if ((this.SaleDocumentLine.LineType == 5)) {
+            if ((this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)) {
                 this.Sous_total_HT = 0;
                 this.Sous_total_TTC = 0;
             }
@@ -391,7 +391,7 @@ namespace Reports {
         /// only as the rate column does.
         /// </summary>
         private void NetAmountVatIncludedColumn_HidableField_MovableField_Conditions(object sender, System.EventArgs e) {
-            if ((this.NetAmountVatIncludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == 5))) {
+            if ((this.NetAmountVatIncludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL))) {
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
             }
             else if ((this.NetAmountVatIncludedColumn_HidableField_MovableField.Enabled 
@@ -402,7 +402,7 @@ namespace Reports {
         }
 
         public void NetAmountVatIncludedColumn_HidableField_MovableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = NetAmountVatIncludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == 5), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatIncluded + this.Sous_total_TTC))
+            e.Value = NetAmountVatIncludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatIncluded + this.Sous_total_TTC))
                             , this.IIF((this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount == true), this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), (this.SaleDocumentLine.CurrencyNetAmountVatIncluded + this.SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatIncluded))
                                 , this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), (this.SaleDocumentLine.NetAmountVatIncluded + this.SaleDocumentLine.EcotaxFurnitureAmountVatIncluded)))
                             , this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyNetAmountVatIncluded)
@@ -410,7 +410,7 @@ namespace Reports {
         }
 
         private void NetAmountVatExcludedColumn_HidableField_MovableField_Conditions(object sender, System.EventArgs e) {
-            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == 5))) {
+            if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled && (this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL))) {
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold), Stimulsoft.Report.Components.StiConditionPermissions.All);
             }
             else if ((this.NetAmountVatExcludedColumn_HidableField_MovableField.Enabled 
@@ -421,7 +421,7 @@ namespace Reports {
         }
 
         public void NetAmountVatExcludedColumn_HidableField_MovableField__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-            e.Value = NetAmountVatExcludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == 5), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatExcluded + this.Sous_total_HT))
+            e.Value = NetAmountVatExcludedColumn_HidableField_MovableField.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocumentLine.LineType == (int)EBP.Invoicing.Module.Windows.Reports.DataSources.SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL), this.Format("{0:N2}", (this.SaleDocumentLine.NetAmountVatExcluded + this.Sous_total_HT))
                             , this.IIF((this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount == true), this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), (this.SaleDocumentLine.CurrencyNetAmountVatExcluded + this.SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatExcluded))
                                 , this.Format(("{0:N" + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), (this.SaleDocumentLine.NetAmountVatExcluded + this.SaleDocumentLine.EcotaxFurnitureAmountVatExcluded)))
                             , this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + (this.SaleDocument.DecimalCount + "}")), this.SaleDocumentLine.CurrencyNetAmountVatExcluded)
