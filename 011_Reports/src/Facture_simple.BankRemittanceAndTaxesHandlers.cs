@@ -7,7 +7,7 @@ namespace Reports
     {
         private void Text103_Conditions(object sender, System.EventArgs e)
         {
-        // When the VAT amount for slot 2 is zero, this rate cell is hidden. The slot index must
+        // When slot 2's furniture eco-contribution base is zero, this rate cell is hidden. The slot index must
         // stay in step with the rate shown in Text103__GetValue, which reads Rate2.
         if ((decimal)Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailVatAmount2_TaxFurnitAmountVatExcludedIncludedToDueAmount, typeof(decimal), true) == 0)
         {
@@ -29,7 +29,7 @@ namespace Reports
         }
         private void Text104_Conditions(object sender, System.EventArgs e)
         {
-        // This rate cell (Rate1) is hidden when the VAT amount for slot 1 is zero. Keep the slot
+        // This rate cell (Rate1) is hidden when slot 1's furniture eco-contribution base is zero. Keep the slot
         // index the same as the one the cell displays.
         if ((decimal)Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailVatAmount1_TaxFurnitAmountVatExcludedIncludedToDueAmount, typeof(decimal), true) == 0)
         {
@@ -47,7 +47,7 @@ namespace Reports
         }
         private void Text105_Conditions(object sender, System.EventArgs e)
         {
-        // This rate cell is hidden when the VAT amount for slot 0 is zero. Its value comes from
+        // This rate cell is hidden when slot 0's furniture eco-contribution base is zero. Its value comes from
         // SaleDocument.Rate, not from an indexed rate.
         if ((decimal)Stimulsoft.Report.StiReport.ChangeType(SaleDocument.DetailVatAmount0_TaxFurnitAmountVatExcludedIncludedToDueAmount, typeof(decimal), true) == 0)
         {

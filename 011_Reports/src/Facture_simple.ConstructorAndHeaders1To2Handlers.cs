@@ -14,9 +14,9 @@ namespace Reports
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
-        /// The template carries two header variants, ebpTemplateHeader1 and ebpTemplateHeader2,
+        /// The template carries six header variants, ebpTemplateHeader1 to ebpTemplateHeader6,
         /// each fed by its own parallel set of handlers. A change to a field in one header usually
-        /// needs the same change in the other.
+        /// needs the same change in the others.
         /// </summary>
         public Facture_simple()
         {

@@ -374,7 +374,7 @@ namespace Reports {
 		}
 
 		public void Text102__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			// Only row 2 has a furniture eco-contribution VAT cell. Currency mode uses the
+			// Row 2 of the furniture eco-contribution VAT (rows 0, 1: Text107, Text106). Currency mode uses the
 			// "Cur"-prefixed field with DecimalCount; otherwise the folder field with the folder's
 			// decimals is used.
 			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text102)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurEcotaxFurnitureVatAmountIncludedToDueAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxFurnitureVatAmountIncludedToDueAmount))));

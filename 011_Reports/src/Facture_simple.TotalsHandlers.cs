@@ -352,8 +352,8 @@ namespace Reports
     	
 		/// <summary>
 		/// Hides the equivalent total whenever CurrencyTotalDueAmount is non-zero. This is the
-		/// opposite test to the currency due line, so for a given currency total exactly one of the
-		/// two can be enabled.
+		/// opposite of the currency due line's zero test, so for a given currency total at most one
+		/// of the two can be enabled.
 		/// </summary>
 		private void TotalDueEquivalent_Conditions(object sender, EventArgs e)
 		{

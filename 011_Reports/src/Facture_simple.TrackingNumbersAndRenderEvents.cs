@@ -336,7 +336,7 @@ namespace Reports
         }
         
         /// <summary>
-        /// Page information is set when this band finishes rendering, so it can show values only
+        /// Page information is set when the report finishes rendering, so it can show values only
         /// known at the end, such as the page count.
         /// </summary>
         public void modele_de_base_factureWordsToEnd__EndRender(object sender, System.EventArgs e)

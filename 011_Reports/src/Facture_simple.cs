@@ -602,7 +602,7 @@ namespace Reports
         public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text27;
         public EBP.Framework.Windows.Report.BandReportServices.Components.ChildBand Enfant3;
         /// <summary>
-        /// The remittance slip panel and its band, laid out with its own images, texts and rules.
+        /// The bill of exchange panel and its band, laid out with its own images, texts and rules.
         /// </summary>
         public EBP.Framework.Windows.Report.BandReportServices.Components.Panel Bill;
         public EBP.Framework.Windows.Report.BandReportServices.Components.DataBand BillBand;
