@@ -1,5 +1,6 @@
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Invoicing.Module.Windows.Reports;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 using System;
 using System.ComponentModel;
 using Stimulsoft.Base.Drawing;
@@ -624,7 +625,7 @@ SaleDocument.CurrencyApplicationType == 0,
         /// changes.
         /// </summary>
         private void SaleDocumentLineTrackingDispatchColumnHeaderBand_Conditions(object sender, System.EventArgs e) {
-            if (SaleDocumentLine.IsPrintable == 0) {
+            if (SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE) {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder) ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)(Stimulsoft.Base.Drawing.StiBorderSides.None));
@@ -651,7 +652,7 @@ SaleDocument.CurrencyApplicationType == 0,
         /// handler never turns a band back on.
         /// </summary>
         private void SaleDocumentLineTrackingDispatchColumnBand_Conditions(object sender, System.EventArgs e) {
-            if (SaleDocumentLine.IsPrintable == 0) {
+            if (SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE) {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder) ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)(Stimulsoft.Base.Drawing.StiBorderSides.None));

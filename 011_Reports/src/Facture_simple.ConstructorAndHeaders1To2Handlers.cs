@@ -8,6 +8,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
+using EBP.Framework.Contracts;
 
 namespace Reports
 {
@@ -327,7 +328,7 @@ namespace Reports
         {
             // "Provisoire" appears only when document validation is in use and this document's
             // ValidationState is 0.
-            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == 0)
+            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == DocumentValidationState.None)
             {
                 Page1.Watermark.Text = "Provisoire";
                 return;

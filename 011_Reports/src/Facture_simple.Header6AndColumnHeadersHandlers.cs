@@ -6,6 +6,8 @@ using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Contracts;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 namespace Reports
 {
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
@@ -21,7 +23,7 @@ namespace Reports
             // The watermark marks the document provisional only when accounting validation is in
             // use and ValidationState is 0. When validation is off, even an unvalidated document
             // prints without it.
-            if ((this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && (this.SaleDocument.ValidationState == 0)))
+            if ((this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && (this.SaleDocument.ValidationState == DocumentValidationState.None)))
             {
                 this.Page1.Watermark.Text = "Provisoire";
             }
@@ -297,7 +299,7 @@ namespace Reports
             // This is the same rule as in ebpTemplateHeader5_BeforePrint. Whichever header prints,
             // the watermark is decided by the same test, so a change to one should be made to
             // both.
-            if ((this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && (this.SaleDocument.ValidationState == 0)))
+            if ((this.InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && (this.SaleDocument.ValidationState == DocumentValidationState.None)))
             {
                 this.Page1.Watermark.Text = "Provisoire";
             }
@@ -406,7 +408,7 @@ namespace Reports
         {
             // Lines with IsPrintable equal to 0 have their band disabled, so they take no space on
             // the printed invoice.
-            if ((this.SaleDocumentLine.IsPrintable == 0))
+            if ((this.SaleDocumentLine.IsPrintable == (int)SalesDocumentLineVisibilityOnPrint.NOWHERE))
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 namespace Reports {
     
@@ -45,10 +46,10 @@ namespace Reports {
         /// into BeforePrint would make the type 5 line show zero.
         /// </summary>
         public void BodyColumnBand_AfterPrint(object sender, System.EventArgs e) {
-            if ((this.SaleDocumentLine.LineType == 5)) {
+            if ((this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)) {
                 this.Sous_total_HT = 0;
             }
-            if ((this.SaleDocumentLine.LineType == 5)) {
+            if ((this.SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)) {
                 this.Sous_total_TTC = 0;
             }
         }

@@ -8,6 +8,7 @@ using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report.BandReportServices;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 namespace Reports
 {
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
@@ -20,7 +21,7 @@ namespace Reports
         private void QuantityColumn_HidableField_MovableField_Conditions(System.Object sender, System.EventArgs e)
         {
             //Sub total quantity
-            if (QuantityColumn_HidableField_MovableField.Enabled == true && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && SaleDocumentLine.LineType == 5)
+            if (QuantityColumn_HidableField_MovableField.Enabled == true && InvoicingOptionsEntity.SaleDocumentOptions_CalculateSubTotalQuantity && SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);

@@ -11,6 +11,7 @@ namespace Reports
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Components;
     using EBP.Invoicing.Module.Windows.Reports;
+    using EBP.Invoicing.Module.Windows.Reports.DataSources;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
     using System.Linq;
     
@@ -169,7 +170,7 @@ namespace Reports
             // Subtotal lines are tested before the non-item check below, so a type-5 line gets
             // bold black text whatever IsItemLine returns for it. Moving this rule lower could
             // hide subtotals.
-            if (NetAmountVatIncludedColumn_HidableField_MovableField.Enabled && SaleDocumentLine.LineType == 5)
+            if (NetAmountVatIncludedColumn_HidableField_MovableField.Enabled && SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL)
             {
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -315,7 +316,7 @@ namespace Reports
             // decimal count are used; otherwise the base amounts and the options' decimal count.
             // Eco-tax is added only when IncludeEcotaxFurnitureInDueAmount is set: 100.00 + 0.50
             // gives "100.50" at two decimals.
-            e.Value = ((StiText)(NetAmountVatIncludedColumn_HidableField_MovableField)).TextFormat.Format((object)base.CheckExcelValue(sender, (object)(base.IIF(SaleDocumentLine.LineType == 5, base.Format("{0:N2}", SaleDocumentLine.NetAmountVatIncluded + this.Sous_total_TTC), base.IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, base.IIF(SaleDocument.CurrencyApplicationType == 0, base.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyNetAmountVatIncluded + SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatIncluded), base.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocumentLine.NetAmountVatIncluded + SaleDocumentLine.EcotaxFurnitureAmountVatIncluded)), base.IIF(SaleDocument.CurrencyApplicationType == 0, base.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyNetAmountVatIncluded), base.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocumentLine.NetAmountVatIncluded))) + "\r\n"))));
+            e.Value = ((StiText)(NetAmountVatIncludedColumn_HidableField_MovableField)).TextFormat.Format((object)base.CheckExcelValue(sender, (object)(base.IIF(SaleDocumentLine.LineType == (int)SalesDocumentLineType.SUBTOTAL_AMOUNT_VAT_EXCL, base.Format("{0:N2}", SaleDocumentLine.NetAmountVatIncluded + this.Sous_total_TTC), base.IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, base.IIF(SaleDocument.CurrencyApplicationType == 0, base.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyNetAmountVatIncluded + SaleDocumentLine.CurrencyEcotaxFurnitureAmountVatIncluded), base.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocumentLine.NetAmountVatIncluded + SaleDocumentLine.EcotaxFurnitureAmountVatIncluded)), base.IIF(SaleDocument.CurrencyApplicationType == 0, base.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocumentLine.CurrencyNetAmountVatIncluded), base.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocumentLine.NetAmountVatIncluded))) + "\r\n"))));
         }
         #endregion
     }

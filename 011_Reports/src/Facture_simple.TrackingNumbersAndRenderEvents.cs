@@ -10,6 +10,7 @@ namespace Reports
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
     using EBP.Invoicing.Module.Windows.Reports;
+    using EBP.Framework.Contracts;
     
     
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
@@ -215,7 +216,7 @@ namespace Reports
             // The watermark appears only when the accounting-document validation option is in use
             // and the document's ValidationState is 0. Otherwise the watermark is cleared, so a
             // validated document, or one printed with the option off, never shows it.
-            if ((InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == 0))
+            if ((InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == DocumentValidationState.None))
             {
                 // This is the printed watermark word, kept as displayed text.
                 this.Page1.Watermark.Text = "Provisoire";
