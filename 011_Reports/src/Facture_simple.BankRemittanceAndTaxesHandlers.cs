@@ -1,3 +1,4 @@
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 namespace Reports
 {
     /// <summary>
@@ -70,25 +71,25 @@ namespace Reports
         	// folder's AmountDecimalNumber. The pattern is built at runtime: with a DecimalCount
         	// of 2, the pattern is "{0:N2}" and 1234.5 prints as 1,234.50 with culture-dependent
         	// separators.
-        	e.Value = (Text106.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount1_CurEcotaxFurnitureVatAmountIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount1_EcotaxFurnitureVatAmountIncludedToDueAmount))));
+        	e.Value = (Text106.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount1_CurEcotaxFurnitureVatAmountIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount1_EcotaxFurnitureVatAmountIncludedToDueAmount))));
         }
         public void Text107__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text107.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount0_CurEcotaxFurnitureVatAmountIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount0_EcotaxFurnitureVatAmountIncludedToDueAmount))));
+        	e.Value = (Text107.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount0_CurEcotaxFurnitureVatAmountIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount0_EcotaxFurnitureVatAmountIncludedToDueAmount))));
         }
         public void Text108__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
         	// The "\r\n" is added to the formatted amount before the text format is applied, so
         	// the cell always ends with a line break. This holds in both currency branches.
-        	e.Value = (Text108.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount2_CurTaxFurnitAmountVatExcludIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount2_TaxFurnitAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
+        	e.Value = (Text108.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount2_CurTaxFurnitAmountVatExcludIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount2_TaxFurnitAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
         }
         public void Text109__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text109.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount0_CurTaxFurnitAmountVatExcludIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount0_TaxFurnitAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
+        	e.Value = (Text109.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount0_CurTaxFurnitAmountVatExcludIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount0_TaxFurnitAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
         }
         public void Text110__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text110.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount1_CurTaxFurnitAmountVatExcludIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount1_TaxFurnitAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
+        	e.Value = (Text110.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailVatAmount1_CurTaxFurnitAmountVatExcludIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailVatAmount1_TaxFurnitAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
         }
         public void Text97__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -141,7 +142,7 @@ namespace Reports
         	// currency's Symbol goes with the document balance, and the folder currency
         	// abbreviation goes with the folder balance. Both are separated from the number by a
         	// space. Example with DecimalCount 2: 150 becomes "150.00 " followed by the symbol.
-        	e.Value = (Text48.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CommitmentsCurrencyBalanceDue) + " " + SaleDocument.Symbol, Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.CommitmentsBalanceDue) + " " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)));
+        	e.Value = (Text48.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CommitmentsCurrencyBalanceDue) + " " + SaleDocument.Symbol, Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.CommitmentsBalanceDue) + " " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)));
         }
         public void Text71__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -295,7 +296,7 @@ namespace Reports
         	// The base amount follows the same currency rule as the VAT amounts.
         	// CurrencyApplicationType 0 selects the currency base and DecimalCount, and anything
         	// else selects the folder base and AmountDecimalNumber.
-        	e.Value = (Text10.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount0_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount0_BaseAmount))));
+        	e.Value = (Text10.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount0_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount0_BaseAmount))));
         }
         private void Text17_Conditions(object sender, System.EventArgs e)
         {
@@ -310,7 +311,7 @@ namespace Reports
         }
         public void Text17__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text17.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount1_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount1_BaseAmount))));
+        	e.Value = (Text17.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount1_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount1_BaseAmount))));
         }
         private void Text24_Conditions(object sender, System.EventArgs e)
         {
@@ -325,7 +326,7 @@ namespace Reports
         }
         public void Text24__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text24.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount2_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount2_BaseAmount))));
+        	e.Value = (Text24.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount2_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount2_BaseAmount))));
         }
         private void Text28_Conditions(object sender, System.EventArgs e)
         {
@@ -340,7 +341,7 @@ namespace Reports
         }
         public void Text28__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text28.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount3_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount3_BaseAmount))));
+        	e.Value = (Text28.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount3_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount3_BaseAmount))));
         }
         private void Text51_Conditions(object sender, System.EventArgs e)
         {
@@ -355,7 +356,7 @@ namespace Reports
         }
         public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-        	e.Value = (Text51.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount4_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount4_BaseAmount))));
+        	e.Value = (Text51.TextFormat as Stimulsoft.Base.Localization.StiFormatService).Format(CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount4_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount4_BaseAmount))));
         }
         private void Text52_Conditions(object sender, System.EventArgs e)
         {

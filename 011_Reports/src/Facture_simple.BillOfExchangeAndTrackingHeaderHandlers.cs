@@ -57,7 +57,7 @@ public partial class Facture_simple: EBP.Framework.Windows.Report.BandReport {
             e.Value = ToString(sender,        
                 IIF(
 
-SaleDocument.CurrencyApplicationType == 0 && SaleDocument.CurrencyTotalDueAmount != 0,
+SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE && SaleDocument.CurrencyTotalDueAmount != 0,
                     
                 IIF(
 
@@ -346,7 +346,7 @@ du tiré";
                 
 IIF(
 
-SaleDocument.CurrencyApplicationType == 0,
+SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE,
                     
                 Format(@"{0:N" + SaleDocument.DecimalCount + @"}", SaleCommitment2.CurrencyBalanceDue),
                     
@@ -403,7 +403,7 @@ SaleDocument.DocumentDate
                 
 IIF(
 
-SaleDocument.CurrencyApplicationType == 0,
+SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE,
                     
                 Format(@"{0:N" + SaleDocument.DecimalCount + @"}", SaleCommitment2.CurrencyBalanceDue),
                     
@@ -461,7 +461,7 @@ SaleDocument.CurrencyApplicationType == 0,
                 
                 IIF(
 
-SaleDocument.CurrencyApplicationType == 0,
+SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE,
                     
                 SaleDocument.CurrencyId,
                     

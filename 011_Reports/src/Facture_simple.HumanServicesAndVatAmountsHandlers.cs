@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 namespace Reports {
     
@@ -29,7 +30,7 @@ namespace Reports {
 			// setting. For example, DecimalCount 3 builds "{0:N3}", so 1234.5 prints as 1,234.500
 			// in an invariant-style culture. IIF is an ordinary method call, so both sums are
 			// converted and formatted before one is picked.
-			return ((Stimulsoft.Report.Components.StiText)(this.Text65)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text65_Sum1.GetValue(), typeof(decimal), true)))), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text65_Sum2.GetValue(), typeof(decimal), true)))))));
+			return ((Stimulsoft.Report.Components.StiText)(this.Text65)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text65_Sum1.GetValue(), typeof(decimal), true)))), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text65_Sum2.GetValue(), typeof(decimal), true)))))));
 		}
 
 		public void Texte175__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
@@ -103,7 +104,7 @@ namespace Reports {
 		private void Conteneur5_Conditions(object sender, System.EventArgs e) {
 			// The currency VAT block is hidden only for documents in currency mode (type 0) whose
 			// currency VAT amount is zero. Any other application type always shows it.
-			if ((SaleDocument.CurrencyApplicationType == 0 
+			if ((SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE 
 						&& (SaleDocument.CurrencyVatAmount == 0))) {
 				((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 				((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Base.Drawing.StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone()));
@@ -141,11 +142,11 @@ namespace Reports {
 			// This and the other detail cells follow the same rule as the deposits total. Currency
 			// mode (type 0) prints the Currency* field with the document's DecimalCount. Otherwise
 			// it prints the folder field with the folder's amount decimals.
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount0_DetailVatAmount)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyDetailVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_DetailVatAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount0_DetailVatAmount)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyDetailVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_DetailVatAmount))));
 		}
 
 		public void DetailVatAmount0_DetailAmountVatExcluded__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount0_DetailAmountVatExcluded)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyDetailAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_DetailAmountVatExcluded))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount0_DetailAmountVatExcluded)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyDetailAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_DetailAmountVatExcluded))));
 		}
 
 		private void Rate_Conditions(object sender, System.EventArgs e) {
@@ -187,19 +188,19 @@ namespace Reports {
 		public void DetailVatAmount2_DetailAmountVatExcluded__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
 			// This is the row 2 base amount. The currency and folder fields must stay paired by
 			// the same row index.
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount2_DetailAmountVatExcluded)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyDetailAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_DetailAmountVatExcluded))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount2_DetailAmountVatExcluded)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyDetailAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_DetailAmountVatExcluded))));
 		}
 
 		public void DetailVatAmount1_DetailAmountVatExcluded__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount1_DetailAmountVatExcluded)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyDetailAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_DetailAmountVatExcluded))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount1_DetailAmountVatExcluded)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyDetailAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_DetailAmountVatExcluded))));
 		}
 
 		public void DetailVatAmount1_DetailVatAmount__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount1_DetailVatAmount)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyDetailVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_DetailVatAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount1_DetailVatAmount)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyDetailVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_DetailVatAmount))));
 		}
 
 		public void DetailVatAmount2_DetailVatAmount__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount2_DetailVatAmount)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyDetailVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_DetailVatAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.DetailVatAmount2_DetailVatAmount)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyDetailVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_DetailVatAmount))));
 		}
 
 		private void Rate1_Conditions(object sender, System.EventArgs e) {
@@ -260,7 +261,7 @@ namespace Reports {
 		public void Text93__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
 			// This is the eco-contribution VAT for row 2, with the same currency-versus-folder
 			// choice as the other amounts.
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text93)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyEcotaxVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxVatAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text93)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyEcotaxVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxVatAmount))));
 		}
 
 		private void Text87_Conditions(object sender, System.EventArgs e) {
@@ -311,25 +312,25 @@ namespace Reports {
 		}
 
 		public void Text92__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text92)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyEcotaxVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_EcotaxVatAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text92)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyEcotaxVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_EcotaxVatAmount))));
 		}
 
 		public void Text91__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text91)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyEcotaxVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_EcotaxVatAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text91)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyEcotaxVatAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_EcotaxVatAmount))));
 		}
 
 		public void Text90__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
 			// This is the eco-contribution base for row 2. The currency and folder fields must be
 			// kept at the same row index.
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text90)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyEcotaxAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxAmountVatExcluded))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text90)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurrencyEcotaxAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxAmountVatExcluded))));
 		}
 
 		public void Text88__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text88)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyEcotaxAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_EcotaxAmountVatExcluded))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text88)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount0_CurrencyEcotaxAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount0_EcotaxAmountVatExcluded))));
 		}
 
 		public void Text89__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text89)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyEcotaxAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_EcotaxAmountVatExcluded))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text89)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount1_CurrencyEcotaxAmountVatExcluded), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount1_EcotaxAmountVatExcluded))));
 		}
 
 		private void Text98_Conditions(object sender, System.EventArgs e) {
@@ -377,7 +378,7 @@ namespace Reports {
 			// Row 2 of the furniture eco-contribution VAT (rows 0, 1: Text107, Text106). Currency mode uses the
 			// "Cur"-prefixed field with DecimalCount; otherwise the folder field with the folder's
 			// decimals is used.
-			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text102)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == 0, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurEcotaxFurnitureVatAmountIncludedToDueAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxFurnitureVatAmountIncludedToDueAmount))));
+			e.Value = ((Stimulsoft.Report.Components.StiText)(this.Text102)).TextFormat.Format(this.CheckExcelValue(sender, this.IIF(SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, this.Format(("{0:N" + (SaleDocument.DecimalCount + "}")), SaleDocument.DetailVatAmount2_CurEcotaxFurnitureVatAmountIncludedToDueAmount), this.Format(("{0:N" + (InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), SaleDocument.DetailVatAmount2_EcotaxFurnitureVatAmountIncludedToDueAmount))));
 		}
     }
 }

@@ -7,6 +7,7 @@ namespace Reports
     using Stimulsoft.Report.Events;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report;
+    using EBP.Invoicing.Module.Windows.Reports.DataSources;
     
     
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
@@ -237,7 +238,7 @@ namespace Reports
 {\colortbl ;\red125\green121\blue116;}
 \uc1\pard\cf1\i\f0\fs14\{}
 ",
-                        this.ToString(this.IIF((this.SaleDocumentLine.LineType == 14), (object)"", (object)this.IIF(((this.SaleDocument.CurrencyApplicationType == 0) 
+                        this.ToString(this.IIF((this.SaleDocumentLine.LineType == 14), (object)"", (object)this.IIF(((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE) 
                                             && (this.SaleDocument.CurrencyTotalDueAmount != 0)), (object)this.IIF(!this.SaleDocument.IsEcotaxAmountIncludedToDueAmount, (object)this.IIF((this.SaleDocumentLine.CurrencyEcotaxAmountVatExcluded == 0), (object)"", (object)("Dont une éco-contribution totale (HT) : " 
                                             + this.Format("{0:N" + this.SaleDocument.DecimalCount + "}", this.SaleDocumentLine.CurrencyEcotaxAmountVatExcluded) 
                                             + this.SaleDocument.Symbol 
@@ -270,7 +271,7 @@ namespace Reports
 {\colortbl ;\red125\green121\blue116;}
 \uc1\pard\cf1\lang1033\i\f0\fs14\{}
 ",
-                        this.ToString(this.IIF((this.SaleDocumentLine.EcotaxFurnitureId == ""), (object)"", (object)this.IIF(this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, (object)this.IIF(((this.SaleDocument.CurrencyApplicationType == 0) 
+                        this.ToString(this.IIF((this.SaleDocumentLine.EcotaxFurnitureId == ""), (object)"", (object)this.IIF(this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, (object)this.IIF(((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE) 
                                             && (this.SaleDocument.CurrencyTotalDueAmount != 0)), (object)("Dont Eco-contrib. Mobilier unitaire  : " 
                                             + this.Format("{0:N" + this.SaleDocument.DecimalCount + "}", this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) 
                                             + this.SaleDocument.Symbol), (object)("Dont Eco-Part. Mobilier (HT) : " 
@@ -278,7 +279,7 @@ namespace Reports
                                             + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation 
                                             + " sur P.U : " 
                                             + this.Format("{0:N" + this.SaleDocumentLine.PricesDecimalNumber + "}", this.SaleDocumentLine.SalePriceVatExcluded) 
-                                            + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)), (object)this.IIF(((this.SaleDocument.CurrencyApplicationType == 0) 
+                                            + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)), (object)this.IIF(((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE) 
                                             && (this.SaleDocument.CurrencyTotalDueAmount != 0)), (object)("Dont Eco-contrib. Mobilier unitaire  : " 
                                             + this.Format("{0:N" + this.SaleDocument.DecimalCount + "}", this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) 
                                             + this.SaleDocument.Symbol), (object)("Dont Eco-contrib. Mobilier  unitaire (HT) : " 

@@ -20,7 +20,7 @@ namespace Reports {
                         this.ToString(this.SaleDocumentLine.Description),
                         "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1036{\\fonttbl{\\f0\\fnil\\fcharset0 Microsoft Sans Serif;}}\r\n{\\co" +
                             "lortbl ;\\red125\\green121\\blue116;}\r\n\\uc1\\pard\\cf1\\i\\f0\\fs14\\{}\r\n",
-                        this.ToString(this.IIF(this.SaleDocumentLine.LineType == 14, "", this.IIF(((this.SaleDocument.CurrencyApplicationType == 0) 
+                        this.ToString(this.IIF(this.SaleDocumentLine.LineType == 14, "", this.IIF(((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE) 
                             && (this.SaleDocument.CurrencyTotalDueAmount != 0)), this.IIF((this.SaleDocument.IsEcotaxAmountIncludedToDueAmount 
                                 == false), this.IIF((this.SaleDocumentLine.CurrencyEcotaxAmountVatExcluded == 0), "", ("Dont une éco-contribution totale (HT) : " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyEcotaxAmountVatExcluded) + (this.SaleDocument.Symbol + ("  , soit " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyUnitEcotaxAmountVatExcluded) + (this.SaleDocument.Symbol + "  unitaire"))))))), this.IIF((this.SaleDocumentLine.CurrencyEcotaxAmountVatIncluded == 0), "", ("Montant total éco-contribution : " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyEcotaxAmountVatIncluded) + (this.SaleDocument.Symbol + (" soit  un montant unitaire : " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyUnitEcotaxAmountVatIncluded) + this.SaleDocument.Symbol))))))), this.IIF((this.SaleDocument.IsEcotaxAmountIncludedToDueAmount 
                                 == false), this.IIF((this.SaleDocumentLine.EcotaxAmountVatExcluded == 0), "", ("Dont une éco-contribution totale (HT) : " + (this.Format(("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber) + "}", this.SaleDocumentLine.EcotaxAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation + (" , soit " + (this.Format(("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber) + "}", this.SaleDocumentLine.UnitEcotaxAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation + "  unitaire"))))))), this.IIF((this.SaleDocumentLine.EcotaxAmountVatIncluded == 0), "", ("Montant total éco-contribution : " + (this.Format(("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber) + "}", this.SaleDocumentLine.EcotaxAmountVatIncluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation + (" soit  un montant unitaire : " + (this.Format(("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber) + "}", this.SaleDocumentLine.UnitEcotaxAmountVatIncluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))))))),
@@ -29,8 +29,8 @@ namespace Reports {
                         this.ToString(this.IIF(this.SaleDocumentLine.EcotaxFurnitureId != "", this.IIF(this.SaleDocumentLine.EcotaxId != "", " / ", ""), "")),
                         "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1036{\\fonttbl{\\f0\\fswiss\\fprq2\\fcharset0 Microsoft Sans Serif;" +
                             "}}\r\n{\\colortbl ;\\red125\\green121\\blue116;}\r\n\\uc1\\pard\\cf1\\lang1033\\i\\f0\\fs14\\{}\r\n",
-                        this.ToString(this.IIF(this.SaleDocumentLine.EcotaxFurnitureId == "", "", this.IIF((this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount), this.IIF(((this.SaleDocument.CurrencyApplicationType == 0) 
-                            && (this.SaleDocument.CurrencyTotalDueAmount != 0)), ("Dont Eco-contrib. Mobilier unitaire  : " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + this.SaleDocument.Symbol)), ("Dont Eco-Part. Mobilier (HT) : " + (this.Format(("{0:N" + this.SaleDocumentLine.PricesDecimalNumber) + "}", this.SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation + (" sur P.U : " + (this.Format(("{0:N" + this.SaleDocumentLine.PricesDecimalNumber) + "}", this.SaleDocumentLine.SalePriceVatExcluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))), this.IIF(((this.SaleDocument.CurrencyApplicationType == 0) 
+                        this.ToString(this.IIF(this.SaleDocumentLine.EcotaxFurnitureId == "", "", this.IIF((this.SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount), this.IIF(((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE) 
+                            && (this.SaleDocument.CurrencyTotalDueAmount != 0)), ("Dont Eco-contrib. Mobilier unitaire  : " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + this.SaleDocument.Symbol)), ("Dont Eco-Part. Mobilier (HT) : " + (this.Format(("{0:N" + this.SaleDocumentLine.PricesDecimalNumber) + "}", this.SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + (this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation + (" sur P.U : " + (this.Format(("{0:N" + this.SaleDocumentLine.PricesDecimalNumber) + "}", this.SaleDocumentLine.SalePriceVatExcluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))), this.IIF(((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE) 
                                 && (this.SaleDocument.CurrencyTotalDueAmount != 0)), ("Dont Eco-contrib. Mobilier unitaire  : " + (this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded) + this.SaleDocument.Symbol)), ("Dont Eco-contrib. Mobilier  unitaire (HT) : " + (this.Format(("{0:N" + this.SaleDocumentLine.PricesDecimalNumber) + "}", this.SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded) + this.InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)))))),
                         "{\\rtf1\\ansi\\ansicpg1252\\deff0\\deflang1036{\\fonttbl{\\f0\\fnil\\fcharset0 Arial;}}\r\n{\\colortbl ;\\red1" +
                             "27\\green127\\blue127;}\r\n\\viewkind4\\uc1\\pard\\cf1\\i\\fs14\\par\r\n}\r\n",
@@ -130,7 +130,7 @@ namespace Reports {
         /// The folder-currency balance header is hidden when CurrencyApplicationType is 0.
         /// </summary>
         private void Texte151_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.CurrencyApplicationType == 0)) {
+            if ((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE)) {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(255, 0, 0));
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(0, 255, 255, 255));
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F, System.Drawing.GraphicsUnit.Point), Stimulsoft.Report.Components.StiConditionPermissions.All);
@@ -148,7 +148,7 @@ namespace Reports {
         /// This follows the same rule as Texte151, for the folder-currency amount header.
         /// </summary>
         private void Texte150_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.CurrencyApplicationType == 0)) {
+            if ((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE)) {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(255, 0, 0));
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(0, 255, 255, 255));
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F, System.Drawing.GraphicsUnit.Point), Stimulsoft.Report.Components.StiConditionPermissions.All);
@@ -218,7 +218,7 @@ namespace Reports {
         /// This follows the same rule as Texte151, for the folder-currency balance value.
         /// </summary>
         private void Texte87_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.CurrencyApplicationType == 0)) {
+            if ((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE)) {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(255, 0, 0));
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(0, 255, 255, 255));
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F, System.Drawing.GraphicsUnit.Point), Stimulsoft.Report.Components.StiConditionPermissions.All);
@@ -240,7 +240,7 @@ namespace Reports {
         /// This follows the same rule as Texte151, for the folder-currency due-amount value.
         /// </summary>
         private void Texte85_Conditions(object sender, System.EventArgs e) {
-            if ((this.SaleDocument.CurrencyApplicationType == 0)) {
+            if ((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE)) {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(255, 0, 0));
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(0, 255, 255, 255));
                 Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8F, System.Drawing.GraphicsUnit.Point), Stimulsoft.Report.Components.StiConditionPermissions.All);
@@ -295,21 +295,21 @@ namespace Reports {
         public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
             // A deposit line prints in the document currency when CurrencyApplicationType is 0,
             // and in the folder currency otherwise. The decimal count follows the same choice.
-            e.Value = this.Text45.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}"
+            e.Value = this.Text45.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}"
                             , this.SaleDocument2.CurrencyAmountVatExcluded), this.Format(("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber) + "}"
                             , this.SaleDocument2.AmountVatExcluded))));
         }
         
         public void Text54__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
             // This uses the same currency choice as the deposit amount excluding VAT.
-            e.Value = this.Text54.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}"
+            e.Value = this.Text54.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}"
                             , this.SaleDocument2.CurrencyVatAmount), this.Format(("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber) + "}", this.SaleDocument2.VatAmount))));
         }
         
         public void Text55__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
             // This uses the same currency choice as the other deposit amounts. The closing brace
             // is concatenated inside, which yields the same format string.
-            e.Value = this.Text55.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocument2.CurrencyAmountVatIncluded), this.Format(("{0:N" 
+            e.Value = this.Text55.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", this.SaleDocument2.CurrencyAmountVatIncluded), this.Format(("{0:N" 
                                 + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), this.SaleDocument2.AmountVatIncluded))));
         }
         
@@ -341,7 +341,7 @@ namespace Reports {
         /// follow the same rule as each deposit line.
         /// </summary>
         public string Text63_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return this.Text63.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text63_Sum1.GetValue(), typeof(decimal), true)))), this.Format(("{0:N" 
+            return this.Text63.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text63_Sum1.GetValue(), typeof(decimal), true)))), this.Format(("{0:N" 
                                 + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text63_Sum2.GetValue(), typeof(decimal), true)))))));
         }
         
@@ -359,7 +359,7 @@ namespace Reports {
         /// folder currency. Only the one matching CurrencyApplicationType is printed.
         /// </summary>
         public string Text64_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return this.Text64.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == 0), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text64_Sum1.GetValue(), typeof(decimal), true)))), this.Format(("{0:N" 
+            return this.Text64.TextFormat.Format(this.CheckExcelValue(sender, this.IIF((this.SaleDocument.CurrencyApplicationType == (int)FacturationRelatedData.CurrencyApplicationType.UNIQUE), this.Format(("{0:N" + this.SaleDocument.DecimalCount) + "}", ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text64_Sum1.GetValue(), typeof(decimal), true)))), this.Format(("{0:N" 
                                 + (this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}")), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text64_Sum2.GetValue(), typeof(decimal), true)))))));
         }
     }

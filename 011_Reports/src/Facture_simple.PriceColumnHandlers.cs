@@ -16,6 +16,7 @@ using Stimulsoft.Report.Print;
 
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 //#CodeSectionType#
 namespace Reports
@@ -143,7 +144,7 @@ namespace Reports
             // PricesDecimalNumber. For example, with DecimalCount 2, a price of 12.5 plus an
             // eco-tax of 0.3 gives "{0:N2}" and "12.80". The N format also inserts group
             // separators for the current culture.
-            e.Value = ((StiText)NetPriceVatIncludedColumn_HidableField_MovableField).TextFormat.Format(CheckExcelValue(sender, IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, IIF(SaleDocument.CurrencyApplicationType == (byte)0, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatIncluded + SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatIncluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatIncluded + SaleDocumentLine.UnitEcotaxFurnitureAmountVatIncluded)), IIF(SaleDocument.CurrencyApplicationType == (byte)0, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatIncluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatIncluded)))));
+            e.Value = ((StiText)NetPriceVatIncludedColumn_HidableField_MovableField).TextFormat.Format(CheckExcelValue(sender, IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, IIF(SaleDocument.CurrencyApplicationType == (byte)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatIncluded + SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatIncluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatIncluded + SaleDocumentLine.UnitEcotaxFurnitureAmountVatIncluded)), IIF(SaleDocument.CurrencyApplicationType == (byte)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatIncluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatIncluded)))));
         }
 
         /// <summary>
@@ -258,7 +259,7 @@ namespace Reports
             // Rounding to the chosen decimal count happens in the N format string, before
             // CheckExcelValue and the column TextFormat see the value. For example, with
             // PricesDecimalNumber 3, a total of 4.12345 becomes "4.123".
-            e.Value = ((StiText)SalePriceVatExcludedColumn_HidableField_MovableField).TextFormat.Format(CheckExcelValue(sender, IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, IIF(SaleDocument.CurrencyApplicationType == (byte)0, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatExcluded + SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatExcluded + SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded)), IIF(SaleDocument.CurrencyApplicationType == (byte)0, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatExcluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatExcluded)))));
+            e.Value = ((StiText)SalePriceVatExcludedColumn_HidableField_MovableField).TextFormat.Format(CheckExcelValue(sender, IIF(SaleDocumentLine.IncludeEcotaxFurnitureInDueAmount, IIF(SaleDocument.CurrencyApplicationType == (byte)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatExcluded + SaleDocumentLine.CurrencyUnitEcotaxFurnitureAmountVatExcluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatExcluded + SaleDocumentLine.UnitEcotaxFurnitureAmountVatExcluded)), IIF(SaleDocument.CurrencyApplicationType == (byte)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format($"{{0:N{SaleDocument.DecimalCount}}}", SaleDocumentLine.CurrencySalePriceVatExcluded), Format($"{{0:N{SaleDocumentLine.PricesDecimalNumber}}}", SaleDocumentLine.SalePriceVatExcluded)))));
         }
     }
 }

@@ -12,6 +12,7 @@ using System.Xml.XPath;
 
 using EBP.Framework.Windows.Report;
 using EBP.Invoicing.Module.Windows;
+using EBP.Invoicing.Module.Windows.Reports.DataSources;
 
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
@@ -35,7 +36,7 @@ namespace Reports
 			// at run time: DecimalCount 2 gives "{0:N2}", so 1234.5 becomes 1,234.50, with
 			// separators from the current culture. This pattern repeats in every amount below, and
 			// both branches must read the matching pair of fields.
-			e.Value = Text52.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount5_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount5_BaseAmount))));
+			e.Value = Text52.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount5_CurrencyBaseAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount5_BaseAmount))));
 		}
     	
 		public void Text53__GetValue(object sender, StiGetValueEventArgs e)
@@ -47,32 +48,32 @@ namespace Reports
 		{
 			// Tax amounts for slots 0 to 5 are shown by Text56, Text60, Text67, Text68, Text69 and
 			// Text70, in that order. Text52 shows the base of slot 5.
-			e.Value = Text56.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount0_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount0_TaxAmount))));
+			e.Value = Text56.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount0_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount0_TaxAmount))));
 		}
     	
 		public void Text60__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = Text60.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount1_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount1_TaxAmount))));
+			e.Value = Text60.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount1_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount1_TaxAmount))));
 		}
     	
 		public void Text67__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = Text67.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount2_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount2_TaxAmount))));
+			e.Value = Text67.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount2_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount2_TaxAmount))));
 		}
     	
 		public void Text68__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = Text68.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount3_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount3_TaxAmount))));
+			e.Value = Text68.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount3_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount3_TaxAmount))));
 		}
     	
 		public void Text69__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = Text69.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount4_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount4_TaxAmount))));
+			e.Value = Text69.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount4_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount4_TaxAmount))));
 		}
     	
 		public void Text70__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = Text70.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount5_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount5_TaxAmount))));
+			e.Value = Text70.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DetailTaxAmount5_CurrencyTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DetailTaxAmount5_TaxAmount))));
 		}
     	
 		public void AmountVatExcludedHeader__GetValue(object sender, StiGetValueEventArgs e)
@@ -186,7 +187,7 @@ namespace Reports
 		/// </summary>
 		private void Text72_Conditions(object sender, EventArgs e)
 		{
-			if (SaleDocument.CurrencyApplicationType==0 || SaleDocument.CurrencyTotalDueAmount==0)
+			if (SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE || SaleDocument.CurrencyTotalDueAmount==0)
 			{
 				((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
 				((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -209,39 +210,39 @@ namespace Reports
     	
 		public void AmountVatExcluded_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = AmountVatExcluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatExcluded))));
+			e.Value = AmountVatExcluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatExcluded))));
 		}
     	
 		public void DiscountAmount_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = DiscountAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyDiscountAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DiscountAmount))));
+			e.Value = DiscountAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyDiscountAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DiscountAmount))));
 		}
     	
 		public void AmountVatExcludedWithDiscount_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = AmountVatExcludedWithDiscount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatExcludedWithDiscount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatExcludedWithDiscount))));
+			e.Value = AmountVatExcludedWithDiscount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatExcludedWithDiscount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatExcludedWithDiscount))));
 		}
     	
 		public void ShippingAmountVatExcluded_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ShippingAmountVatExcluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyShippingAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.ShippingAmountVatExcluded))));
+			e.Value = ShippingAmountVatExcluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyShippingAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.ShippingAmountVatExcluded))));
 		}
     	
 		public void InvoicingChargesAmountVatExcluded_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = InvoicingChargesAmountVatExcluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyInvoicingChargesAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.InvoicingChargesAmountVatExcluded))));
+			e.Value = InvoicingChargesAmountVatExcluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyInvoicingChargesAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.InvoicingChargesAmountVatExcluded))));
 		}
     	
 		public void AmountVatExcludedWithDiscountAndShipping_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
 			// Reads the WithoutEcotax total, so eco-contributions are not counted twice. They have
 			// their own rows in this section.
-			e.Value = AmountVatExcludedWithDiscountAndShipping_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatExcludedWithDiscountAndShippingWithoutEcotax), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatExcludedWithDiscountAndShippingWithoutEcotax))));
+			e.Value = AmountVatExcludedWithDiscountAndShipping_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatExcludedWithDiscountAndShippingWithoutEcotax), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatExcludedWithDiscountAndShippingWithoutEcotax))));
 		}
     	
 		public void FinancialDiscountAmount_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = FinancialDiscountAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyFinancialDiscountAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.FinancialDiscountAmount))));
+			e.Value = FinancialDiscountAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyFinancialDiscountAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.FinancialDiscountAmount))));
 		}
     	
 		private void EcotaxAmountVatExcluded_Conditions(object sender, EventArgs e)
@@ -261,7 +262,7 @@ namespace Reports
     	
 		public void EcotaxAmountVatExcluded__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = EcotaxAmountVatExcluded.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyEcotaxAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.EcotaxAmountVatExcluded))));
+			e.Value = EcotaxAmountVatExcluded.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyEcotaxAmountVatExcluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.EcotaxAmountVatExcluded))));
 		}
     	
 		private void EcotaxFurnitureAmountVatExcluded_Conditions(object sender, EventArgs e)
@@ -283,22 +284,22 @@ namespace Reports
 		{
 			// Unlike the other amounts, a line break is appended after the number before
 			// formatting.
-			e.Value = EcotaxFurnitureAmountVatExcluded.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyEcotaxFurnitureAmountVatExcludedIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.EcotaxFurnitureAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
+			e.Value = EcotaxFurnitureAmountVatExcluded.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyEcotaxFurnitureAmountVatExcludedIncludedToDueAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.EcotaxFurnitureAmountVatExcludedIncludedToDueAmount)) + "\r\n"));
 		}
     	
 		public void OtherTaxAmount_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = OtherTaxAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyOtherTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.OtherTaxAmount))));
+			e.Value = OtherTaxAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyOtherTaxAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.OtherTaxAmount))));
 		}
     	
 		public void VatAmount_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = VatAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyVatAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.VatAmount))));
+			e.Value = VatAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyVatAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.VatAmount))));
 		}
     	
 		public void AmountVatIncluded_HidableField__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = AmountVatIncluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatIncluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatIncluded))));
+			e.Value = AmountVatIncluded_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyAmountVatIncluded), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.AmountVatIncluded))));
 		}
     	
 		public void DepositAmount_HidableField__GetValue(object sender, StiGetValueEventArgs e)
@@ -306,7 +307,7 @@ namespace Reports
 			// Current and previous deposits are summed before formatting. For example, 100 + 50
 			// prints 150.00 with 2 decimals. Both terms come from the same currency side as the
 			// mode.
-			e.Value = DepositAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DepositCurrencyAmount + SaleDocument.PreviousDepositCurrencyAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DepositAmount + SaleDocument.PreviousDepositAmount))));
+			e.Value = DepositAmount_HidableField.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.DepositCurrencyAmount + SaleDocument.PreviousDepositCurrencyAmount), Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.DepositAmount + SaleDocument.PreviousDepositAmount))));
 		}
     	
 		public void Text74__GetValue(object sender, StiGetValueEventArgs e)
@@ -314,7 +315,7 @@ namespace Reports
 			// The unit is appended as plain text after the number: the document's Symbol in mode
 			// 0, the folder's currency abbreviation otherwise. The unit must follow the same
 			// branch as the amount.
-			e.Value = Text74.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyTotalDueAmount) + " " + SaleDocument.Symbol, Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.TotalDueAmount) + " " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)));
+			e.Value = Text74.TextFormat.Format(this.CheckExcelValue(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CurrencyTotalDueAmount) + " " + SaleDocument.Symbol, Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.TotalDueAmount) + " " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation)));
 		}
     	
 		private void Text76_Conditions(object sender, EventArgs e)
@@ -323,7 +324,7 @@ namespace Reports
 			// currency total with its symbol, and also when that total is zero. Keep this test
 			// identical to Text72_Conditions so the label and its amount appear or vanish
 			// together.
-			if (SaleDocument.CurrencyApplicationType==0 || SaleDocument.CurrencyTotalDueAmount==(decimal)0)
+			if (SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE || SaleDocument.CurrencyTotalDueAmount==(decimal)0)
 			{
 				((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
 				((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -347,7 +348,7 @@ namespace Reports
 		{
 			// The balance due comes from the Commitments fields, not from TotalDueAmount. It goes
 			// through ToString rather than TextFormat and CheckExcelValue.
-			e.Value = ToString(sender, IIF(SaleDocument.CurrencyApplicationType==0, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CommitmentsCurrencyBalanceDue) + " " + SaleDocument.Symbol, Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.CommitmentsBalanceDue) + " " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation), true);
+			e.Value = ToString(sender, IIF(SaleDocument.CurrencyApplicationType==(int)FacturationRelatedData.CurrencyApplicationType.UNIQUE, Format("{0:N" + SaleDocument.DecimalCount + "}", SaleDocument.CommitmentsCurrencyBalanceDue) + " " + SaleDocument.Symbol, Format("{0:N" + InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", SaleDocument.CommitmentsBalanceDue) + " " + InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation), true);
 		}
     	
 		/// <summary>
