@@ -50,12 +50,11 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular) | (System.Drawing.FontStyle.Bold)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 				// StiConditionPermissions.All applies every attribute of this font. The border is
 				// cloned before Side is set, so the change does not alter the StiBorder instance
 				// the component held before. Enabled is then set on sender, even though the test
 				// read the column component.
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular) | (System.Drawing.FontStyle.Bold))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -67,8 +66,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -80,8 +78,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 8F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -94,8 +91,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 192, 192, 192));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 6.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 6.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -107,8 +103,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 169, 169, 169));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -118,8 +113,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 128, 128, 128));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -131,8 +125,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 192, 192, 192));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 6.75F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 6.75F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -142,8 +135,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 169, 169, 169));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 8.25F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8.25F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -156,8 +148,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 128, 128, 128));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -169,8 +160,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -198,8 +188,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -211,8 +200,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 8F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -224,8 +212,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 192, 192, 192));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 6.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 6.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -235,8 +222,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 169, 169, 169));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -246,8 +232,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 128, 128, 128));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -259,8 +244,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 192, 192, 192));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 6.75F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 6.75F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -270,8 +254,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 169, 169, 169));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 8.25F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 8.25F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -281,8 +264,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 128, 128, 128));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9F);
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9F), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
@@ -295,8 +277,7 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Components.IStiTextBrush)sender).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(255, 0, 0, 0));
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.FromArgb(0, 255, 255, 255));
-				Font font = new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic)))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, font, Stimulsoft.Report.Components.StiConditionPermissions.All);
+				Stimulsoft.Report.Components.StiConditionHelper.ApplyFont(sender, new Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((System.Byte)(0))), Stimulsoft.Report.Components.StiConditionPermissions.All);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = ((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Left)));
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = true;
