@@ -8,15 +8,16 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
+using EBP.Framework.Contracts;
 
 namespace Reports
 {
     public partial class Facture_simple : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
-        /// The template carries two header variants, ebpTemplateHeader1 and ebpTemplateHeader2,
+        /// The template carries six header variants, ebpTemplateHeader1 to ebpTemplateHeader6,
         /// each fed by its own parallel set of handlers. A change to a field in one header usually
-        /// needs the same change in the other.
+        /// needs the same change in the others.
         /// </summary>
         public Facture_simple()
         {
@@ -327,7 +328,7 @@ namespace Reports
         {
             // "Provisoire" appears only when document validation is in use and this document's
             // ValidationState is 0.
-            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == 0)
+            if (InvoicingOptionsEntity.AccountOptions_IsAccountingDocumentValidationUsed && SaleDocument.ValidationState == DocumentValidationState.None)
             {
                 Page1.Watermark.Text = "Provisoire";
                 return;
