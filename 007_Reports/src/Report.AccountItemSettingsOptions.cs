@@ -1,6 +1,5 @@
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using EBP.Framework.Windows.Report;
 #region EBP VAR
 using EBP.Framework.Windows.Report;
 #endregion

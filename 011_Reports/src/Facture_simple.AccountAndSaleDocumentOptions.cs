@@ -11,7 +11,6 @@ using EBP.Framework.Windows.Report;
 using EBP.Invoicing.Module;
 using EBP.Framework.Windows;
 using EBP.Framework;
-using System.Data.Common;
 #endregion
 
 namespace Reports
